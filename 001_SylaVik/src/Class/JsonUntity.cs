@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace SylaVik.Class
+{
+    public static class JsonUntity
+    {
+        /// <summary>
+        /// 字典对象序列化成Json字符串
+        /// </summary>
+        /// <param name="dict">待序列化的字典对象</param>
+        public static string SerializeDictionaryToJsonString<TKey, TValue>(Dictionary<TKey, TValue> dict)
+        {
+            // An empty dictionary gives an empty string rather than "{}".
+            // DeserializeStringToDictionary turns that empty string back into an empty dictionary.
+            if (dict.Count == 0)
+                return "";
+            string str = JsonConvert.SerializeObject(dict);
+            return str;
+        }
+
+        /// <summary>
+        /// Json字符串反序列化成字典对象
+        /// </summary>
+        /// <param name="jsonStr">ing Json字符串</param>
+        public static Dictionary<TKey, TValue> DeserializeStringToDictionary<TKey, TValue>(string jsonStr)
+        {
+            if (string.IsNullOrEmpty(jsonStr))
+                return new Dictionary<TKey, TValue>();
+            Dictionary<TKey, TValue> dict = JsonConvert.DeserializeObject<Dictionary<TKey, TValue>>(jsonStr);
+            return dict;
+        }
+    }
+
+
+
+}

@@ -1,0 +1,511 @@
+namespace QuareRel.Authorize
+{
+    partial class GroupAuthorize_V2
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GroupAuthorize_V2));
+            this.button_Set = new System.Windows.Forms.Button();
+            this.groupBox_Authorize = new System.Windows.Forms.GroupBox();
+            this.panel_tableAuthorizePanel = new System.Windows.Forms.Panel();
+            this.tableLayoutPanel_Authorize = new System.Windows.Forms.TableLayoutPanel();
+            this.label_EventHead = new System.Windows.Forms.Label();
+            this.panel_EventLabel = new System.Windows.Forms.Panel();
+            this.tableLayoutPanel_EventLabel = new System.Windows.Forms.TableLayoutPanel();
+            this.panel_tableAuthorizeHead = new System.Windows.Forms.Panel();
+            this.tableLayoutPanel_AuthorizeHead = new System.Windows.Forms.TableLayoutPanel();
+            this.checkBox_SMSPhone8 = new System.Windows.Forms.CheckBox();
+            this.checkBox_CallPhone8 = new System.Windows.Forms.CheckBox();
+            this.checkBox_CallPhone7 = new System.Windows.Forms.CheckBox();
+            this.checkBox_SMSPhone7 = new System.Windows.Forms.CheckBox();
+            this.checkBox_CallPhone6 = new System.Windows.Forms.CheckBox();
+            this.checkBox_SMSPhone6 = new System.Windows.Forms.CheckBox();
+            this.checkBox_CallPhone5 = new System.Windows.Forms.CheckBox();
+            this.checkBox_CallPhone4 = new System.Windows.Forms.CheckBox();
+            this.textBox_Phone8 = new System.Windows.Forms.TextBox();
+            this.textBox_Phone7 = new System.Windows.Forms.TextBox();
+            this.checkBox_SMSPhone5 = new System.Windows.Forms.CheckBox();
+            this.checkBox_SMSPhone4 = new System.Windows.Forms.CheckBox();
+            this.textBox_Phone6 = new System.Windows.Forms.TextBox();
+            this.textBox_Phone5 = new System.Windows.Forms.TextBox();
+            this.textBox_Phone3 = new System.Windows.Forms.TextBox();
+            this.checkBox_Photo = new System.Windows.Forms.CheckBox();
+            this.textBox_Phone2 = new System.Windows.Forms.TextBox();
+            this.checkBox_CallPhone3 = new System.Windows.Forms.CheckBox();
+            this.checkBox_SMSPhone3 = new System.Windows.Forms.CheckBox();
+            this.checkBox_CallPhone2 = new System.Windows.Forms.CheckBox();
+            this.checkBox_SMSPhone2 = new System.Windows.Forms.CheckBox();
+            this.label_Setting = new System.Windows.Forms.Label();
+            this.label_SMSHeader = new System.Windows.Forms.Label();
+            this.checkBox_SMSPhone1 = new System.Windows.Forms.CheckBox();
+            this.checkBox_CallPhone1 = new System.Windows.Forms.CheckBox();
+            this.checkBox_GPRS = new System.Windows.Forms.CheckBox();
+            this.checkBox_Buzzer = new System.Windows.Forms.CheckBox();
+            this.panel_Output = new System.Windows.Forms.Panel();
+            this.label_Output = new System.Windows.Forms.Label();
+            this.checkBox_Output1 = new System.Windows.Forms.CheckBox();
+            this.checkBox_Output2 = new System.Windows.Forms.CheckBox();
+            this.checkBox_Output3 = new System.Windows.Forms.CheckBox();
+            this.textBox_Phone1 = new System.Windows.Forms.TextBox();
+            this.textBox_Phone4 = new System.Windows.Forms.TextBox();
+            this.toolTip_Authorize = new System.Windows.Forms.ToolTip(this.components);
+            this.groupBox_Authorize.SuspendLayout();
+            this.panel_tableAuthorizePanel.SuspendLayout();
+            this.panel_EventLabel.SuspendLayout();
+            this.panel_tableAuthorizeHead.SuspendLayout();
+            this.tableLayoutPanel_AuthorizeHead.SuspendLayout();
+            this.panel_Output.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // button_Set
+            // 
+            resources.ApplyResources(this.button_Set, "button_Set");
+            this.button_Set.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.button_Set.ForeColor = System.Drawing.Color.White;
+            this.button_Set.Name = "button_Set";
+            this.button_Set.UseVisualStyleBackColor = false;
+            this.button_Set.Click += new System.EventHandler(this.button_Set_Click);
+            // 
+            // groupBox_Authorize
+            // 
+            this.groupBox_Authorize.Controls.Add(this.panel_tableAuthorizePanel);
+            this.groupBox_Authorize.Controls.Add(this.label_EventHead);
+            this.groupBox_Authorize.Controls.Add(this.panel_EventLabel);
+            this.groupBox_Authorize.Controls.Add(this.panel_tableAuthorizeHead);
+            this.groupBox_Authorize.Controls.Add(this.button_Set);
+            resources.ApplyResources(this.groupBox_Authorize, "groupBox_Authorize");
+            this.groupBox_Authorize.Name = "groupBox_Authorize";
+            this.groupBox_Authorize.TabStop = false;
+            // 
+            // panel_tableAuthorizePanel
+            // 
+            resources.ApplyResources(this.panel_tableAuthorizePanel, "panel_tableAuthorizePanel");
+            this.panel_tableAuthorizePanel.Controls.Add(this.tableLayoutPanel_Authorize);
+            this.panel_tableAuthorizePanel.Name = "panel_tableAuthorizePanel";
+            this.panel_tableAuthorizePanel.Scroll += new System.Windows.Forms.ScrollEventHandler(this.panel_tableAuthorizePanel_Scroll);
+            // 
+            // tableLayoutPanel_Authorize
+            // 
+            resources.ApplyResources(this.tableLayoutPanel_Authorize, "tableLayoutPanel_Authorize");
+            this.tableLayoutPanel_Authorize.Name = "tableLayoutPanel_Authorize";
+            this.tableLayoutPanel_Authorize.Scroll += new System.Windows.Forms.ScrollEventHandler(this.tableLayoutPanel_Authorize_Scroll);
+            this.tableLayoutPanel_Authorize.MouseClick += new System.Windows.Forms.MouseEventHandler(this.tableLayoutPanel_Authorize_MouseClick);
+            // 
+            // label_EventHead
+            // 
+            this.label_EventHead.BackColor = System.Drawing.Color.LightGray;
+            this.label_EventHead.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            resources.ApplyResources(this.label_EventHead, "label_EventHead");
+            this.label_EventHead.Name = "label_EventHead";
+            // 
+            // panel_EventLabel
+            // 
+            resources.ApplyResources(this.panel_EventLabel, "panel_EventLabel");
+            this.panel_EventLabel.Controls.Add(this.tableLayoutPanel_EventLabel);
+            this.panel_EventLabel.Name = "panel_EventLabel";
+            // 
+            // tableLayoutPanel_EventLabel
+            // 
+            resources.ApplyResources(this.tableLayoutPanel_EventLabel, "tableLayoutPanel_EventLabel");
+            this.tableLayoutPanel_EventLabel.Name = "tableLayoutPanel_EventLabel";
+            // 
+            // panel_tableAuthorizeHead
+            // 
+            resources.ApplyResources(this.panel_tableAuthorizeHead, "panel_tableAuthorizeHead");
+            this.panel_tableAuthorizeHead.Controls.Add(this.tableLayoutPanel_AuthorizeHead);
+            this.panel_tableAuthorizeHead.Name = "panel_tableAuthorizeHead";
+            // 
+            // tableLayoutPanel_AuthorizeHead
+            // 
+            resources.ApplyResources(this.tableLayoutPanel_AuthorizeHead, "tableLayoutPanel_AuthorizeHead");
+            this.tableLayoutPanel_AuthorizeHead.BackColor = System.Drawing.Color.LightGray;
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_SMSPhone8, 16, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_CallPhone8, 17, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_CallPhone7, 15, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_SMSPhone7, 14, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_CallPhone6, 13, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_SMSPhone6, 12, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_CallPhone5, 11, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_CallPhone4, 9, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.textBox_Phone8, 16, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.textBox_Phone7, 14, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_SMSPhone5, 10, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_SMSPhone4, 8, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.textBox_Phone6, 12, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.textBox_Phone5, 10, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.textBox_Phone3, 6, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_Photo, 19, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.textBox_Phone2, 4, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_CallPhone3, 7, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_SMSPhone3, 6, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_CallPhone2, 5, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_SMSPhone2, 4, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.label_Setting, 1, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.label_SMSHeader, 0, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_SMSPhone1, 2, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_CallPhone1, 3, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_GPRS, 18, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_Buzzer, 20, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.panel_Output, 21, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_Output1, 21, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_Output2, 22, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.checkBox_Output3, 23, 1);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.textBox_Phone1, 2, 0);
+            this.tableLayoutPanel_AuthorizeHead.Controls.Add(this.textBox_Phone4, 8, 0);
+            this.tableLayoutPanel_AuthorizeHead.Name = "tableLayoutPanel_AuthorizeHead";
+            // 
+            // checkBox_SMSPhone8
+            // 
+            this.checkBox_SMSPhone8.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_SMSPhone8, "checkBox_SMSPhone8");
+            this.checkBox_SMSPhone8.Name = "checkBox_SMSPhone8";
+            this.checkBox_SMSPhone8.UseVisualStyleBackColor = false;
+            this.checkBox_SMSPhone8.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_CallPhone8
+            // 
+            this.checkBox_CallPhone8.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_CallPhone8, "checkBox_CallPhone8");
+            this.checkBox_CallPhone8.Name = "checkBox_CallPhone8";
+            this.checkBox_CallPhone8.UseVisualStyleBackColor = false;
+            this.checkBox_CallPhone8.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_CallPhone7
+            // 
+            this.checkBox_CallPhone7.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_CallPhone7, "checkBox_CallPhone7");
+            this.checkBox_CallPhone7.Name = "checkBox_CallPhone7";
+            this.checkBox_CallPhone7.UseVisualStyleBackColor = false;
+            this.checkBox_CallPhone7.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_SMSPhone7
+            // 
+            this.checkBox_SMSPhone7.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_SMSPhone7, "checkBox_SMSPhone7");
+            this.checkBox_SMSPhone7.Name = "checkBox_SMSPhone7";
+            this.checkBox_SMSPhone7.UseVisualStyleBackColor = false;
+            this.checkBox_SMSPhone7.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_CallPhone6
+            // 
+            this.checkBox_CallPhone6.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_CallPhone6, "checkBox_CallPhone6");
+            this.checkBox_CallPhone6.Name = "checkBox_CallPhone6";
+            this.checkBox_CallPhone6.UseVisualStyleBackColor = false;
+            this.checkBox_CallPhone6.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_SMSPhone6
+            // 
+            this.checkBox_SMSPhone6.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_SMSPhone6, "checkBox_SMSPhone6");
+            this.checkBox_SMSPhone6.Name = "checkBox_SMSPhone6";
+            this.checkBox_SMSPhone6.UseVisualStyleBackColor = false;
+            this.checkBox_SMSPhone6.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_CallPhone5
+            // 
+            this.checkBox_CallPhone5.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_CallPhone5, "checkBox_CallPhone5");
+            this.checkBox_CallPhone5.Name = "checkBox_CallPhone5";
+            this.checkBox_CallPhone5.UseVisualStyleBackColor = false;
+            this.checkBox_CallPhone5.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_CallPhone4
+            // 
+            this.checkBox_CallPhone4.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_CallPhone4, "checkBox_CallPhone4");
+            this.checkBox_CallPhone4.Name = "checkBox_CallPhone4";
+            this.checkBox_CallPhone4.UseVisualStyleBackColor = false;
+            this.checkBox_CallPhone4.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // textBox_Phone8
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.textBox_Phone8, 2);
+            resources.ApplyResources(this.textBox_Phone8, "textBox_Phone8");
+            this.textBox_Phone8.Name = "textBox_Phone8";
+            // 
+            // textBox_Phone7
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.textBox_Phone7, 2);
+            resources.ApplyResources(this.textBox_Phone7, "textBox_Phone7");
+            this.textBox_Phone7.Name = "textBox_Phone7";
+            // 
+            // checkBox_SMSPhone5
+            // 
+            this.checkBox_SMSPhone5.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_SMSPhone5, "checkBox_SMSPhone5");
+            this.checkBox_SMSPhone5.Name = "checkBox_SMSPhone5";
+            this.checkBox_SMSPhone5.UseVisualStyleBackColor = false;
+            this.checkBox_SMSPhone5.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_SMSPhone4
+            // 
+            this.checkBox_SMSPhone4.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_SMSPhone4, "checkBox_SMSPhone4");
+            this.checkBox_SMSPhone4.Name = "checkBox_SMSPhone4";
+            this.checkBox_SMSPhone4.UseVisualStyleBackColor = false;
+            this.checkBox_SMSPhone4.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // textBox_Phone6
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.textBox_Phone6, 2);
+            resources.ApplyResources(this.textBox_Phone6, "textBox_Phone6");
+            this.textBox_Phone6.Name = "textBox_Phone6";
+            // 
+            // textBox_Phone5
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.textBox_Phone5, 2);
+            resources.ApplyResources(this.textBox_Phone5, "textBox_Phone5");
+            this.textBox_Phone5.Name = "textBox_Phone5";
+            // 
+            // textBox_Phone3
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.textBox_Phone3, 2);
+            resources.ApplyResources(this.textBox_Phone3, "textBox_Phone3");
+            this.textBox_Phone3.Name = "textBox_Phone3";
+            // 
+            // checkBox_Photo
+            // 
+            this.checkBox_Photo.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_Photo, "checkBox_Photo");
+            this.checkBox_Photo.Name = "checkBox_Photo";
+            this.tableLayoutPanel_AuthorizeHead.SetRowSpan(this.checkBox_Photo, 2);
+            this.checkBox_Photo.UseVisualStyleBackColor = false;
+            this.checkBox_Photo.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // textBox_Phone2
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.textBox_Phone2, 2);
+            resources.ApplyResources(this.textBox_Phone2, "textBox_Phone2");
+            this.textBox_Phone2.Name = "textBox_Phone2";
+            // 
+            // checkBox_CallPhone3
+            // 
+            this.checkBox_CallPhone3.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_CallPhone3, "checkBox_CallPhone3");
+            this.checkBox_CallPhone3.Name = "checkBox_CallPhone3";
+            this.checkBox_CallPhone3.UseVisualStyleBackColor = false;
+            this.checkBox_CallPhone3.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_SMSPhone3
+            // 
+            this.checkBox_SMSPhone3.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_SMSPhone3, "checkBox_SMSPhone3");
+            this.checkBox_SMSPhone3.Name = "checkBox_SMSPhone3";
+            this.checkBox_SMSPhone3.UseVisualStyleBackColor = false;
+            this.checkBox_SMSPhone3.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_CallPhone2
+            // 
+            this.checkBox_CallPhone2.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_CallPhone2, "checkBox_CallPhone2");
+            this.checkBox_CallPhone2.Name = "checkBox_CallPhone2";
+            this.checkBox_CallPhone2.UseVisualStyleBackColor = false;
+            this.checkBox_CallPhone2.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_SMSPhone2
+            // 
+            this.checkBox_SMSPhone2.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_SMSPhone2, "checkBox_SMSPhone2");
+            this.checkBox_SMSPhone2.Name = "checkBox_SMSPhone2";
+            this.checkBox_SMSPhone2.UseVisualStyleBackColor = false;
+            this.checkBox_SMSPhone2.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // label_Setting
+            // 
+            this.label_Setting.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.label_Setting, "label_Setting");
+            this.label_Setting.Name = "label_Setting";
+            this.tableLayoutPanel_AuthorizeHead.SetRowSpan(this.label_Setting, 2);
+            // 
+            // label_SMSHeader
+            // 
+            this.label_SMSHeader.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.label_SMSHeader, "label_SMSHeader");
+            this.label_SMSHeader.Name = "label_SMSHeader";
+            this.tableLayoutPanel_AuthorizeHead.SetRowSpan(this.label_SMSHeader, 2);
+            // 
+            // checkBox_SMSPhone1
+            // 
+            this.checkBox_SMSPhone1.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_SMSPhone1, "checkBox_SMSPhone1");
+            this.checkBox_SMSPhone1.Name = "checkBox_SMSPhone1";
+            this.checkBox_SMSPhone1.UseVisualStyleBackColor = false;
+            this.checkBox_SMSPhone1.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_CallPhone1
+            // 
+            this.checkBox_CallPhone1.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_CallPhone1, "checkBox_CallPhone1");
+            this.checkBox_CallPhone1.Name = "checkBox_CallPhone1";
+            this.checkBox_CallPhone1.UseVisualStyleBackColor = false;
+            this.checkBox_CallPhone1.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_GPRS
+            // 
+            this.checkBox_GPRS.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_GPRS, "checkBox_GPRS");
+            this.checkBox_GPRS.Name = "checkBox_GPRS";
+            this.tableLayoutPanel_AuthorizeHead.SetRowSpan(this.checkBox_GPRS, 2);
+            this.checkBox_GPRS.UseVisualStyleBackColor = false;
+            this.checkBox_GPRS.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_Buzzer
+            // 
+            this.checkBox_Buzzer.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_Buzzer, "checkBox_Buzzer");
+            this.checkBox_Buzzer.Name = "checkBox_Buzzer";
+            this.tableLayoutPanel_AuthorizeHead.SetRowSpan(this.checkBox_Buzzer, 2);
+            this.checkBox_Buzzer.UseVisualStyleBackColor = false;
+            this.checkBox_Buzzer.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // panel_Output
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.panel_Output, 3);
+            this.panel_Output.Controls.Add(this.label_Output);
+            resources.ApplyResources(this.panel_Output, "panel_Output");
+            this.panel_Output.Name = "panel_Output";
+            // 
+            // label_Output
+            // 
+            this.label_Output.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.label_Output, "label_Output");
+            this.label_Output.Name = "label_Output";
+            // 
+            // checkBox_Output1
+            // 
+            this.checkBox_Output1.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_Output1, "checkBox_Output1");
+            this.checkBox_Output1.Name = "checkBox_Output1";
+            this.checkBox_Output1.UseVisualStyleBackColor = false;
+            this.checkBox_Output1.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_Output2
+            // 
+            this.checkBox_Output2.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_Output2, "checkBox_Output2");
+            this.checkBox_Output2.Name = "checkBox_Output2";
+            this.checkBox_Output2.UseVisualStyleBackColor = false;
+            this.checkBox_Output2.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // checkBox_Output3
+            // 
+            this.checkBox_Output3.BackColor = System.Drawing.Color.LightGray;
+            resources.ApplyResources(this.checkBox_Output3, "checkBox_Output3");
+            this.checkBox_Output3.Name = "checkBox_Output3";
+            this.checkBox_Output3.UseVisualStyleBackColor = false;
+            this.checkBox_Output3.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
+            // 
+            // textBox_Phone1
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.textBox_Phone1, 2);
+            resources.ApplyResources(this.textBox_Phone1, "textBox_Phone1");
+            this.textBox_Phone1.Name = "textBox_Phone1";
+            // 
+            // textBox_Phone4
+            // 
+            this.tableLayoutPanel_AuthorizeHead.SetColumnSpan(this.textBox_Phone4, 2);
+            resources.ApplyResources(this.textBox_Phone4, "textBox_Phone4");
+            this.textBox_Phone4.Name = "textBox_Phone4";
+            // 
+            // toolTip_Authorize
+            // 
+            this.toolTip_Authorize.AutoPopDelay = 30000;
+            this.toolTip_Authorize.InitialDelay = 500;
+            this.toolTip_Authorize.ReshowDelay = 100;
+            // 
+            // GroupAuthorize_V2
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            resources.ApplyResources(this, "$this");
+            this.BackColor = System.Drawing.Color.White;
+            this.Controls.Add(this.groupBox_Authorize);
+            this.Name = "GroupAuthorize_V2";
+            this.Load += new System.EventHandler(this.GroupAuthorize_V2_Load);
+            this.groupBox_Authorize.ResumeLayout(false);
+            this.panel_tableAuthorizePanel.ResumeLayout(false);
+            this.panel_tableAuthorizePanel.PerformLayout();
+            this.panel_EventLabel.ResumeLayout(false);
+            this.panel_EventLabel.PerformLayout();
+            this.panel_tableAuthorizeHead.ResumeLayout(false);
+            this.panel_tableAuthorizeHead.PerformLayout();
+            this.tableLayoutPanel_AuthorizeHead.ResumeLayout(false);
+            this.tableLayoutPanel_AuthorizeHead.PerformLayout();
+            this.panel_Output.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Button button_Set;
+        private System.Windows.Forms.GroupBox groupBox_Authorize;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_Authorize;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_AuthorizeHead;
+        private System.Windows.Forms.TextBox textBox_Phone3;
+        private System.Windows.Forms.CheckBox checkBox_Photo;
+        private System.Windows.Forms.TextBox textBox_Phone2;
+        private System.Windows.Forms.CheckBox checkBox_CallPhone3;
+        private System.Windows.Forms.CheckBox checkBox_SMSPhone3;
+        private System.Windows.Forms.CheckBox checkBox_CallPhone2;
+        private System.Windows.Forms.CheckBox checkBox_SMSPhone2;
+        private System.Windows.Forms.Label label_Setting;
+        private System.Windows.Forms.Label label_SMSHeader;
+        private System.Windows.Forms.CheckBox checkBox_SMSPhone1;
+        private System.Windows.Forms.CheckBox checkBox_CallPhone1;
+        private System.Windows.Forms.CheckBox checkBox_GPRS;
+        private System.Windows.Forms.CheckBox checkBox_Buzzer;
+        private System.Windows.Forms.Panel panel_Output;
+        private System.Windows.Forms.Label label_Output;
+        private System.Windows.Forms.CheckBox checkBox_Output1;
+        private System.Windows.Forms.CheckBox checkBox_Output2;
+        private System.Windows.Forms.CheckBox checkBox_Output3;
+        private System.Windows.Forms.TextBox textBox_Phone1;
+        private System.Windows.Forms.TextBox textBox_Phone8;
+        private System.Windows.Forms.TextBox textBox_Phone7;
+        private System.Windows.Forms.TextBox textBox_Phone6;
+        private System.Windows.Forms.TextBox textBox_Phone5;
+        private System.Windows.Forms.TextBox textBox_Phone4;
+        private System.Windows.Forms.CheckBox checkBox_SMSPhone8;
+        private System.Windows.Forms.CheckBox checkBox_CallPhone8;
+        private System.Windows.Forms.CheckBox checkBox_CallPhone7;
+        private System.Windows.Forms.CheckBox checkBox_SMSPhone7;
+        private System.Windows.Forms.CheckBox checkBox_CallPhone6;
+        private System.Windows.Forms.CheckBox checkBox_SMSPhone6;
+        private System.Windows.Forms.CheckBox checkBox_CallPhone5;
+        private System.Windows.Forms.CheckBox checkBox_CallPhone4;
+        private System.Windows.Forms.CheckBox checkBox_SMSPhone5;
+        private System.Windows.Forms.CheckBox checkBox_SMSPhone4;
+        private System.Windows.Forms.Panel panel_tableAuthorizeHead;
+        private System.Windows.Forms.Label label_EventHead;
+        private System.Windows.Forms.Panel panel_EventLabel;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_EventLabel;
+        private System.Windows.Forms.Panel panel_tableAuthorizePanel;
+        private System.Windows.Forms.ToolTip toolTip_Authorize;
+    }
+}
