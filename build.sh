@@ -1,0 +1,22 @@
+#!/bin/bash
+# Builds the suite; "./build.sh test" also runs the tests under Xvfb and prints "N passed, N failed".
+set -e
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+PROJECTS="tests/Tests.csproj"
+for p in $PROJECTS; do dotnet build -nologo -v q "$p"; done
+if [ "$1" = "test" ]; then
+  rm -rf tests/TestResults
+  set +e
+  xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Tests.csproj --no-build -nologo --logger "trx;LogFileName=r.trx"
+  rc=$?
+  set -e
+  python3 - <<'PY'
+import glob, re
+t = open(glob.glob("tests/TestResults/*.trx")[0], encoding="utf-8").read()
+c = re.search(r'<Counters [^>]*', t).group(0)
+get = lambda k: int(re.search(k + r'="(\d+)"', c).group(1))
+print(f"{get('passed')} passed, {get('failed')} failed")
+PY
+  exit $rc
+fi
