@@ -3,7 +3,10 @@
 set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-PROJECTS="tests/Tests.csproj"
+PROJECTS="003_UpgradeClientServiceUpgrade/UpgradeClient.csproj 003_UpgradeClientServiceUpgrade/example/UpgradeExample.csproj tests/Tests.csproj"
+# the LD_PRELOAD shim that lets Mono open the device stand-in's pseudo-terminal as a serial port
+gcc -shared -fPIC -o stubs/ptyshim/libptyshim.so stubs/ptyshim/ptyshim.c -ldl
+export LD_PRELOAD="$PWD/stubs/ptyshim/libptyshim.so"
 for p in $PROJECTS; do dotnet build -nologo -v q "$p"; done
 if [ "$1" = "test" ]; then
   rm -rf tests/TestResults
