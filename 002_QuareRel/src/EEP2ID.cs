@@ -1894,8 +1894,17 @@ namespace QuareRel
         EEP2_SYS_TPMS_LEARN_064 = 0x604b,
 
         /// <summary>
-        /// After the last TPMS slot at 0x604B, this group resumes at 0x6101, and 0x6100 is not
-        /// assigned.
+        /// The sensor slot IDs TirePress_V1 also accepts: an assignment and tires 1 to 48 (the
+        /// 46 values between TIRE1 and TIRE48 are tires 2 to 47). Nothing in the code gives
+        /// their values; these follow the learn slots and collide with no other ID.
+        /// </summary>
+        EEP2_SYS_TPMS_ASSIGN = 0x604C,
+        EEP2_SYS_TPMS_TIRE1_TIRESTATES = 0x604D,
+        EEP2_SYS_TPMS_TIRE48_TIRESTATES = 0x607C,
+
+        /// <summary>
+        /// After the TPMS IDs (learn slots to 0x604B, tire slots to 0x607C), this group resumes at
+        /// 0x6101, and 0x6100 is not assigned.
         /// </summary>
         EEP2_SYS_RFID_CTL_OUT1_MODE = 0x6101,  //rfid驱动输出
         EEP2_SYS_USART_EXT_DEVICE_NEW_PARA = 0x6102, //新协议串口参数

@@ -1,5 +1,4 @@
 using QuareRel.Class;
-using QuareRel.Controls;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using CefSharp;
 using System;
 
 namespace QuareRel.Class
@@ -26,7 +25,17 @@ namespace QuareRel.Class
             /// <summary>
             /// MDVR为多边形围栏
             /// </summary>
-            Polygon
+            Polygon,
+
+            /// <summary>
+            /// Round under the name SylaVik's geofence upload uses (one circle record).
+            /// </summary>
+            Circular = Round,
+
+            /// <summary>
+            /// Polygon under the name SylaVik's geofence upload uses (a list of points).
+            /// </summary>
+            Line = Polygon
         }
     }
 

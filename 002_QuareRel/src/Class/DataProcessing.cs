@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace QuareRel.Class
 {
-    public class DataProcessing
+    public static class DataProcessing
     {
         #region 一些字节的方法
 
@@ -229,7 +229,7 @@ namespace QuareRel.Class
         /// </summary>
         /// <param name="hexString"></param>
         /// <returns></returns>
-        public static byte[] strToHexByte(string hexString)
+        public static byte[] strToHexByte(this string hexString)
         {
             // Spaces are removed first, so "0A 1B" and "0A1B" give the same bytes.
             hexString = hexString.Replace(" ", "");
@@ -250,7 +250,7 @@ namespace QuareRel.Class
         /// <param name="hexString"></param>
         /// <param name="returnBytes"></param>
         /// <returns></returns>
-        public static bool TrystrToHexByte(string hexString, out byte[] returnBytes)
+        public static bool TrystrToHexByte(this string hexString, out byte[] returnBytes)
         {
             hexString = hexString.Replace(" ", "");
             if ((hexString.Length % 2) != 0)

@@ -283,7 +283,7 @@ namespace QuareRel.Device
                     // Assumes 6104 has already been read in this pass, because its combo box is
                     // looked up by name; if it is missing, the indexer returns null and this line
                     // throws NullReferenceException.
-                    ComboBox cb = flowLayoutPanel_GlobalSetting.Controls[EEP2ID.EEP2_SYS_P66_WORKMODE.ToString()].Controls["comboBox"] as ComboBox;
+                    ComboBox cb = flowLayoutPanel_GlobalSetting.Controls[EEP2ID.EEP2_SYS_P66_WORKMODE.ToString()].Controls["comboBox" + EEP2ID.EEP2_SYS_P66_WORKMODE.ToString()] as ComboBox;
                     groupBox_GlobalSetting.Visible = true;
                     groupBox_WakeUpTime.Tag = id;
                     if (cb != null)

@@ -1,4 +1,3 @@
-using QuareRel.Model;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

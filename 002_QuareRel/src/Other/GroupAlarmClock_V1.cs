@@ -28,6 +28,11 @@ namespace QuareRel.Other
         public event EventHandler Set_Event;
         public event EventHandler PlayRingTone;
 
+        /// <summary>
+        /// Not read: PlayRingTone is raised with the clock itself as sender, and its Data is sent.
+        /// </summary>
+        public List<byte> Data => null;
+
         public void SetID(EEP2ID id, byte[] data, DeviceType devicetype)
         {
             switch (id)

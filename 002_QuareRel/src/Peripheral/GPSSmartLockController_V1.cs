@@ -1,5 +1,4 @@
 using QuareRel.Class;
-using QuareRel.FrameWork;
 using QuareRel.Resources;
 using System;
 using System.Collections.Generic;

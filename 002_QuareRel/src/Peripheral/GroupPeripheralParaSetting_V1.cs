@@ -1,6 +1,4 @@
 using QuareRel.Class;
-using QuareRel.ExControl;
-using QuareRel.Protocol.R7022;
 using QuareRel.Resources;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using QuareRel.Resources;
-using ID_Console;
 using QuareRel.Class;
 
 namespace QuareRel.Peripheral

@@ -193,7 +193,7 @@ namespace QuareRel.Peripheral
                         // Doing stays set across the optional write below, so a read cannot start
                         // in the middle of it.
                         Doing = true;
-                        DataTable dt = NPOI.NPOIHelper.ReadExcelToDataTable(openFileDialog.FileName, null, false);
+                        DataTable dt = NPOI.NPOIHelper.ReadExcelToDataTable(openFileDialog.FileName, null, true);
                         if (AnalysedDTToRFIDs(dt))
                             RFIDToListbox();
                         else

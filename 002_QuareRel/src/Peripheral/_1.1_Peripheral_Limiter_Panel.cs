@@ -234,7 +234,7 @@ namespace QuareRel.Peripheral
                 {
                     // The imported sheet replaces the grid source as is, so its column order must
                     // match the layout Get and button_Set_Click read by index.
-                    DataTable imporTable = NPOIHelper.ReadExcelToDataTable(openfiledialog.FileName, null, false);
+                    DataTable imporTable = NPOIHelper.ReadExcelToDataTable(openfiledialog.FileName, null, true);
                     dataGridView_LimiterParaSetting.DataSource = imporTable;
                     if (MessageBox.Show(MessageHelp.ImportedSuccessfullyWriteToDevice, MessageHelp.Tips, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {

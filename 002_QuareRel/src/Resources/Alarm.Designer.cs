@@ -245,6 +245,30 @@ namespace QuareRel.Resources {
             }
         }
         
+        internal static string ButtonB_Pressed_Input2_Active {
+            get {
+                return ResourceManager.GetString("ButtonB_Pressed_Input2_Active", resourceCulture);
+            }
+        }
+        
+        internal static string ButtonB_Released_Input2_InActive {
+            get {
+                return ResourceManager.GetString("ButtonB_Released_Input2_InActive", resourceCulture);
+            }
+        }
+        
+        internal static string ButtonC_Pressed_Input3_Active {
+            get {
+                return ResourceManager.GetString("ButtonC_Pressed_Input3_Active", resourceCulture);
+            }
+        }
+        
+        internal static string ButtonC_Released_Input3_InActive {
+            get {
+                return ResourceManager.GetString("ButtonC_Released_Input3_InActive", resourceCulture);
+            }
+        }
+        
         internal static string CAN100 {
             get {
                 return ResourceManager.GetString("CAN100", resourceCulture);
@@ -275,6 +299,12 @@ namespace QuareRel.Resources {
             }
         }
         
+        internal static string CurrentLocationReport {
+            get {
+                return ResourceManager.GetString("CurrentLocationReport", resourceCulture);
+            }
+        }
+        
         internal static string DiagnosticAlarm {
             get {
                 return ResourceManager.GetString("DiagnosticAlarm", resourceCulture);
@@ -284,6 +314,12 @@ namespace QuareRel.Resources {
         internal static string Disconnect {
             get {
                 return ResourceManager.GetString("Disconnect", resourceCulture);
+            }
+        }
+        
+        internal static string DistanceIntervalReport {
+            get {
+                return ResourceManager.GetString("DistanceIntervalReport", resourceCulture);
             }
         }
         
@@ -326,6 +362,24 @@ namespace QuareRel.Resources {
         internal static string Engine_RPM_Over_Alarm {
             get {
                 return ResourceManager.GetString("Engine_RPM_Over_Alarm", resourceCulture);
+            }
+        }
+        
+        internal static string EnterGeofence {
+            get {
+                return ResourceManager.GetString("EnterGeofence", resourceCulture);
+            }
+        }
+        
+        internal static string EnterGPSBlindAlarm {
+            get {
+                return ResourceManager.GetString("EnterGPSBlindAlarm", resourceCulture);
+            }
+        }
+        
+        internal static string EnterSleep {
+            get {
+                return ResourceManager.GetString("EnterSleep", resourceCulture);
             }
         }
         
@@ -1151,6 +1205,24 @@ namespace QuareRel.Resources {
             }
         }
         
+        internal static string ExitGeofence {
+            get {
+                return ResourceManager.GetString("ExitGeofence", resourceCulture);
+            }
+        }
+        
+        internal static string ExitGPSBlindAlarm {
+            get {
+                return ResourceManager.GetString("ExitGPSBlindAlarm", resourceCulture);
+            }
+        }
+        
+        internal static string ExitSleep {
+            get {
+                return ResourceManager.GetString("ExitSleep", resourceCulture);
+            }
+        }
+        
         internal static string ExitTeam {
             get {
                 return ResourceManager.GetString("ExitTeam", resourceCulture);
@@ -1160,6 +1232,24 @@ namespace QuareRel.Resources {
         internal static string External_power_cut_alarm {
             get {
                 return ResourceManager.GetString("External_power_cut_alarm", resourceCulture);
+            }
+        }
+        
+        internal static string ExternalPowerOff {
+            get {
+                return ResourceManager.GetString("ExternalPowerOff", resourceCulture);
+            }
+        }
+        
+        internal static string ExternalPowerOn {
+            get {
+                return ResourceManager.GetString("ExternalPowerOn", resourceCulture);
+            }
+        }
+        
+        internal static string FallDown {
+            get {
+                return ResourceManager.GetString("FallDown", resourceCulture);
             }
         }
         
@@ -1184,6 +1274,12 @@ namespace QuareRel.Resources {
         internal static string Fatigue_Driving {
             get {
                 return ResourceManager.GetString("Fatigue_Driving", resourceCulture);
+            }
+        }
+        
+        internal static string FatigueDrivingAlarm {
+            get {
+                return ResourceManager.GetString("FatigueDrivingAlarm", resourceCulture);
             }
         }
         
@@ -1235,9 +1331,21 @@ namespace QuareRel.Resources {
             }
         }
         
+        internal static string HeartbeatReport {
+            get {
+                return ResourceManager.GetString("HeartbeatReport", resourceCulture);
+            }
+        }
+        
         internal static string IgnitionOff {
             get {
                 return ResourceManager.GetString("IgnitionOff", resourceCulture);
+            }
+        }
+        
+        internal static string IgnitionOffAlarm {
+            get {
+                return ResourceManager.GetString("IgnitionOffAlarm", resourceCulture);
             }
         }
         
@@ -1247,9 +1355,21 @@ namespace QuareRel.Resources {
             }
         }
         
+        internal static string IgnitionOnAlarm {
+            get {
+                return ResourceManager.GetString("IgnitionOnAlarm", resourceCulture);
+            }
+        }
+        
         internal static string IllegalDoorOpen {
             get {
                 return ResourceManager.GetString("IllegalDoorOpen", resourceCulture);
+            }
+        }
+        
+        internal static string Impact {
+            get {
+                return ResourceManager.GetString("Impact", resourceCulture);
             }
         }
         
@@ -1265,9 +1385,33 @@ namespace QuareRel.Resources {
             }
         }
         
+        internal static string Input4_Active {
+            get {
+                return ResourceManager.GetString("Input4_Active", resourceCulture);
+            }
+        }
+        
+        internal static string Input4_InActive {
+            get {
+                return ResourceManager.GetString("Input4_InActive", resourceCulture);
+            }
+        }
+        
         internal static string Input4Call {
             get {
                 return ResourceManager.GetString("Input4Call", resourceCulture);
+            }
+        }
+        
+        internal static string Input5_Active {
+            get {
+                return ResourceManager.GetString("Input5_Active", resourceCulture);
+            }
+        }
+        
+        internal static string Input5_InActive {
+            get {
+                return ResourceManager.GetString("Input5_InActive", resourceCulture);
             }
         }
         
@@ -1292,6 +1436,18 @@ namespace QuareRel.Resources {
         internal static string Listenin {
             get {
                 return ResourceManager.GetString("Listenin", resourceCulture);
+            }
+        }
+        
+        internal static string LowBattery {
+            get {
+                return ResourceManager.GetString("LowBattery", resourceCulture);
+            }
+        }
+        
+        internal static string LowExternalPower {
+            get {
+                return ResourceManager.GetString("LowExternalPower", resourceCulture);
             }
         }
         
@@ -1358,6 +1514,12 @@ namespace QuareRel.Resources {
         internal static string OpenGPRS {
             get {
                 return ResourceManager.GetString("OpenGPRS", resourceCulture);
+            }
+        }
+        
+        internal static string OverSpeed {
+            get {
+                return ResourceManager.GetString("OverSpeed", resourceCulture);
             }
         }
         
@@ -1433,6 +1595,12 @@ namespace QuareRel.Resources {
             }
         }
         
+        internal static string RFID {
+            get {
+                return ResourceManager.GetString("RFID", resourceCulture);
+            }
+        }
+        
         internal static string Shock {
             get {
                 return ResourceManager.GetString("Shock", resourceCulture);
@@ -1442,6 +1610,18 @@ namespace QuareRel.Resources {
         internal static string SignOut {
             get {
                 return ResourceManager.GetString("SignOut", resourceCulture);
+            }
+        }
+        
+        internal static string SOSButton_Pressed_Input1_Active {
+            get {
+                return ResourceManager.GetString("SOSButton_Pressed_Input1_Active", resourceCulture);
+            }
+        }
+        
+        internal static string SOSButton_Released_Input1_InActive {
+            get {
+                return ResourceManager.GetString("SOSButton_Released_Input1_InActive", resourceCulture);
             }
         }
         
@@ -1493,9 +1673,33 @@ namespace QuareRel.Resources {
             }
         }
         
+        internal static string TemperatureHigh {
+            get {
+                return ResourceManager.GetString("TemperatureHigh", resourceCulture);
+            }
+        }
+        
+        internal static string TemperatureLow {
+            get {
+                return ResourceManager.GetString("TemperatureLow", resourceCulture);
+            }
+        }
+        
+        internal static string TimeIntervalReport {
+            get {
+                return ResourceManager.GetString("TimeIntervalReport", resourceCulture);
+            }
+        }
+        
         internal static string TotalDrive10H {
             get {
                 return ResourceManager.GetString("TotalDrive10H", resourceCulture);
+            }
+        }
+        
+        internal static string TowAlarm {
+            get {
+                return ResourceManager.GetString("TowAlarm", resourceCulture);
             }
         }
         
@@ -1556,6 +1760,12 @@ namespace QuareRel.Resources {
         internal static string UnRfid {
             get {
                 return ResourceManager.GetString("UnRfid", resourceCulture);
+            }
+        }
+        
+        internal static string Veer_report {
+            get {
+                return ResourceManager.GetString("Veer_report", resourceCulture);
             }
         }
         

@@ -59,6 +59,8 @@ namespace QuareRel.TirePress
             {
                 case EEP2ID.EEP2_SYS_TPMS_ASSIGN:
                 case var expression when id >= EEP2ID.EEP2_SYS_TPMS_TIRE1_TIRESTATES && id <= EEP2ID.EEP2_SYS_TPMS_TIRE48_TIRESTATES:
+                // The learn slots are the IDs usercontrollist hands this page for its sensor records.
+                case var learn when id >= EEP2ID.EEP2_SYS_TPMS_LEARN_001 && id <= EEP2ID.EEP2_SYS_TPMS_LEARN_064:
                     // A wheel position of 0 marks this EEP2ID slot as free. The slot is kept on
                     // TPMSCmdList so WriteTPMS can hand it to a newly entered sensor. The Contains
                     // check keeps repeated reads from stacking the same slot twice.

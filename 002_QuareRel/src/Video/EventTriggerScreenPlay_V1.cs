@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using QuareRel.Class;
-using QuareRel.Class.LogManager;
 using QuareRel.Resources;
 
 namespace QuareRel.Video

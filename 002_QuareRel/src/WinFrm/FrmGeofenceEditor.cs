@@ -1,4 +1,3 @@
-using CefSharp;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

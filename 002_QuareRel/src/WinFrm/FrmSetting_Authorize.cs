@@ -1,6 +1,3 @@
-using QuareRel.Controls;
-using VFSPackage;
-using 企迈科技数据标准;
 using System;
 using System.ComponentModel;
 using System.Drawing;

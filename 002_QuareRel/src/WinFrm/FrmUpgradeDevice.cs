@@ -1,12 +1,9 @@
 using QuareRel.Class;
-using QuareRel.Interface;
 using QuareRel.Resources;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using VFSPackage;
-using 企迈科技数据标准;
 
 namespace QuareRel.WinFrm
 {

@@ -1,4 +1,4 @@
-using QuareRel.DataStructure;
+using DataStructure;
 using System.Collections.Generic;
 
 namespace QuareRel.Class.Map
@@ -11,7 +11,7 @@ namespace QuareRel.Class.Map
     /// <summary>
     /// the type of the map's editing tool
     /// </summary>
-    public enum EnumToolType { Pan,GeoFence_OutAlarm,GeoFence_InAlarm,GeoFence_InOutAlarm,GeoFence_Polygon}
+    public enum EnumToolType { Pan,GeoFence_OutAlarm,GeoFence_InAlarm,GeoFence_InOutAlarm,GeoFence_Polygon,None}
     /// <summary>
     /// Contract for a map control, so callers can show devices, alarms, routes and zones without
     /// depending on one map implementation.

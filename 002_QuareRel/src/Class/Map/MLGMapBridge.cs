@@ -1,5 +1,4 @@
 using System.Security.Permissions;
-using QuareRel.DataStructure;
 namespace QuareRel.Class.Map
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using QuareRel.Class;
-using QuareRel.DataStructure;
 namespace Galvovo.WebServer
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using QuareRel.Class;
-using QuareRel.Interface;
 using QuareRel.Resources;
 using System;
 using System.Collections.Generic;
@@ -9,8 +8,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using VFSPackage;
-using 企迈科技数据标准;
 
 namespace QuareRel.WinFrm.AuthorizeSettingForm
 {

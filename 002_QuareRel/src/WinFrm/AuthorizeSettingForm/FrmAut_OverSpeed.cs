@@ -6,7 +6,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using QuareRel.Class;
-using IDClass;
 
 namespace QuareRel.WinFrm.AuthorizeSettingForm
 {

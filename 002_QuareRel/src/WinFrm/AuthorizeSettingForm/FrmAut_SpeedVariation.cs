@@ -20,6 +20,10 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
         public bool H_Duration_Show = false;
         public bool H_lonely_Show = false;
         public bool A_lonely_Show = false;
+        public string Caption => null;
+
+        public Dictionary<EEP2ID, byte[]> IDList => null;
+
         public event EventHandler Set_Event;
         public FrmAut_SpeedVariation()
         {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using QuareRel;
 using QuareRel.Class;
-using QuareRel.Reference;
 
 namespace QuareRel.WinFrm.AuthorizeSettingForm
 {

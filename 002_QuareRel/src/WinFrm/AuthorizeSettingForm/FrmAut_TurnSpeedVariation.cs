@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using QuareRel;
 using QuareRel.Class;
-using QuareRel.Reference;
 using System.Collections.Generic;
 
 namespace QuareRel.WinFrm.AuthorizeSettingForm
@@ -35,6 +34,10 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
             this.numericUpDown_HarshBrakingAlarmValueLeft.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
             this.numericUpDown_HarshBrakingAlarmValueRight.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
         }
+
+        public string Caption => null;
+
+        public Dictionary<EEP2ID, byte[]> IDList => null;
 
         public event EventHandler Set_Event;
         private int IDVer;
