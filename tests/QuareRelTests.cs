@@ -1,0 +1,56 @@
+using System.Data;
+using System.IO;
+using QuareRel.Class;
+using Xunit;
+
+namespace SuiteTests
+{
+    public class QuareRelTests
+    {
+        [Theory]
+        [InlineData(".xlsx")]
+        [InlineData(".xls")]
+        public void NpoiHelperReadsBackWhatItExported(string extension)
+        {
+            // The geofence export's layout: eight text columns, one row per point.
+            var dt = new DataTable();
+            foreach (var c in new[] { "Fence No.", "Fence Name", "Enter Alert", "Exit Alert", "Point No.", "Latitude", "Longitude", "Radius" })
+                dt.Columns.Add(c, typeof(string));
+            dt.Rows.Add("1", "Depot", "1", "0", "1", "22.123456", "113.654321", "");
+            dt.Rows.Add("", "", "", "", "2", "22.5", "114", "");
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + extension);
+            try
+            {
+                NPOI.NPOIHelper.Export2File(dt, "Geofence Para", file);
+
+                DataTable back = NPOI.NPOIHelper.ReadExcelToDataTable(file, null, true);
+                Assert.Equal("Fence No.", back.Columns[0].ColumnName);
+                Assert.Equal("Radius", back.Columns[7].ColumnName);
+                Assert.Equal(2, back.Rows.Count);
+                Assert.Equal(dt.Rows[0].ItemArray, back.Rows[0].ItemArray);
+                Assert.Equal(dt.Rows[1].ItemArray, back.Rows[1].ItemArray);
+
+                int type;
+                NPOI.NPOIHelper.ReadExcelToDataTable_PolygonGeofence(file, out type);
+                Assert.Equal(1, type);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void HexStringsParseAsTheCallersUseThem()
+        {
+            Assert.Equal(new byte[] { 0xAB, 0xCD, 0x01 }, "AB cd 01".strToHexByte());
+            // An odd length gets a trailing zero digit.
+            Assert.Equal(new byte[] { 0xAB, 0xC0 }, "ABC".strToHexByte());
+
+            byte[] data;
+            Assert.True("0a1B".TrystrToHexByte(out data));
+            Assert.Equal(new byte[] { 0x0A, 0x1B }, data);
+            Assert.False("0A1G".TrystrToHexByte(out data));
+        }
+    }
+}
