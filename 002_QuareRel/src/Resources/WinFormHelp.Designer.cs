@@ -1569,7 +1569,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 25.
+        ///   Looks up a localized string similar to CCE 0xFE25.
         /// </summary>
         internal static string CCE0xFE25 {
             get {
@@ -1596,7 +1596,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 28.
+        ///   Looks up a localized string similar to CCE 0xFE28.
         /// </summary>
         internal static string CCE0xFE28 {
             get {
@@ -1605,7 +1605,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 29.
+        ///   Looks up a localized string similar to CCE 0xFE29.
         /// </summary>
         internal static string CCE0xFE29 {
             get {
@@ -1650,7 +1650,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 2 E.
+        ///   Looks up a localized string similar to CCE 0xFE2E.
         /// </summary>
         internal static string CCE0xFE2E {
             get {
@@ -1677,7 +1677,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 31.
+        ///   Looks up a localized string similar to CCE 0xFE31.
         /// </summary>
         internal static string CCE0xFE31 {
             get {
@@ -1695,7 +1695,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 36.
+        ///   Looks up a localized string similar to CCE 0xFE36.
         /// </summary>
         internal static string CCE0xFE36 {
             get {
@@ -1713,7 +1713,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 39.
+        ///   Looks up a localized string similar to CCE 0xFE39.
         /// </summary>
         internal static string CCE0xFE39 {
             get {
@@ -1722,7 +1722,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 40.
+        ///   Looks up a localized string similar to CCE 0xFE40.
         /// </summary>
         internal static string CCE0xFE40 {
             get {
@@ -1731,7 +1731,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 41.
+        ///   Looks up a localized string similar to CCE 0xFE41.
         /// </summary>
         internal static string CCE0xFE41 {
             get {
@@ -1740,7 +1740,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 42.
+        ///   Looks up a localized string similar to CCE 0xFE42.
         /// </summary>
         internal static string CCE0xFE42 {
             get {
@@ -1749,7 +1749,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 43.
+        ///   Looks up a localized string similar to CCE 0xFE43.
         /// </summary>
         internal static string CCE0xFE43 {
             get {
@@ -1758,7 +1758,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 60.
+        ///   Looks up a localized string similar to CCE 0xFE60.
         /// </summary>
         internal static string CCE0xFE60 {
             get {
@@ -1767,7 +1767,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 63.
+        ///   Looks up a localized string similar to CCE 0xFE63.
         /// </summary>
         internal static string CCE0xFE63 {
             get {
@@ -1776,7 +1776,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 64.
+        ///   Looks up a localized string similar to CCE 0xFE64.
         /// </summary>
         internal static string CCE0xFE64 {
             get {
@@ -1785,7 +1785,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 65.
+        ///   Looks up a localized string similar to CCE 0xFE65.
         /// </summary>
         internal static string CCE0xFE65 {
             get {
@@ -1794,7 +1794,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 67.
+        ///   Looks up a localized string similar to CCE 0xFE67.
         /// </summary>
         internal static string CCE0xFE67 {
             get {
@@ -1803,7 +1803,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 68.
+        ///   Looks up a localized string similar to CCE 0xFE68.
         /// </summary>
         internal static string CCE0xFE68 {
             get {
@@ -1821,7 +1821,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 6 A.
+        ///   Looks up a localized string similar to CCE 0xFE6A.
         /// </summary>
         internal static string CCE0xFE6A {
             get {
@@ -1830,7 +1830,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 6 B.
+        ///   Looks up a localized string similar to CCE 0xFE6B.
         /// </summary>
         internal static string CCE0xFE6B {
             get {
@@ -1839,7 +1839,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 6 C.
+        ///   Looks up a localized string similar to CCE 0xFE6C.
         /// </summary>
         internal static string CCE0xFE6C {
             get {
@@ -1848,7 +1848,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 6 D.
+        ///   Looks up a localized string similar to CCE 0xFE6D.
         /// </summary>
         internal static string CCE0xFE6D {
             get {
@@ -1857,7 +1857,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 6 E.
+        ///   Looks up a localized string similar to CCE 0xFE6E.
         /// </summary>
         internal static string CCE0xFE6E {
             get {
@@ -1875,7 +1875,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 i Beacon Found.
+        ///   Looks up a localized string similar to iBeacon Found.
         /// </summary>
         internal static string CCE0xFE70_iBeaconFound {
             get {
@@ -1884,7 +1884,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 i Beacon Low Battery.
+        ///   Looks up a localized string similar to iBeacon Low Battery.
         /// </summary>
         internal static string CCE0xFE70_iBeaconLowBattery {
             get {
@@ -1893,7 +1893,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 i Beacon Signal Lost.
+        ///   Looks up a localized string similar to iBeacon Signal Lost.
         /// </summary>
         internal static string CCE0xFE70_iBeaconSignalLost {
             get {
@@ -1902,7 +1902,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 Temperature Humidity Sensor Humidity Too High.
+        ///   Looks up a localized string similar to Temperature Humidity Sensor Humidity Too High.
         /// </summary>
         internal static string CCE0xFE70_TEMPHSensorHumidityTooHigh {
             get {
@@ -1911,7 +1911,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 Temperature Humidity Sensor Humidity Too Low.
+        ///   Looks up a localized string similar to Temperature Humidity Sensor Humidity Too Low.
         /// </summary>
         internal static string CCE0xFE70_TEMPHSensorHumidityTooLow {
             get {
@@ -1920,7 +1920,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 Temperature Humidity Sensor Low Battery.
+        ///   Looks up a localized string similar to Temperature Humidity Sensor Low Battery.
         /// </summary>
         internal static string CCE0xFE70_TEMPHSensorLowBattery {
             get {
@@ -1929,7 +1929,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 Temperature Humidity Sensor Signal Lost.
+        ///   Looks up a localized string similar to Temperature Humidity Sensor Signal Lost.
         /// </summary>
         internal static string CCE0xFE70_TEMPHSensorSignalLost {
             get {
@@ -1938,7 +1938,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 Temperature Humidity Sensor Signal Restored.
+        ///   Looks up a localized string similar to Temperature Humidity Sensor Signal Restored.
         /// </summary>
         internal static string CCE0xFE70_TEMPHSensorSignalRestored {
             get {
@@ -1947,7 +1947,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 Temperature Humidity Sensor Temperature Too High.
+        ///   Looks up a localized string similar to Temperature Humidity Sensor Temperature Too High.
         /// </summary>
         internal static string CCE0xFE70_TEMPHSensorTemperatureTooHigh {
             get {
@@ -1956,7 +1956,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 70 Temperature Humidity Sensor Temperature Too Low.
+        ///   Looks up a localized string similar to Temperature Humidity Sensor Temperature Too Low.
         /// </summary>
         internal static string CCE0xFE70_TEMPHSensorTemperatureTooLow {
             get {
@@ -1965,7 +1965,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 71.
+        ///   Looks up a localized string similar to CCE 0xFE71.
         /// </summary>
         internal static string CCE0xFE71 {
             get {
@@ -1974,7 +1974,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 72.
+        ///   Looks up a localized string similar to CCE 0xFE72.
         /// </summary>
         internal static string CCE0xFE72 {
             get {
@@ -1992,7 +1992,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 76.
+        ///   Looks up a localized string similar to CCE 0xFE76.
         /// </summary>
         internal static string CCE0xFE76 {
             get {
@@ -2019,7 +2019,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 79.
+        ///   Looks up a localized string similar to CCE 0xFE79.
         /// </summary>
         internal static string CCE0xFE79 {
             get {
@@ -2028,7 +2028,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 80.
+        ///   Looks up a localized string similar to CCE 0xFE80.
         /// </summary>
         internal static string CCE0xFE80 {
             get {
@@ -2037,7 +2037,7 @@ namespace QuareRel.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 82.
+        ///   Looks up a localized string similar to CCE 0xFE82.
         /// </summary>
         internal static string CCE0xFE82 {
             get {
