@@ -105,6 +105,10 @@ namespace QuareRel.Class.Map
             m_webBrowser.Document.InvokeScript("changePort", new object[] { port });
         }
         #endregion
+        public void showAddEditGeoFence(EnumToolType geofencetype, string geofencevertex)
+        {
+            m_webBrowser.Document.InvokeScript("showGeoFence", new object[] { geofencevertex });
+        }
         #region showTracker
         public void invokeShowDeviceInMap(ClsLocationInfo trackerinfo, ClsDeviceInfo ClsDeviceInfo)
         {

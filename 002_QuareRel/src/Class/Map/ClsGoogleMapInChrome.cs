@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DataStructure;
 using Awesomium.Windows.Forms;
@@ -134,6 +135,246 @@ namespace QuareRel.Class.Map
         public void showAddEditGeoFence(EnumToolType geofencetype, string geofencevertex)
         {
             m_webBrowser.ExecuteJavascript("showGeoFence('" + EscapeJs(geofencevertex) + "')");
+        }
+
+        #region showTracker
+        public void invokeShowDeviceInMap(ClsLocationInfo trackerinfo, ClsDeviceInfo ClsDeviceInfo)
+        {
+            DeleShowDeviceInMap pdeleShowTrackerInMap
+                = new DeleShowDeviceInMap(showDeviceInMap);
+            m_webBrowser.Invoke(pdeleShowTrackerInMap,
+                new object[] { trackerinfo, ClsDeviceInfo }
+                );
+        }
+        private delegate void DeleShowDeviceInMap(ClsLocationInfo trackerinfo, ClsDeviceInfo ClsDeviceInfo);
+        public void showDeviceInMap(ClsLocationInfo trackerinfo, ClsDeviceInfo ClsDeviceInfo)
+        {
+            try
+            {
+                string strtrackid = trackerinfo.TrackerID;
+                string strdevicename = ClsDeviceInfo.DeviceName;
+                string strdevicetype = ClsDeviceInfo.DeviceType.ToString();
+                string strlat = trackerinfo.GpsInfo.Latitude.ToString("0.000000");
+                string strlng = trackerinfo.GpsInfo.Longitude.ToString("0.000000");
+                string strvalid = trackerinfo.GpsInfo.GPSValid.ToString();
+                string strgpstime = trackerinfo.GpsInfo.GPSTime.ToString("MM-dd HH:mm:ss");
+                string strrevtime = trackerinfo.GpsInfo.ReceivedTime.ToString("MM-dd HH:mm:ss");
+                string strspeed = trackerinfo.GpsInfo.Speed.ToString("0.0");
+                string strdirect = trackerinfo.GpsInfo.Direction.ToString();
+                string strheight = trackerinfo.GpsInfo.Alititude.ToString();
+                string stralarm = ClsForMap.getAlarmStringFromAlarmType(trackerinfo.DeviceState.Alarm);
+                string strstate = trackerinfo.DeviceState.TrackerState;
+                InvokeScript("invokeShowNewTrackerInfoOnMap",
+                    strtrackid, strdevicename, strdevicetype, strlat, strlng, strvalid, strgpstime,
+                    strrevtime, strspeed, strdirect, strheight, stralarm, strstate, "");
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex.Message);
+            }
+        }
+        #endregion
+        #region  showAlarmInMap
+        public void invokeShowAlarmInMap(List<ClsAlarmInfo> alarmInfoArray, List<ClsDeviceInfo> deviceinfoArray)
+        {
+            // The two lists are paired by index, and every field is a "|"-joined list with one slot
+            // per alarm, as in ClsGoogleMap.
+            if (alarmInfoArray.Count == deviceinfoArray.Count)
+            {
+                string[] fields = new string[14];
+                for (int i = 0; i < alarmInfoArray.Count; i++)
+                {
+                    ClsAlarmInfo alarminfo = alarmInfoArray[i];
+                    ClsDeviceInfo deviceinfo = deviceinfoArray[i];
+                    string[] one = new string[] {
+                        alarminfo.TrackerId,
+                        deviceinfo.DeviceName,
+                        deviceinfo.DeviceType.ToString(),
+                        alarminfo.GPSInfo.Latitude.ToString("0.000000"),
+                        alarminfo.GPSInfo.Longitude.ToString("0.000000"),
+                        alarminfo.GPSInfo.GPSValid.ToString(),
+                        alarminfo.GPSInfo.GPSTime.ToString("MM-dd HH:mm:ss"),
+                        alarminfo.GPSInfo.ReceivedTime.ToString("MM-dd HH:mm:ss"),
+                        alarminfo.GPSInfo.Speed.ToString("0.0"),
+                        alarminfo.GPSInfo.Direction.ToString(),
+                        alarminfo.GPSInfo.Alititude.ToString(),
+                        ClsForMap.getAlarmStringFromAlarmType((uint)alarminfo.Alarm),
+                        "",
+                        alarminfo.Location };
+                    for (int j = 0; j < fields.Length; j++)
+                        fields[j] = i == 0 ? one[j] : fields[j] + "|" + one[j];
+                }
+                for (int j = 0; j < fields.Length; j++)
+                    if (fields[j] == null) fields[j] = "";
+                try
+                {
+                    InvokeScript("invokeAddAlarmInfoArrayString", fields);
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Debug.WriteLine(ex.Message);
+                }
+            }
+        }
+        #endregion
+        #region panTo
+        public void panTo(double latitude, double longitude)
+        {
+            InvokeScript("invokePanTo", latitude.ToString("0.000000"), longitude.ToString("0.000000"));
+        }
+        #endregion
+        #region show nTrackHistory
+        public void showHistoryPoint(List<ClsLocationInfo> trackinfoal)
+        {
+            string strlat = "";
+            string strlng = "";
+            string strlatarray = "";
+            string strlngarray = "";
+            string strvalidarray = "";
+            string strgpstimearray = "";
+            string strlocationarray = "";
+            string strdirect = "";
+            string strspeed = "";
+
+            if (trackinfoal != null)
+            {
+                for (int i = 0; i < trackinfoal.Count; i++)
+                {
+                    if (i == 0)
+                    {
+                        strlatarray += trackinfoal[i].GpsInfo.Latitude.ToString("0.000000");
+                        strlngarray += trackinfoal[i].GpsInfo.Longitude.ToString("0.000000");
+                        strvalidarray += trackinfoal[i].GpsInfo.GPSValid.ToString();
+                        strgpstimearray += trackinfoal[i].GpsInfo.GPSTime.ToString("yyyy-MM-dd HH:mm:ss");
+                        strdirect += trackinfoal[i].GpsInfo.Direction.ToString();
+                        strspeed += trackinfoal[i].GpsInfo.Speed.ToString("0.00");
+                    }
+                    else
+                    {
+                        strlat += "|";
+                        strlng += "|";
+                        strlatarray += "|" + trackinfoal[i].GpsInfo.Latitude.ToString("0.000000");
+                        strlngarray += "|" + trackinfoal[i].GpsInfo.Longitude.ToString("0.000000");
+                        strvalidarray += "|" + trackinfoal[i].GpsInfo.GPSValid.ToString();
+                        strgpstimearray += "|" + trackinfoal[i].GpsInfo.GPSTime.ToString("yyyy-MM-dd HH:mm:ss");
+                        strlocationarray += "|";
+                        strdirect += "|" + trackinfoal[i].GpsInfo.Direction.ToString();
+                        strspeed += "|" + trackinfoal[i].GpsInfo.Speed.ToString("0.00");
+                    }
+                }
+                try
+                {
+                    InvokeScript("invokeShowTrackHistoryMarker",
+                        strlat, strlng, strlatarray, strlngarray, strvalidarray, strgpstimearray, strlocationarray, strdirect, strspeed);
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Debug.WriteLine(ex.Message);
+                }
+            }
+        }
+        #endregion
+        #region  showTrackLine
+        public void showTrackLine(List<ClsLocationInfo> trackinfoal, bool animate)
+        {
+            string strlatarray = "";
+            string strlngarray = "";
+            string strgpstimearray = "";
+            string strDirect = "";
+            string strSpeed = "";
+            string strAlarm = "";
+            if (trackinfoal != null)
+            {
+                for (int i = trackinfoal.Count - 1; i > 0; i--)
+                {
+                    if (i == trackinfoal.Count - 1)
+                    {
+                        strlatarray += trackinfoal[i].GpsInfo.Latitude.ToString("0.000000");
+                        strlngarray += trackinfoal[i].GpsInfo.Longitude.ToString("0.000000");
+                        strgpstimearray += trackinfoal[i].GpsInfo.GPSTime.ToString("yyyy-MM-dd HH:mm:ss");
+                        strDirect += trackinfoal[i].GpsInfo.Direction.ToString();
+                        strSpeed += trackinfoal[i].GpsInfo.Speed.ToString("0.00");
+                        strAlarm += ClsForMap.getAlarmStringFromAlarmIDYuName(trackinfoal[i].DeviceState.Alarm);
+                    }
+                    else
+                    {
+                        strlatarray += ("|" + trackinfoal[i].GpsInfo.Latitude.ToString("0.000000"));
+                        strlngarray += ("|" + trackinfoal[i].GpsInfo.Longitude.ToString("0.000000"));
+                        strgpstimearray += ("|" + trackinfoal[i].GpsInfo.GPSTime.ToString("yyyy-MM-dd HH:mm:ss"));
+                        strDirect += ("|" + trackinfoal[i].GpsInfo.Direction.ToString());
+                        strSpeed += ("|" + trackinfoal[i].GpsInfo.Speed.ToString("0.00"));
+                        strAlarm += ("|" + ClsForMap.getAlarmStringFromAlarmIDYuName(trackinfoal[i].DeviceState.Alarm));
+                    }
+                }
+                try
+                {
+                    InvokeScript("changeCapExpression", QuareRel.Resources.WinFormHelp.GPSTime, QuareRel.Resources.WinFormHelp.Speed);
+                    if (animate)
+                        InvokeScript("invokeShowAnimateTrackHistory",
+                            strlatarray, strlngarray, strgpstimearray, strDirect, strSpeed);
+                    else
+                        InvokeScript("invokeShowTrackerHistoryLine",
+                            strlatarray, strlngarray, strgpstimearray, strDirect, strSpeed, strAlarm);
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Debug.WriteLine(ex.Message);
+                }
+            }
+        }
+        #endregion
+        public void refreshMap()
+        {
+            // Setting the same address again reloads the page, which raises DocumentReady again.
+            m_webBrowser.Source = m_webBrowser.Source;
+        }
+        public void locateTo(double latitude, double longitude)
+        {
+            InvokeScript("invokeLocateTo", latitude.ToString("0.000000"), longitude.ToString("0.000000"));
+        }
+        public void addRealtimeTrackingPoint(DataStructure.ClsLocationInfo trackerinfo)
+        {
+            // Calls from other threads re-enter through Invoke, so the script always runs on the UI
+            // thread.
+            if (!m_webBrowser.InvokeRequired)
+            {
+                string strlat = trackerinfo.GpsInfo.Latitude.ToString("0.000000");
+                string strlng = trackerinfo.GpsInfo.Longitude.ToString("0.000000");
+                string strdirect = trackerinfo.GpsInfo.Direction.ToString();
+                string strspeed = trackerinfo.GpsInfo.Speed.ToString("0.00");
+                string stralarm = ClsForMap.getAlarmStringFromAlarmType(trackerinfo.DeviceState.Alarm);
+                string strgpstime = (trackerinfo.GpsInfo.GPSTime).ToString("yyyy-MM-dd HH:mm:ss");
+                string strname = QuareRel.Resources.WinFormHelp.Speed;
+                string stralarmname = QuareRel.Resources.WinFormHelp.Alarm;
+                string strgpstimename = QuareRel.Resources.WinFormHelp.GPSTime;
+                try
+                {
+                    InvokeScript("invokeAddNewPointToRealTimeTrackingLine",
+                        strlat, strlng, strdirect, strspeed, stralarm, strgpstime, strname, stralarmname, strgpstimename);
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Debug.WriteLine(ex.Message);
+                }
+            }
+            else
+            {
+                DeleAddRealtimeTrackingPoint pDelegateAddRealtimeTrackingPoint = new DeleAddRealtimeTrackingPoint(addRealtimeTrackingPoint);
+                m_webBrowser.Invoke(pDelegateAddRealtimeTrackingPoint, new object[] { trackerinfo });
+            }
+        }
+        private delegate void DeleAddRealtimeTrackingPoint(DataStructure.ClsLocationInfo trackerinfo);
+
+        /// <summary>
+        /// Runs function(args) in the page, each argument as a single-quoted string literal, as
+        /// WebBrowser.Document.InvokeScript passes them in ClsGoogleMap.
+        /// </summary>
+        private void InvokeScript(string function, params string[] args)
+        {
+            string[] quoted = new string[args.Length];
+            for (int i = 0; i < args.Length; i++)
+                quoted[i] = "'" + EscapeJs(args[i]) + "'";
+            m_webBrowser.ExecuteJavascript(function + "(" + string.Join(",", quoted) + ")");
         }
 
         private static string EscapeJs(string value)
