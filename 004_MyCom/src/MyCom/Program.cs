@@ -25,6 +25,19 @@ namespace MyCom
         public const int DBT_DEVICEARRIVAL = 0x8000;         // a device has been inserted and is now available  
         public const int DBT_DEVICEREMOVECOMPLETE = 0x8004;  // device has been removed  
         public const int WM_SETFOCUS = 7;
+        public const int DBT_DEVTYP_DEVICEINTERFACE = 0x0005;  // dbcc_devicetype of a DEV_BROADCAST_DEVICEINTERFACE
+        public const int DEVICE_NOTIFY_WINDOW_HANDLE = 0x0000;
+        /// <summary>
+        /// GUID_DEVINTERFACE_COMPORT: serial port interfaces, whose arrival and removal Windows
+        /// sends only to windows registered for them.
+        /// </summary>
+        public static readonly Guid GUID_DEVINTERFACE_COMPORT = new Guid("86E0D1E0-8089-11D0-9CE4-08003E301F73");
+
+        /// <summary>
+        /// Windows only (user32); WM_DEVICECHANGE with DBT_DEVTYP_DEVICEINTERFACE arrives only after it.
+        /// </summary>
+        [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto, SetLastError = true)]
+        public static extern IntPtr RegisterDeviceNotification(IntPtr hRecipient, ref DEV_BROADCAST_DEVICEINTERFACE NotificationFilter, int Flags);
 
         /// <summary>
         /// Used until Option.xml is read; Main applies it before loading the config.
