@@ -171,8 +171,8 @@ namespace MyCom.WinForm
                 if (ev.Command >= 0)
                 {
                     textBox_Receive.AppendText(Program.BytesToHexString(ev.FullCmdBuff) + "\r\n");
-                    // A debug packet holds a 6-byte header and its records.
-                    if (ev.buff.Length > 6)
+                    // Debug packets (CCE) come in the frames of QuareRel's GetLogDataCCE command.
+                    if (ev.Command == (int)QuareRel.Command.GetLogDataCCE)
                     {
                         try
                         {
