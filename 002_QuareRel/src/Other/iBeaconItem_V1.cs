@@ -23,8 +23,8 @@ namespace QuareRel.Other
             checkBox_iBeaconItem_ReportData.Checked = (data[0] == 1);
             textBox_iBeaconItem_DeviceName.Text = Encoding.ASCII.GetString(data, 1, 16).Trim('\0');
 
-            // BitConverter writes the bytes as hex pairs joined by dashes, such as 01-A2-...
-            maskedTextBox_iBeaconItem_MACAddress.Text = BitConverter.ToString(data, 17, 6);
+            // Hex pairs joined by colons, such as 01:A2:..., the form Get splits.
+            maskedTextBox_iBeaconItem_MACAddress.Text = BitConverter.ToString(data, 17, 6).Replace('-', ':');
         }
 
         /// <summary>

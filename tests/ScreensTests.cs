@@ -1,0 +1,137 @@
+using QuareRel;
+using QuareRel.ADASDMS;
+using QuareRel.Class;
+using QuareRel.GeoFence;
+using QuareRel.Network;
+using QuareRel.Other;
+using QuareRel.Peripheral;
+using QuareRel.Video;
+using QuareRel.WinFrm.AuthorizeSettingForm;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Xunit;
+
+namespace SuiteTests
+{
+    /// <summary>
+    /// The screens the settings pages and the authorize buttons open: a value handed to SetID comes
+    /// back unchanged from the screen's Set event (panels) or Get (authorize pop-ups).
+    /// </summary>
+    public class ScreensTests
+    {
+        static readonly byte[] Hex = { 0x01, 0x00, 0xFF, 0x7A };
+
+        public static IEnumerable<object[]> AuthorizeForms => new[]
+        {
+            new object[] { typeof(FrmAut_EnterSleep), EEP2ID.EEP2_SYS_AUTO_SLEEP_VOLTAGE, Hex, "m_FrmAut_EnterSleep" },
+            new object[] { typeof(FrmAut_EnterSleep), EEP2ID.EEP2_CUSTOM_ENTER_SLEEP_PARA, Hex, "m_FrmAut_EnterSleep" },
+            new object[] { typeof(FrmAut_Disarm), EEP2ID.EEP2_CUSTOM_DISARM_IN3CNT, Hex, "m_FrmAut_Disarm" },
+            new object[] { typeof(FrmAut_Input2_3InActive), EEP2ID.EEP2_TRIGGER_MODE, Hex, "m_FrmAut_Input2_3InActive" },
+            new object[] { typeof(FrmAut_IdlingAlarm), EEP2ID.EEP2_SYS_IDLING_PARA, Hex, "m_FrmAut_IdlingAlarm" },
+            new object[] { typeof(FrmAut_IdlingAlarm), EEP2ID.EEP2_CUSTOM_IDLING_PARA, Hex, "m_FrmAut_IdlingAlarm" },
+            new object[] { typeof(FrmAut_IdlingAlarm), EEP2ID.EEP2_CAR_Stop_Ignit_On_TM, Hex, "m_FrmAut_IdlingAlarm" },
+            new object[] { typeof(FrmAut_FallAlarm), EEP2ID.EEP2_SYS_TUMBLE, Hex, "m_FrmAut_FallAlarm" },
+            new object[] { typeof(FrmAut_ExitOverSpeed), EEP2ID.EEP2_SYS_SPEED_RECOVER_TIME, Hex, "m_FrmAut_ExitOverSpeed" },
+            new object[] { typeof(FrmAut_Seatbelt), EEP2ID.EEP2_SEAT_BELT, Hex, "m_FrmAut_Seatbelt" },
+            new object[] { typeof(FrmAut_Input2Inactive), EEP2ID.EEP2_CUSTOM_SET_ACCOFF_ALARM, new byte[] { 0x01, 0x2C, 0x01 }, "m_FrmAut_Input2Inactive" },
+            new object[] { typeof(FrmAut_ExternalPowerOff), EEP2ID.EEP2_CUSTOM_SET_EXTPOWERCUT_ALARM, new byte[] { 0x02, 0xE8, 0x03 }, "m_FrmAut_ExternalPowerOff" },
+            new object[] { typeof(FrmAut_Impact), EEP2ID.EEP2_CUSTOM_SET_IMPACT_ALARM, Hex, "m_FrmAut_Impact" },
+            new object[] { typeof(FrmAut_ExitSleep), EEP2ID.EEP2_CUSTOM_EXIT_SLEEP_PARA, Hex, "m_FrmAut_ExitSleep" },
+        };
+
+        [Theory]
+        [MemberData(nameof(AuthorizeForms))]
+        public void AuthorizeFormRegistersItselfAndGivesBackItsValue(Type form, EEP2ID id, byte[] data, string field)
+        {
+            using (var f = (System.Windows.Forms.Form)Activator.CreateInstance(form))
+            {
+                ((IUserControlMM)f).SetID(id, data, DeviceType.T1);
+                // ClsAuthorize finds the form through this field and sends what Get returns.
+                Assert.Same(f, typeof(ClsFormResources).GetField(field).GetValue(null));
+                Assert.Equal(data, (byte[])form.GetMethod("Get").Invoke(f, new object[] { id }));
+            }
+        }
+
+        public static IEnumerable<object[]> Panels => new[]
+        {
+            new object[] { typeof(CustomizedGeofence_V1), EEP2ID.EEP2_CUSTOM_GEOFENCE_SWITCH, Hex },
+            new object[] { typeof(NightDriving_V1), EEP2ID.EEP2_CUSTOM_NIGHT_DRV_DEF, Hex },
+            new object[] { typeof(GroupInputFilter_V1), EEP2ID.EEP2_CUSTOM_CFG_IN_FIL_TIME, Hex },
+            new object[] { typeof(Ethernet_V1), EEP2ID.EEP2_MDVR_PARA_ETH_SET, Hex },
+            new object[] { typeof(PPPoE_V1), EEP2ID.EEP2_MDVR_PARA_PPPOE_SET, Hex },
+            new object[] { typeof(OSDParameter_V1), EEP2ID.EEP2_MDVR_OSD_PARAM, Hex },
+            new object[] { typeof(ScreenSplit_V1), EEP2ID.EEP2_MDVR_PARA_SCREENSPLIT, Hex },
+            new object[] { typeof(BLE_V1), EEP2ID.EEP2_SYS_BLE_PARA, Hex },
+            new object[] { typeof(iBeacon_V1), EEP2ID.EEP2_SYS_BLE_IBEACON, iBeaconValue() },
+            new object[] { typeof(LEDControl_V1), EEP2ID.EEP2_SYS_LED_MODE, Hex },
+            new object[] { typeof(ADASAlarm_V1), EEP2ID.EEP2_SYS_ADAS_ALARM_CONFIG, Hex },
+        };
+
+        /// <summary>
+        /// Two bytes before one 23-byte row: report flag, name padded to 16 bytes, MAC.
+        /// </summary>
+        static byte[] iBeaconValue()
+        {
+            var v = new List<byte> { 0x01, 0x02, 0x01 };
+            v.AddRange(Encoding.ASCII.GetBytes("Tag1"));
+            v.AddRange(new byte[12]);
+            v.AddRange(new byte[] { 0x11, 0x22, 0x33, 0xAA, 0xBB, 0xCC });
+            return v.ToArray();
+        }
+
+        [Theory]
+        [MemberData(nameof(Panels))]
+        public void PanelSetEventHandsBackTheValue(Type panel, EEP2ID id, byte[] data)
+        {
+            using (var p = (System.Windows.Forms.UserControl)Activator.CreateInstance(panel))
+            {
+                var mm = (IUserControlMM)p;
+                Dictionary<EEP2ID, byte[]> sent = null;
+                mm.Set_Event += (s, e) => sent = ((IUserControlMM)s).IDList;
+                mm.SetID(id, data, DeviceType.T1);
+                panel.GetMethod("button_Set_Click").Invoke(p, new object[] { null, EventArgs.Empty });
+                Assert.Equal(data, sent[id]);
+            }
+        }
+
+        /// <summary>
+        /// A read (codes 1 and 3) fills the fences from the device's records, GetBytes gives the
+        /// same attribute records back for the write (code 2), and an accepted write goes on with
+        /// the points (code 4).
+        /// </summary>
+        [Fact]
+        public void GeofenceReadGivesBackTheRecordsAndUploadGoesOnWithThePoints()
+        {
+            using (var panel = new CustomizedGeofence_V1())
+            {
+                IGeofence_Operation op = panel;
+                var asked = new List<byte[]>();
+                op.GeofenceOperation += (s, e) => asked.Add(new[] { op.Code }.Concat(op.Data).ToArray());
+                byte[] circle = { 0x01, 0x00, 0x01, 0x01, 0x00, 0x04, (byte)'H', (byte)'o', (byte)'m', (byte)'e' };
+                byte[] polygon = { 0x02, 0x00, 0x02, 0x02, 0x00, 0x04, (byte)'Y', (byte)'a', (byte)'r', (byte)'d' };
+                op.ReplyResult(new byte[] { 0x01, 0x02 }.Concat(circle).Concat(polygon).ToArray());
+                Assert.Equal(new byte[] { 0x03, 0x01, 0x00, 0x00, 0x00 }, asked.Last());
+
+                var centre = BitConverter.GetBytes(25033964).Concat(BitConverter.GetBytes(121565432)).ToArray();
+                op.ReplyResult(new byte[] { 0x03, 0x01, 0x00, 0x01, 0x00, 0x0C, 0x00 }.Concat(centre).Concat(BitConverter.GetBytes(500u)).ToArray());
+                Assert.Equal(new byte[] { 0x03, 0x02, 0x00, 0x00, 0x00 }, asked.Last());
+                op.ReplyResult(new byte[] { 0x03, 0x02, 0x00, 0x02, 0x00, 0x10, 0x00 }.Concat(centre).Concat(centre).ToArray());
+                Assert.Equal(2, asked.Count);
+
+                Assert.Equal(circle, op.GetBytes(op.GeofenceAttributes[0], 0x02));
+                Assert.Equal(polygon, op.GetBytes(op.GeofenceAttributes[1], 0x02));
+                Assert.Equal(500u, op.GeofenceAttributes[0].CircularData.Radius);
+                Assert.Equal(121565432, op.GeofenceAttributes[1]._Points[1].Longitude);
+
+                typeof(CustomizedGeofence_V1).GetMethod("button_GeofenceUpload_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(panel, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new byte[] { 0x02 }, asked.Last());
+                op.ReplyResult(new byte[] { 0x02, 0x00 });
+                Assert.Equal(new byte[] { 0x04 }, asked.Last());
+            }
+        }
+    }
+}
