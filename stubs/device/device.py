@@ -66,7 +66,7 @@ class Device:
         self.net, self.wifi, self.upgrades, self.rings = {}, [], {}, set()
         self.rfid, self.seen, self.sensors = [], [], {}
         self.adverts, self.cameras, self.gps = [], [], []
-        self.fences, self.fence_attrs, self.topics = {}, [], set()
+        self.fences, self.fence_attrs, self.fence_point_size, self.topics = {}, [], {}, set()
         self.upgrade = None            # (name, version, seconds, outcome, start) of the selected file
         self.upgrade_result = 0
         self.lock = 0                  # lock state when the table has no 0x6108
@@ -376,24 +376,48 @@ class Device:
             return None
         return bytes([code]) + struct.pack('<H', count) + out
 
+    def fence_records(self, a):
+        """Attribute records: number u16 | type | points u16 | name length | name, by number."""
+        recs, i = {}, 0
+        while i + 6 <= len(a):
+            recs[struct.unpack_from('<H', a, i)[0]] = a[i:i + 6 + a[i + 5]]
+            i += 6 + a[i + 5]
+        return recs
+
     # code 2: count | attributes (kept as sent); code 4: (fenceNo u16 | points u16 | bytes u16 | points)... all LE.
-    # Reply code | status (0 accepted, 1 malformed).
+    # Reply code | status (0 accepted, 1 malformed). Reads, in the records CustomizedGeofence_V1 writes:
+    # code 1 gives count | attribute records (the last one kept per fence number); code 3 with
+    # fenceNo u16 | index u16 gives fenceNo | points u16 | bytes u16 | the points from that index on.
     def cmd_E7(self, data):
         code = data[0]
+        if code == 1:
+            recs = {}
+            for a in self.fence_attrs:
+                recs.update(self.fence_records(a))
+            return bytes([1, len(recs)]) + b''.join(recs.values())
+        if code == 3 and len(data) >= 5:
+            no, start = struct.unpack_from('<HH', data, 1)
+            size = self.fence_point_size.get(no, 8)
+            pts = b''.join(self.fences.get(no, []))[start * size:(start + 60) * size]
+            return b'\x03' + struct.pack('<HHH', no, len(pts) // size, len(pts)) + pts
         if code == 2:
             self.fence_attrs.append(data[2:])
+            for no in self.fence_records(data[2:]):   # the points of a fence written again follow anew
+                self.fences.pop(no, None)
             return b'\x02\x00'
         if code == 4:
-            i, got = 1, {}
+            i, got, sizes = 1, {}, {}
             while i + 6 <= len(data):
                 no, pts, nbytes = struct.unpack_from('<HHH', data, i)
                 if pts == 0 or nbytes % pts or i + 6 + nbytes > len(data):
                     break
                 got.setdefault(no, []).append(data[i + 6:i + 6 + nbytes])
+                sizes[no] = nbytes // pts
                 i += 6 + nbytes
             if i != len(data) or not got:
                 return b'\x04\x01'
             for no, parts in got.items():
+                self.fence_point_size[no] = sizes[no]
                 self.fences.setdefault(no, []).extend(parts)
                 log('  geofence %d: %d bytes of points' % (no, sum(map(len, self.fences[no]))))
             return b'\x04\x00'
