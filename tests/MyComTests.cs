@@ -8,6 +8,10 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// Mono's WinForms and fontconfig are not safe for forms on several threads at once (GDI+ FontFamilyNotFound,
+// fcmatch assertion crashes, lost BeginInvoke calls were seen): test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SuiteTests
 {
     /// <summary>
@@ -147,7 +151,7 @@ namespace SuiteTests
                     Application.DoEvents();
                     Thread.Sleep(100);
                 }
-                Assert.Equal(1, grid.Rows.Count);
+                Assert.True(grid.Rows.Count == 1, ((TextBox)field("textBox_Receive")).Text + "|" + ((ToolStripStatusLabel)field("toolStripStatusLabel_Result")).Text);
                 var cells = grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString()).ToList();
                 Assert.Equal("2024-01-02 03:04:05", cells[2]);
                 Assert.Equal("22.543210", cells[4]);
