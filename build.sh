@@ -1,9 +1,10 @@
 #!/bin/bash
-# Builds the suite; "./build.sh test" also runs the tests under Xvfb and prints "N passed, N failed".
+# Builds the suite; "./build.sh test" also runs the tests under Xvfb and prints "N passed, N failed";
+# "./build.sh mycom" starts MyCom with the device stand-in.
 set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-PROJECTS="003_UpgradeClientServiceUpgrade/UpgradeClient.csproj 003_UpgradeClientServiceUpgrade/example/UpgradeExample.csproj tests/Tests.csproj"
+PROJECTS="004_MyCom/MyCom.csproj 003_UpgradeClientServiceUpgrade/UpgradeClient.csproj 003_UpgradeClientServiceUpgrade/example/UpgradeExample.csproj tests/Tests.csproj"
 # the LD_PRELOAD shim that lets Mono open the device stand-in's pseudo-terminal as a serial port
 gcc -shared -fPIC -o stubs/ptyshim/libptyshim.so stubs/ptyshim/ptyshim.c -ldl
 export LD_PRELOAD="$PWD/stubs/ptyshim/libptyshim.so"
@@ -22,4 +23,7 @@ get = lambda k: int(re.search(k + r'="(\d+)"', c).group(1))
 print(f"{get('passed')} passed, {get('failed')} failed")
 PY
   exit $rc
+fi
+if [ "$1" = "mycom" ]; then
+  exec stubs/device/start.sh --chatter stubs/device/table.txt mono 004_MyCom/bin/Debug/net48/MyCom.exe
 fi
