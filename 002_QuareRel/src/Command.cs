@@ -28,6 +28,30 @@ namespace QuareRel
         RFIDIMEXPort = 233,
         PlayRingTone = 234,
         ScreenSplit = 235,
-        MQTTSubscribe = 236
+        MQTTSubscribe = 236,
+
+        // The names SylaVik's MMPort and FrmMain send under; each is the same command as the
+        // member it is given, so the bytes on the wire stay those above.
+        Get_EEP_Ver = GetParam,
+        MassGetParameterID = GetParam,
+        GetSettings = GetParam,
+        SetSettings = SetParam,
+        READ_ONTIME_LOG = GetLogData,
+        Get_Device_Info = GetDeviceInfo,
+        Query_WiFi_Data = GetWIFIList,
+        Query_Network_Status = GetNetworkState,
+        Query_Upgrade_File = GetUpgradeFileList,
+        Switch_Upgrade_File = SelectUpgradeFile,
+        Query_Upgrade_Result = GetUpgradeResults,
+        Clearance_HardDisk = FormatHardDisk,
+        Device_Feature = CheckWritable,
+        RFID_Operate = OperationRFID,
+        Get_GPS_log = GetLogDataCCE,
+        Get_Device_Details = GetDeviceDetails,
+        T_Sensor_Operate = OperationTemperatureSensor,
+        GeoFence = OperationGeoFence,
+        Lock_Switch = LockSwitch,
+        RFID_IMEI_IMSI_Port = RFIDIMEXPort,
+        Ring_Test = PlayRingTone
     }
 }

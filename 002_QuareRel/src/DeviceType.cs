@@ -140,6 +140,42 @@ namespace QuareRel
         TS233L = 123,
         T366E = 124,
         T711L = 125,
-        T688L = 126
+        T688L = 126,
+
+        // Models SylaVik names that the list above lacks. T1RFID and T622G_F09 are the models
+        // listed above as T1_RFID and T622G_F9; the others take the free codes after T688L.
+        T1RFID = T1_RFID,
+        T622G_F09 = T622G_F9,
+        STAR2000 = 127,
+        STAR2000S = 128,
+        H8L = 129,
+        HCP200 = 130,
+        HCP100 = 131,
+        TR600 = 132,
+        T633 = 133,
+        T633_Plus = 134,
+        T633_Air = 135,
+        P99S = 136,
+        T2812W = 137,
+        T3801W = 138,
+        H5L = 139,
+        H4S = 140,
+        P90 = 141,
+        iRun = 142,
+        MT90 = 143,
+        MVT100 = 144,
+        TC68 = 145,
+        TC68T = 146,
+        T322ORG = 147,
+        TC68SA = 148,
+        MVT800A = 149,
+        T355A = 150,
+        ZD_VT1 = 151,
+        MVT800_G661 = 152,
+        TR900 = 153,
+        TR900_G661 = 154,
+        YT5000 = 155,
+        TMD = 156,
+        TMD_W = 157
     }
 }

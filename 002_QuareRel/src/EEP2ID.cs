@@ -2498,9 +2498,24 @@ namespace QuareRel
         EEP2_SYSTEM_INFO_DISK8           = 0xE20F,
 
         /// <summary>
-        /// This and the error ID are the only members above the 0xE000 group.
+        /// This, the three SylaVik IDs after it and the error ID are the only members above the
+        /// 0xE000 group.
         /// </summary>
         EEP2_ID_RES                      = 0xF000,  //ID资源
+        EEP2_ID_Model_Number             = 0xF001,
+        EEP2_ID_VideoUploadParam         = 0xF002,
+        GeofenceReport                   = 0xF003,
+
+        // Names SylaVik reads under for members listed above.
+        EEP2_ID_GET_ALLID                = EEP2ALLID,
+        EEP2_ID_CustomerID               = EEP2_CUSTOM_EVENTABLE_VER,
+        EEP2_ID_FuelSensor               = EEP2_SYS_LLS_SET,
+        IOSet                            = EEP2_SYS_IO_CONFIG,
+        LockSwitch                       = EEP2_CUSTOM_MM_LOCK,
+        /// <summary>
+        /// No ID: the key SylaVik starts from before it has found one.
+        /// </summary>
+        ZALROTRO_EEP2_ID_none            = 0x0000,
         /// <summary>
         /// 0xFFFF is the largest value here. Every member fits in an unsigned 16-bit number, so an
         /// ID can be held in two bytes without loss.
