@@ -4,10 +4,8 @@ using SylaVik.Class;
 using SylaVik.Resources;
 using System;
 using System.Windows.Forms;
-using QuareRel.IDSingleton;
 using System.Collections.Generic;
 using System.Linq;
-using QuareRel.Class.Query;
 using System.Drawing;
 
 namespace SylaVik
@@ -514,9 +512,6 @@ namespace SylaVik
                                     break;
                                 case "ADASDMS":
                                     flowLayoutPanel_ADASDMS.Controls.Add(c.UserControl);
-                                    break;
-                                case "BigData":
-                                    flowLayoutPanel_BigData.Controls.Add(c.UserControl);
                                     break;
                             }                                                  
                         }

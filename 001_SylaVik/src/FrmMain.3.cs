@@ -141,7 +141,7 @@ namespace SylaVik
                     case 0x02:
                         {
                             List<byte[]> SendList = new List<byte[]>();
-                            List<GeoFence.CustomizedGeofence_V1.GeofenceAttribute> lst = IG.GeofenceAttributes;
+                            List<QuareRel.GeoFence.CustomizedGeofence_V1.GeofenceAttribute> lst = IG.GeofenceAttributes;
                             {
                                 // Each attribute is budgeted as its name length plus 28 bytes. The
                                 // budget is SetPackSize minus 7. With SetPackSize 512 and
@@ -149,7 +149,7 @@ namespace SylaVik
                                 // the 14th (532 > 505) starts a new frame.
                                 int size = 0;
                                 byte count = 0;
-                                foreach (GeoFence.CustomizedGeofence_V1.GeofenceAttribute v in lst)
+                                foreach (QuareRel.GeoFence.CustomizedGeofence_V1.GeofenceAttribute v in lst)
                                 {
                                     size += v.Name.Length + 24 + 4;
                                     // When the budget overflows, the frame built so far is closed
@@ -210,14 +210,14 @@ namespace SylaVik
                             // 2-byte point count and a 2-byte byte length, then the coordinates.
                             // The count and length are inserted after the points are known.
                             List<byte[]> SendList = new List<byte[]>();
-                            List<GeoFence.CustomizedGeofence_V1.GeofenceAttribute> lst = IG.GeofenceAttributes;
+                            List<QuareRel.GeoFence.CustomizedGeofence_V1.GeofenceAttribute> lst = IG.GeofenceAttributes;
                             int size = 0;
                             // index is the position just before the current geofence's entry.
                             // Count and length are inserted at index + 3 and index + 5, right
                             // after the geofence number.
                             int index = 0;
                             int count = 0;
-                            foreach (GeoFence.CustomizedGeofence_V1.GeofenceAttribute v in lst)
+                            foreach (QuareRel.GeoFence.CustomizedGeofence_V1.GeofenceAttribute v in lst)
                             {
                                 // A geofence with no points and PointNum 0 is skipped entirely and
                                 // adds nothing to the frame.
@@ -832,45 +832,6 @@ namespace SylaVik
                     }
                 }
             }
-        }
-
-        /// <summary>
-        /// Checks a device reply. If the reply carries the protocol-error code where the checksum
-        /// should be, packet sizes drop to 512 and the details request is sent again. The whole
-        /// method runs on the UI thread.
-        /// </summary>
-        private void GetDeviceInfo(byte[] data)
-        {
-            this.Invoke(new Action(delegate
-            {
-                List<byte> packData = new List<byte>() { QuareRel.CommandID.ZALROTRO_CMD_DATA_READ, 0x00 };
-                UInt16 verifyCode = 0;
-                // A reply of 11 bytes or fewer is ignored. Otherwise the payload is everything
-                // from byte 8 onward except the last 3 bytes. Example: 20 bytes give payload bytes
-                // 8 to 16.
-                if (data.Length - 7 - 4 > 0)
-                {
-                    packData.AddRange(data.Skip(8).Take(data.Length - 7 - 4));
-                    // The received value is read from bytes length − 4 and length − 3, with the
-                    // high byte weighted by 255.
-                    verifyCode = (UInt16)(data[data.Length - 4] * 255 + data[data.Length - 3]);
-                }
-                else
-                    return;
-                UInt16 vcode = 0;
-                // The local sum adds every byte except the last 6, wrapping at 16 bits.
-                int end = data.Length - 6;
-                for (int i = 0; i < end; ++i)
-                    vcode = (UInt16)(vcode + data[i]);
-                // The retry happens only when the sums differ and the received value equals
-                // RESPONSE_CODE_ProtocolError. A plain mismatch does nothing.
-                if (verifyCode != vcode && verifyCode == COMMON_HEAD.RESPONSE_CODE_ProtocolError)
-                {
-                    Program.GetPackSize = 512;
-                    Program.SetPackSize = 512;
-                    Functions.GetDeviceDetails(ZalrotroMiniTerminalID, packData.ToArray());
-                }
-            }));
         }
 
         /// <summary>

@@ -6,9 +6,7 @@ using Newtonsoft.Json;
 
 using System.Drawing.Imaging;
 
-using SylaVik.WSDevice;
 using SylaVik.Class;
-using SylaVik.Forms;
 using QuareRel.Class;
 using Newtonsoft.Json.Linq;
 

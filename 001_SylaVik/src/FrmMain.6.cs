@@ -7,8 +7,6 @@ using System.IO;
 using System.Timers;
 using System.Windows.Forms;
 using QuareRel.Class;
-using QuareRel.Protocol;
-using QuareRel.Serial;
 using Newtonsoft.Json;
 using System.Xml;
 using System.Text;
@@ -17,8 +15,6 @@ using SylaVik.DB;
 using DataStructure;
 using SylaVik.Resources;
 using SylaVik.Class;
-using QuareRel.Communications;
-using CustomizedInterfaceManager;
 
 namespace SylaVik
 {

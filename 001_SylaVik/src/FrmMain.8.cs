@@ -2,7 +2,7 @@ namespace SylaVik
 {
     using QuareRel;
     using QuareRel.Class;
-    using SylaVik.AnalysedCCE;
+    using AnalysedCCE;
     using SylaVik.Class;
     using SylaVik.Properties;
     using SylaVik.Resources;

@@ -75,7 +75,7 @@ namespace SylaVik
         #endregion
 
         #region 参数读写
-        private async void UserControl_ReadSettings(object sender, EventArgs e)
+        private async void RefreshIDData(object sender, EventArgs e)
         {
             Dictionary<EEP2ID, byte[]> idList = (sender as IUserControlMM).IDList;
             List<ClsEEP2ID> eepList = new List<ClsEEP2ID>();
@@ -126,7 +126,7 @@ namespace SylaVik
             }
         }
 
-        private async void UserControl_GetWritable(object sender, EventArgs e)
+        private async void WritablePSW(object sender, EventArgs e)
         {
             Dictionary<EEP2ID, byte[]> idList = (sender as IUserControlMM).IDList;
             List<ClsEEP2ID> eepList = new List<ClsEEP2ID>();
@@ -166,7 +166,7 @@ namespace SylaVik
             (sender as IWritablePSW).BackResult(Program.Writable);
         }
 
-        private async void UserControl_SetSettings(object sender, EventArgs e)
+        private async void button_Set_Click(object sender, EventArgs e)
         {
             button_Sync.Enabled = false;
             button_Init.Enabled = false;
@@ -225,7 +225,7 @@ namespace SylaVik
             await WritePacks(sender, packs, success);
         }
 
-        private async void UserControl_SetListSettings(object sender, EventArgs e)
+        private async void Set_List(object sender, EventArgs e)
         {
             button_Sync.Enabled = false;
             button_Init.Enabled = false;

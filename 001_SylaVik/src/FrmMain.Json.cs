@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 using System.Resources;
-using QuareRel.CAN;
 using QuareRel.Other;
 using QuareRel.Class;
 using QuareRel.FrequentStayPlace;
@@ -20,8 +19,6 @@ using QuareRel.Authorize;
 using QuareRel.GeoFence;
 using QuareRel.Peripheral;
 using Newtonsoft.Json;
-using QuareRel.Update;
-using ServiceReference_Auth;
 using System.ServiceModel;
 namespace SylaVik
 {

@@ -13,16 +13,9 @@ using Newtonsoft.Json;
 
 using QuareRel;
 using QuareRel.Class;
-using QuareRel.Controls;
-using QuareRel.Controls.EEP_AI_Setting_DMS;
-using QuareRel.Controls.EEP2_AI_Setting_DMS;
 
 using SylaVik.Class;
-using SylaVik.Controls;
 using DataStructure;
-using DataStructure.DataGridViewControls;
-using DataStructure.IO;
-using SylaVik.Controls.EEP_AI_Setting_BDS;
 
 namespace SylaVik
 {
@@ -475,7 +468,7 @@ namespace SylaVik
             GetData = await Port.GetDeviceInfo(1000);
             if (GetData != null)
             {
-                GetDeviceInfo(GetData);
+                ShowDeviceStatus(GetData);
             }
             else
             {

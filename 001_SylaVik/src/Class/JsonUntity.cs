@@ -9,7 +9,7 @@ namespace SylaVik.Class
         /// 字典对象序列化成Json字符串
         /// </summary>
         /// <param name="dict">待序列化的字典对象</param>
-        public static string SerializeDictionaryToJsonString<TKey, TValue>(Dictionary<TKey, TValue> dict)
+        public static string SerializeDictionaryToJsonString<TKey, TValue>(this Dictionary<TKey, TValue> dict)
         {
             // An empty dictionary gives an empty string rather than "{}".
             // DeserializeStringToDictionary turns that empty string back into an empty dictionary.

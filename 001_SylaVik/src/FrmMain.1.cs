@@ -1,0 +1,284 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using QuareRel;
+using QuareRel.Class;
+using SylaVik.Resources;
+
+namespace SylaVik
+{
+    public partial class FrmMain : Form
+    {
+        #region 窗体事件
+        /// <summary>
+        /// Joins the shared upgrade and network windows to the port, then starts looking for the
+        /// device. The buttons stay off until AutoConnect has read the settings.
+        /// </summary>
+        private void FrmMain_Load(object sender, EventArgs e)
+        {
+            toolTip_Basic.SetToolTip(button_Save, TipResource.SaveSettingsToFile);
+            toolTip_Basic.SetToolTip(button_Load, TipResource.LoadSettingsFromFile);
+            toolTip_Basic.SetToolTip(button_Init, TipResource.Factory);
+            toolTip_Basic.SetToolTip(button_Sync, TipResource.SynchronizeParameters);
+            toolTip_Basic.SetToolTip(button_Option, TipResource.ConnectSetting);
+            toolTip_Basic.SetToolTip(button_UpgradeDevice, TipResource.UpgradeSetting);
+            toolTip_Basic.SetToolTip(label_Imei, TipResource.IMEI);
+            toolTip_Basic.SetToolTip(label_Ver, TipResource.Version);
+            toolTip_Basic.SetToolTip(label_SN, TipResource.SN);
+            toolTip_Basic.SetToolTip(label_Power, TipResource.Power);
+            toolTip_Basic.SetToolTip(button_ClearSMS, TipResource.SMS);
+            toolTip_Basic.SetToolTip(button_ClearBuffer, TipResource.Buffer);
+            toolTip_Basic.SetToolTip(button_ClearFlash, TipResource.Flash);
+            toolTip_Basic.SetToolTip(button_ClearAll, TipResource.ClearAll);
+
+            ClsFormResources.m_FrmUpgradeDevice.RefreshUpgradeFileList += RefreshUpgradeFileList;
+            ClsFormResources.m_FrmUpgradeDevice.SelectUpgradeFile += SelectUpgradeFile;
+            ClsFormResources.m_FrmUpgradeDevice.BeginWaitReplyResult += BeginWaitReplyResult;
+            ClsFormResources.m_FrmNetworkInfo.RefreshNetworkInfo += RefreshNetworkInfo;
+
+            // Working without a device needs Program.WithoutDevice, which nothing sets.
+            panel_WithoutDevice.Visible = Program.WithoutDevice;
+
+            flowLayoutPanel_button.Enabled = false;
+            TaskAutoConnect = AutoConnect();
+        }
+
+        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            timer_Connect.Stop();
+            timer_GetUpgradeResult.Stop();
+            Port.Close();
+        }
+
+        /// <summary>
+        /// Ctrl+N shows the device's network state; nothing else in the window opens it.
+        /// </summary>
+        private void FrmMain_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.N)
+                ClsFormResources.m_FrmNetworkInfo.Show();
+        }
+        #endregion
+
+        #region 页面切换
+        /// <summary>
+        /// Each radioButton_X on the left selects tabPage_X.
+        /// </summary>
+        private void radioButton_Left_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton rb = sender as RadioButton;
+            if (rb.Checked)
+                tabControl_Right.SelectedTab = tabControl_Right.TabPages["tabPage_" + rb.Name.Substring("radioButton_".Length)];
+        }
+
+        /// <summary>
+        /// The page under the mouse takes the focus, so the wheel scrolls it, unless one of its
+        /// controls is being edited.
+        /// </summary>
+        private void flowLayoutPanel_MouseEnter(object sender, EventArgs e)
+        {
+            bool focused = false;
+            HaveFocus(sender as Control, ref focused);
+            if (!focused) (sender as Control).Focus();
+        }
+        #endregion
+
+        #region 连接
+        /// <summary>
+        /// Link check every 2 s: the EEP-version request must be answered, or the link counts as
+        /// lost. Skipped while a long exchange holds the port (_CloseConnect).
+        /// </summary>
+        private async void timer_Connect_Tick(object sender, EventArgs e)
+        {
+            if (_CloseConnect) return;
+            timer_Connect.Stop();
+            byte[] GetData = await Port.GetEEPVer();
+            if (GetData == null)
+                ConnectTimeout();
+            else
+                timer_Connect.Start();
+        }
+
+        /// <summary>
+        /// Blinks a flickering status message.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            toolLabel.Visible = !toolLabel.Visible;
+        }
+
+        /// <summary>
+        /// The device accepted the upgrade file: the link check pauses and the result is polled
+        /// until the device reports it (timer_GetUpgradeResult_Tick restarts the check).
+        /// </summary>
+        private void BeginWaitReplyResult(object sender, EventArgs e)
+        {
+            timer_Connect.Stop();
+            _CloseConnect = true;
+            _UpgrateSuccessed = false;
+            timer_GetUpgradeResult.Start();
+        }
+        #endregion
+
+        #region 参数
+        /// <summary>
+        /// Reply to SetParam. Its layout is not known here; any reply counts as written.
+        /// </summary>
+        private void DisposeSetting(byte[] result, out bool success)
+        {
+            success = true;
+        }
+
+        /// <summary>
+        /// Reads the chosen parameter table: the number comes from the control, not from the
+        /// device, for this one read.
+        /// </summary>
+        private async void SyncParam(object sender, EventArgs e)
+        {
+            Program.ReadTableNo = (sender as ISyncParam).ReadTableNo;
+            Program.UpdateTableNo = false;
+            await ReadAll();
+        }
+
+        private async void button_Sync_Click(object sender, EventArgs e)
+        {
+            await ReadAll();
+        }
+
+        private async Task ReadAll()
+        {
+            timer_Connect.Stop();
+            await GetDeviceSet();
+            timer_Connect.Start();
+        }
+
+        private void button_Save_Click(object sender, EventArgs e)
+        {
+            Program.AutoConnect = false;
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = MessageHelp.SettingsFile + "|*.json";
+            saveFileDialog.Title = MessageHelp.SaveTo;
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                SaveConfgToJson(saveFileDialog.FileName);
+            Program.AutoConnect = true;
+        }
+
+        /// <summary>
+        /// Fills the pages from a saved file; each page's Set writes it to the device.
+        /// </summary>
+        private void button_Load_Click(object sender, EventArgs e)
+        {
+            Program.AutoConnect = false;
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = MessageHelp.SettingsFile + "|*.json";
+            openFileDialog.Title = MessageHelp.LoadSelectionFile;
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    GetConfigFromJson(openFileDialog.FileName);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(MessageHelp.LoadFileNameError, MessageHelp.Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
+            Program.AutoConnect = true;
+        }
+        #endregion
+
+        #region 设备
+        private async void button_ClearSMS_Click(object sender, EventArgs e)
+        {
+            await ClearData(Command.ClearSMS);
+        }
+
+        private async void button_ClearBuffer_Click(object sender, EventArgs e)
+        {
+            await ClearData(Command.ClearGPRS);
+        }
+
+        private async void button_ClearFlash_Click(object sender, EventArgs e)
+        {
+            await ClearData(Command.ClearLog);
+        }
+
+        private async void button_ClearAll_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(MessageHelp.SureClearData, MessageHelp.Question, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                await ClearData(Command.ClearSMS);
+                await ClearData(Command.ClearGPRS);
+                await ClearData(Command.ClearLog);
+            }
+        }
+
+        /// <summary>
+        /// Sends a clear command (it carries no data) and shows the device's memory again.
+        /// </summary>
+        private async Task ClearData(Command cmd)
+        {
+            timer_Connect.Stop();
+            await Port.SendCommand(cmd, null, 20000);
+            byte[] GetData = await Port.GetDeviceInfo();
+            if (GetData != null)
+                ShowDeviceStatus(GetData);
+            timer_Connect.Start();
+        }
+
+        /// <summary>
+        /// Command has no factory-reset request, so the device is left as it is.
+        /// </summary>
+        private void button_Init_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(MessageHelp.InitFail, MessageHelp.ResetFactory, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        /// <summary>
+        /// No connect-setting or language window exists: the port and baud rate are found by
+        /// AutoConnect and the language is the one Main sets.
+        /// </summary>
+        private void button_Option_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// MyCom, the serial terminal, is installed beside SylaVik.
+        /// </summary>
+        private void button_MyCom_Click(object sender, EventArgs e)
+        {
+            string mycom = Path.Combine(Application.StartupPath, "MyCom.exe");
+            if (File.Exists(mycom))
+                Process.Start(mycom);
+        }
+
+        /// <summary>
+        /// Encrypts settings.mxml again after an unlock.
+        /// </summary>
+        private void button_LOCKFile_Click(object sender, EventArgs e)
+        {
+            if (LockCustomerFile)
+            {
+                MessageBox.Show("Lock!");
+            }
+            else
+            {
+                string _CustomerFile = Application.StartupPath + "\\settings.mxml";
+                if (File.Exists(_CustomerFile))
+                {
+                    string Encrypt = MyCryptography.AES.AESEncrypt(File.ReadAllText(_CustomerFile));
+                    if (Encrypt != null)
+                    {
+                        File.WriteAllText(_CustomerFile, Encrypt);
+                        LockCustomerFile = true;
+                        MessageBox.Show("Lock!");
+                    }
+                }
+            }
+        }
+        #endregion
+    }
+}
