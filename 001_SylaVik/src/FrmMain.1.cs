@@ -256,27 +256,15 @@ namespace SylaVik
         }
 
         /// <summary>
-        /// Encrypts settings.mxml again after an unlock.
+        /// The counterpart of UNLOCK. Locking again means encrypting settings.mxml with the key
+        /// UNLOCK decrypts it with; that key is not part of this code, so the file is never
+        /// rewritten and stays as locked as UNLOCK found it.
         /// </summary>
         private void button_LOCKFile_Click(object sender, EventArgs e)
         {
             if (LockCustomerFile)
             {
                 MessageBox.Show("Lock!");
-            }
-            else
-            {
-                string _CustomerFile = Application.StartupPath + "\\settings.mxml";
-                if (File.Exists(_CustomerFile))
-                {
-                    string Encrypt = MyCryptography.AES.AESEncrypt(File.ReadAllText(_CustomerFile));
-                    if (Encrypt != null)
-                    {
-                        File.WriteAllText(_CustomerFile, Encrypt);
-                        LockCustomerFile = true;
-                        MessageBox.Show("Lock!");
-                    }
-                }
             }
         }
         #endregion

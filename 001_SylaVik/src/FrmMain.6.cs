@@ -66,12 +66,13 @@ namespace SylaVik
         private void flowLayoutPanel_Authorize_SizeChanged(object sender, EventArgs e)
         {
             Control _sendr = (sender as Control);
+            // An empty panel has nothing to size (Mono lays out pages that are not shown, before
+            // any control is added).
+            if (_sendr.Controls.Count == 0) return;
 
             #region FENCE
             // The GeoFence panel is resized only when its first child is CustomizedGeofence_V1,
-            // and then only its width changes. Any other GeoFence child is left alone. Controls[0]
-            // is read before the count check, so this line assumes the panel has at least one
-            // child.
+            // and then only its width changes. Any other GeoFence child is left alone.
             if (_sendr.Name == "flowLayoutPanel_GeoFence" && (_sendr.Controls[0] as Control).Name != "CustomizedGeofence_V1")
                 return;
 
