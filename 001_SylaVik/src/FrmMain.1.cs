@@ -46,10 +46,17 @@ namespace SylaVik
             TaskAutoConnect = AutoConnect();
         }
 
+        /// <summary>
+        /// The shared upgrade and network windows outlive this one, so they let go of it here.
+        /// </summary>
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             timer_Connect.Stop();
             timer_GetUpgradeResult.Stop();
+            ClsFormResources.m_FrmUpgradeDevice.RefreshUpgradeFileList -= RefreshUpgradeFileList;
+            ClsFormResources.m_FrmUpgradeDevice.SelectUpgradeFile -= SelectUpgradeFile;
+            ClsFormResources.m_FrmUpgradeDevice.BeginWaitReplyResult -= BeginWaitReplyResult;
+            ClsFormResources.m_FrmNetworkInfo.RefreshNetworkInfo -= RefreshNetworkInfo;
             Port.Close();
         }
 
