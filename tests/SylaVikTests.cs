@@ -151,8 +151,8 @@ namespace SuiteTests
 
         public void Dispose()
         {
-            Ui(() => { Form.Close(); return 0; });
             Device.Dispose();
+            Ui(() => { Form.Close(); return 0; });
         }
     }
 
