@@ -1,14 +1,13 @@
 #!/bin/bash
 # Builds the suite; "./build.sh test" also runs the tests under Xvfb and prints "N passed, N failed";
-# "./build.sh mycom" starts MyCom with the device stand-in.
+# "./build.sh sylavik" and "./build.sh mycom" start a program with the device stand-in.
 set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-PROJECTS="004_MyCom/MyCom.csproj 003_UpgradeClientServiceUpgrade/UpgradeClient.csproj 003_UpgradeClientServiceUpgrade/example/UpgradeExample.csproj tests/Tests.csproj"
 # the LD_PRELOAD shim that lets Mono open the device stand-in's pseudo-terminal as a serial port
 gcc -shared -fPIC -o stubs/ptyshim/libptyshim.so stubs/ptyshim/ptyshim.c -ldl
 export LD_PRELOAD="$PWD/stubs/ptyshim/libptyshim.so"
-for p in $PROJECTS; do dotnet build -nologo -v q "$p"; done
+dotnet build -nologo -v q Suite.sln
 if [ "$1" = "test" ]; then
   rm -rf tests/TestResults
   set +e
@@ -23,6 +22,9 @@ get = lambda k: int(re.search(k + r'="(\d+)"', c).group(1))
 print(f"{get('passed')} passed, {get('failed')} failed")
 PY
   exit $rc
+fi
+if [ "$1" = "sylavik" ]; then
+  exec stubs/device/start.sh stubs/device/table.txt mono 001_SylaVik/bin/Debug/net48/SylaVik.exe
 fi
 if [ "$1" = "mycom" ]; then
   exec stubs/device/start.sh --chatter stubs/device/table.txt mono 004_MyCom/bin/Debug/net48/MyCom.exe
