@@ -17,7 +17,8 @@ namespace SuiteTests
         [Fact]
         public void EveryControlOfTheBuildConstructs()
         {
-            Assembly[] assemblies = { typeof(QuareRel.Device.GlobalSetting).Assembly, typeof(MyCom.WinForm.FrmMain).Assembly };
+            Assembly[] assemblies = { typeof(QuareRel.Device.GlobalSetting).Assembly, typeof(MyCom.WinForm.FrmMain).Assembly,
+                typeof(SylaVik.FrmMain).Assembly };
             List<string> failed = new List<string>();
             string current = null;
             Thread thread = new Thread(() =>
