@@ -216,19 +216,18 @@ namespace SylaVik
         {
             if (MessageBox.Show(MessageHelp.SureClearData, MessageHelp.Question, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                await ClearData(Command.ClearSMS);
-                await ClearData(Command.ClearGPRS);
-                await ClearData(Command.ClearLog);
+                await ClearData(Command.ClearSMS, Command.ClearGPRS, Command.ClearLog);
             }
         }
 
         /// <summary>
-        /// Sends a clear command (it carries no data) and shows the device's memory again.
+        /// Sends the clear commands (they carry no data), then shows the device's memory again.
         /// </summary>
-        private async Task ClearData(Command cmd)
+        private async Task ClearData(params Command[] cmds)
         {
             timer_Connect.Stop();
-            await Port.SendCommand(cmd, null, 20000);
+            foreach (Command cmd in cmds)
+                await Port.SendCommand(cmd, null, 20000);
             byte[] GetData = await Port.GetDeviceInfo();
             if (GetData != null)
                 ShowDeviceStatus(GetData);
