@@ -1,5 +1,9 @@
 using System.Data;
+using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using QuareRel.Class;
 using Xunit;
 
@@ -51,6 +55,30 @@ namespace SuiteTests
             Assert.True("0a1B".TrystrToHexByte(out data));
             Assert.Equal(new byte[] { 0x0A, 0x1B }, data);
             Assert.False("0A1G".TrystrToHexByte(out data));
+        }
+
+        [Fact]
+        public void WiFiGeofenceListsTheAccessPointsStrongestFirst()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { "45 Office WLAN", "80 HomeAP", "60 Cafe" });
+            Environment.SetEnvironmentVariable("SIMPLEWIFI_ACCESS_POINTS", file);
+            try
+            {
+                using (var page = new QuareRel.GeoFence.GeoFence_WiFi_V2())
+                {
+                    // Version 0, Wi-Fi panel only, no name, no GPS, no anchors: Set searches the Wi-Fi.
+                    page.Set(new byte[] { 0, 2, 0, 0, 0 });
+                    var ssid = (ComboBox)typeof(QuareRel.GeoFence.GeoFence_WiFi_V2)
+                        .GetField("comboBox_GeoFenceWiFI_SSID", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                    Assert.Equal(new[] { "HomeAP", "Cafe", "Office WLAN" }, ssid.Items.Cast<string>());
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SIMPLEWIFI_ACCESS_POINTS", null);
+                File.Delete(file);
+            }
         }
     }
 }
