@@ -125,10 +125,12 @@ namespace SuiteTests
         }
 
         /// <summary>
-        /// The sample debug packet of ../shared/gaps/MyCom.md §4.3, through the form as the program runs it.
+        /// A debug packet (CCE block: records left u32, record count u16, then u16-length records) comes
+        /// unasked, then the same record as the answer to Send Cmd E4, which starts with the device's random
+        /// byte; through the form as the program runs it.
         /// </summary>
         [Fact]
-        public void FormDecodesADebugPacketIntoTheGrid()
+        public void FormDecodesADebugPacketAndTheAnswerToSendCmdIntoTheGrid()
         {
             string slave;
             int fd = OpenPty(out slave);
@@ -142,16 +144,27 @@ namespace SuiteTests
                 ((ComboBox)field("comboBox_Port")).Text = slave;
                 ((Button)field("button_Open")).PerformClick();
                 Assert.False(((Button)field("button_Open")).Enabled);
-                Send(fd, Hex("ABAB006CE4 00000000 0100 6300 0100 07 01 01 05 01 06 09 07 19 14 0A 15 03 FE 69 37" +
+                string block = "00000000 0100 6300 0100 07 01 01 05 01 06 09 07 19 14 0A 15 03 FE 69 37" +
                     "07 08 3C00 09 B400 0A 0C00 0B FBFF 29 D711 40 0002 CA 0900" +
                     "05 02 6AFB5701 03 B154CC06 04 A539262D 0C 40E20100 1C 78563412" +
-                    "04 1D 06 001122334455 1E 06 66778899AA00 39 05 48454C4C4F FE 68 06 56312E302E33 3156"), 0);
+                    "04 1D 06 001122334455 1E 06 66778899AA00 39 05 48454C4C4F FE 68 06 56312E302E33";
+                Send(fd, Hex("ABAB006CE4" + block + "3156"), 0);
                 for (int i = 0; i < 50 && grid.Rows.Count == 0; i++)
                 {
                     Application.DoEvents();
                     Thread.Sleep(100);
                 }
                 Assert.True(grid.Rows.Count == 1, ((TextBox)field("textBox_Receive")).Text + "|" + ((ToolStripStatusLabel)field("toolStripStatusLabel_Result")).Text);
+                ((TextBox)field("textBox_Send")).Text = "E4 00 00000000";
+                ((Button)field("button_SendCmd")).PerformClick();
+                Send(fd, Hex("ABAB006DE4 5A" + block + "3156"), 0);
+                for (int i = 0; i < 50 && grid.Rows.Count == 1; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal(grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value), grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                 var cells = grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString()).ToList();
                 Assert.Equal("2024-01-02 03:04:05", cells[2]);
                 Assert.Equal("22.543210", cells[4]);

@@ -28,6 +28,10 @@ namespace MyCom.WinForm
         /// Every decoded record since the start; the grid shows them all.
         /// </summary>
         private List<Dictionary<uint, string>> listCCE = new List<Dictionary<uint, string>>();
+        /// <summary>
+        /// A GetLogDataCCE request of Send Cmd awaits its answer, which starts with the device's random byte.
+        /// </summary>
+        private bool cceAsked;
 
         public FrmMain()
         {
@@ -146,6 +150,7 @@ namespace MyCom.WinForm
             {
                 byte[] bytes = DataProcessing.strToHexByte(textBox_Send.Text);
                 port.SendCmd(bytes[0], DataProcessing.subBytes(bytes, 1, bytes.Length - 1), textBox_Send.Text);
+                cceAsked |= bytes[0] == (byte)QuareRel.Command.GetLogDataCCE;
             }
             catch (Exception ex)
             {
@@ -176,8 +181,9 @@ namespace MyCom.WinForm
                     {
                         try
                         {
-                            // The decoder reverses bytes in the buffer it is given.
-                            listCCE.AddRange(ClsAnalysedCCE.AnalysedCCEDataToDictionary((byte[])ev.buff.Clone()));
+                            // The decoder reverses bytes in the buffer it is given; an answer loses its random byte.
+                            listCCE.AddRange(ClsAnalysedCCE.AnalysedCCEDataToDictionary(cceAsked ? DataProcessing.subBytes(ev.buff, 1, ev.buff.Length - 1) : (byte[])ev.buff.Clone()));
+                            cceAsked = false;
                             dataGridView_CCE.DataSource = ClsAnalysedCCE.ToDataTable_Dictionary(listCCE);
                         }
                         catch (Exception ex)
@@ -194,6 +200,9 @@ namespace MyCom.WinForm
         /// </summary>
         private void Port_SendCmdResult(byte cmd, string text)
         {
+            // A GetLogDataCCE request left unanswered awaits nothing any more.
+            if (cmd == (byte)QuareRel.Command.GetLogDataCCE && !port.CmdReturn[cmd])
+                cceAsked = false;
             this.BeginInvoke(new Action(() => toolStripStatusLabel_Result.Text = text));
         }
         #endregion
