@@ -10,7 +10,7 @@ namespace SuiteTests
     public class UpgradeTests
     {
         [Fact]
-        public void ClientListsAndDownloadsTheFilesOfTheStandInServer()
+        public void ClientListsAndDownloadsTheFilesAndTheExampleReportsAFault()
         {
             string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             string dir = Path.Combine(root, "SylaVik", "Firmware");
@@ -39,6 +39,25 @@ namespace SuiteTests
                 Assert.Equal(new[] { "fw.bin", "notes.txt" }, client.GetFilesList("SylaVik", "Firmware").ToArray());
                 Assert.Equal(firmware, client.Download("SylaVik", "Firmware", "fw.bin"));
                 client.Close();
+
+                // The example ends the server's SOAP fault for an unknown application with one error line and exit code 1.
+                TextWriter stdout = Console.Out, stderr = Console.Error;
+                var error = new StringWriter();
+                Console.SetOut(TextWriter.Null);
+                Console.SetError(error);
+                int exit;
+                try
+                {
+                    exit = AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpgradeExample.exe"),
+                        new[] { "http://127.0.0.1:" + port + "/", "Nope" });
+                }
+                finally
+                {
+                    Console.SetOut(stdout);
+                    Console.SetError(stderr);
+                }
+                Assert.Equal(1, exit);
+                Assert.Contains("Nope", Assert.Single(error.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries)));
             }
             finally
             {
