@@ -498,7 +498,7 @@ def cce_record(p, seq, battery):
 
 
 def cce_block(recs, remaining, first, battery, seq=None):
-    """CCE block (MyCom.md 4.3): remaining u32 LE | count u16 LE | (len u16 LE | record)..."""
+    """CCE block (what ClsAnalysedCCE decodes): remaining u32 LE | count u16 LE | (len u16 LE | record)..."""
     out = struct.pack('<IH', remaining, len(recs))
     for k, p in enumerate(recs):
         r = cce_record(p, (first + k if seq is None else seq) & 0xFFFF, battery)
