@@ -38,11 +38,40 @@ namespace SylaVik
             ClsFormResources.m_FrmUpgradeDevice.BeginWaitReplyResult += BeginWaitReplyResult;
             ClsFormResources.m_FrmNetworkInfo.RefreshNetworkInfo += RefreshNetworkInfo;
 
-            // Working without a device needs Program.WithoutDevice, which nothing sets.
+            // Program.WithoutDevice comes from the "offline" argument.
             panel_WithoutDevice.Visible = Program.WithoutDevice;
 
+            try
+            {
+                InitFunction_GPSLogCCE();
+            }
+            catch (Exception ex)
+            {
+                // As on the GPS-log page, a database that does not open is only written to debug
+                // output.
+                Debug.WriteLine(ex.Message);
+            }
+
             flowLayoutPanel_button.Enabled = false;
-            TaskAutoConnect = AutoConnect();
+            if (Program.WithoutDevice)
+            {
+                // The model list holds the models the database keeps tables for; without a
+                // device there is no port scan.
+                string constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\gpslog.mdb";
+                loading = true;
+                try
+                {
+                    Program.g_DataBase = new SylaVik.DB.ClsDB(constr);
+                    comboBox_Model_WithoutDevice.DataSource = Program.g_DataBase.getAllModels();
+                }
+                catch (Exception ex)
+                {
+                    Debug.WriteLine(ex.Message);
+                }
+                loading = false;
+            }
+            else
+                TaskAutoConnect = AutoConnect();
         }
 
         /// <summary>

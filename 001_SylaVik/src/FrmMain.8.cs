@@ -462,6 +462,7 @@ namespace SylaVik
             if (string.IsNullOrEmpty(this.comboBox_GPSLogCCE_IMEI.Text))
             {
                 MessageBox.Show(MessageHelp.MustSelectOne, WinFormResource.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
                 
             DateTime Starttime = this.dateTimePicker_GPSLogCCE_From.Value;

@@ -48,7 +48,8 @@ namespace SylaVik
         public static bool ExportDataMode = false;
         public static DeviceType device;
         /// <summary>
-        /// The GPS-log database, opened when the GPS-log page is first shown.
+        /// The GPS-log database, opened at the start (CCE page, offline model list) and when the
+        /// GPS-log page is first shown.
         /// </summary>
         public static ClsDB g_DataBase;
         #endregion
@@ -63,8 +64,10 @@ namespace SylaVik
 
         #region 主函数入口
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
+            // "offline" starts without a device: the offline panel instead of the port scan.
+            WithoutDevice = args.Length > 0 && args[0] == "offline";
             // Set first: the resource classes and SystemSetting read the UI culture when they are
             // first used.
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-US");

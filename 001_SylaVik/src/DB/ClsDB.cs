@@ -263,6 +263,14 @@ namespace SylaVik.DB
 
         #region 离线参数
         /// <summary>
+        /// The models that have stored parameter tables.
+        /// </summary>
+        public List<int> getAllModels()
+        {
+            return Query("SELECT DISTINCT model FROM eep2_data").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])).ToList();
+        }
+
+        /// <summary>
         /// Firmware versions stored for a model.
         /// </summary>
         public IEnumerable<string> getAllFW(int model)
