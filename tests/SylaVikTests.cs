@@ -23,6 +23,7 @@ namespace SuiteTests
         public const string Table =
             "02A1 1 01\n02BA 1 01\n" +
             "85AC 164 01747261636b6572303100000000000000000000000000000000000000000000003c00017573657200000000000000000000000000000000000000000000000000000000706173730000000000000000000000000000000000000000000000000000000074726163 6b6572732f383634303030303030303030303031\n" +
+            "8110 1 01\n8105 6 313233343536\n@refuse 8105\n" +
             "@info type=54 battery=87 sms=3/50 buffer=120/4096 flash=1048576 version=V1.0 imei=864000000000001 serial=SN0001\n" +
             "@net current=3 gsm=1 sim=1 wifi=1 ssid=HomeAP signal=80 ip=10.0.0.50\n" +
             "@upgrade MDVR_V1.1.bin V1.1 1\n";
@@ -134,19 +135,28 @@ namespace SuiteTests
             return Ui(() => Control<FlowLayoutPanel>("flowLayoutPanel_Tracking").Controls[0]);
         }
 
+        /// <summary>
+        /// GlobalSetting, built from the table's 8105 alone.
+        /// </summary>
+        public Control Global()
+        {
+            return Ui(() => Control<UserControlList>("ControlList").FindControl(EEP2ID.EEP2_CUSTOM_MM_WRITE_PASSWORD).UserControl);
+        }
+
         public TextBox MqttClientId()
         {
             return Field<TextBox>(Mqtt(), "textBox_MQTTClient_ClientID");
         }
 
         /// <summary>
-        /// Closes the message box with this caption once it shows.
+        /// Closes the message box with this caption once it shows; returns its text.
         /// </summary>
-        public static void CloseMessageBox(string caption)
+        public static string CloseMessageBox(string caption)
         {
             Form box = null;
             WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == caption)) != null);
             Ui(() => { box.Close(); return 0; });
+            return Field<string>(box, "msgbox_text");
         }
 
         public void Dispose()
@@ -206,8 +216,9 @@ namespace SuiteTests
                 Assert.Equal(new byte[] { 0x02, 0xBA, 0x00, 0x01, 0x01 }, port.GetEEPVer().Result);
                 Assert.EndsWith("V1.0,864000000000001,SN0001", System.Text.Encoding.ASCII.GetString(port.GetDeviceInfo().Result));
                 byte[] count = port.GetEEP2IDNum().Result;
-                Assert.Equal(new byte[] { 0x00, 0x03, 0x00, 0x01 }, count.Skip(4).ToArray());
-                Assert.Equal(new byte[] { 0x02, 0xA1, 0, 1, 0, 0, 0x02, 0xBA, 0, 1, 0, 0, 0x85, 0xAC, 0, 164, 0, 0 },
+                Assert.Equal(new byte[] { 0x00, 0x05, 0x00, 0x01 }, count.Skip(4).ToArray());
+                Assert.Equal(new byte[] { 0x02, 0xA1, 0, 1, 0, 0, 0x02, 0xBA, 0, 1, 0, 0, 0x85, 0xAC, 0, 164, 0, 0,
+                    0x81, 0x10, 0, 1, 0, 0, 0x81, 0x05, 0, 6, 0, 0 },
                     port.GetEEP2IDList(new byte[] { 0, 0 }).Result);
                 port.Close();
             }
@@ -240,6 +251,30 @@ namespace SuiteTests
             SylaVikWindow.Ui(() => id.Text = "changed");
             SylaVikWindow.Call(w.Form, "RefreshIDData", w.Mqtt(), EventArgs.Empty);
             SylaVikWindow.WaitFor(() => id.Text == "tracker77");
+
+            // The stand-in refuses writes to 8105 (its @refuse line).
+            Control wv = SylaVikWindow.Field<Control>(w.Global(), "wv");
+            SylaVikWindow.Ui(() => SylaVikWindow.Field<TextBox>(wv, "textBox_WritablePSW").Text = "123456");
+            SylaVikWindow.Call(w.Global(), "button_Set_Click", null, EventArgs.Empty);
+            SylaVikWindow.WaitFor(() => w.Status() == "[Global Setting]Set Settings Failed");
+        }
+
+        [Fact]
+        public void WritePasswordUnlocksWritingAndAWrongOneIsDenied()
+        {
+            // The table's 8110 locks writing; FrmMain subscribes to GlobalSetting after its first
+            // SetID, which is 8105's.
+            Control wv = SylaVikWindow.Field<Control>(w.Global(), "wv");
+            TextBox psw = SylaVikWindow.Field<TextBox>(wv, "textBox_WritablePSW");
+            Button set = SylaVikWindow.Field<Button>(w.Mqtt(), "button_Set");
+            SylaVikWindow.Ui(() => psw.Text = "654321");
+            SylaVikWindow.Call(wv, "button_WritablePSW_Click", null, EventArgs.Empty);
+            Assert.Equal("Permission denied", SylaVikWindow.CloseMessageBox("Tips"));
+            Assert.False(SylaVikWindow.Ui(() => set.Enabled));
+
+            SylaVikWindow.Ui(() => psw.Text = "123456");
+            SylaVikWindow.Call(wv, "button_WritablePSW_Click", null, EventArgs.Empty);
+            SylaVikWindow.WaitFor(() => set.Enabled);
         }
 
         [Fact]

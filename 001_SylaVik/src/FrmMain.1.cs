@@ -160,11 +160,14 @@ namespace SylaVik
 
         #region 参数
         /// <summary>
-        /// Reply to SetParam. Its layout is not known here; any reply counts as written.
+        /// Reply to SetParam: one ID(2) | L(2) | status(1) record per ID written, status 0 stored.
+        /// Any other status fails the whole write.
         /// </summary>
-        private void DisposeSetting(byte[] result, out bool success)
+        private void DisposeSetting(byte[] result, ref bool success)
         {
-            success = true;
+            for (int i = 4; i < result.Length; i += 5)
+                if (result[i] != 0)
+                    success = false;
         }
 
         /// <summary>

@@ -305,7 +305,7 @@ namespace SylaVik
                     byte[] result = await Port.SendCommand(Command.SetSettings, data, 20000);
                     if (result != null)
                     {
-                        DisposeSetting(result, out success);
+                        DisposeSetting(result, ref success);
                     }
                     else
                     {

@@ -67,6 +67,7 @@ class Device:
         self.rfid, self.seen, self.sensors = [], [], {}
         self.adverts, self.cameras, self.gps = [], [], []
         self.fences, self.fence_attrs, self.fence_point_size, self.topics = {}, [], {}, set()
+        self.refused = set()           # IDs whose writes are refused (@refuse)
         self.upgrade = None            # (name, version, seconds, outcome, start) of the selected file
         self.upgrade_result = 0
         self.lock = 0                  # lock state when the table has no 0x6108
@@ -120,6 +121,8 @@ class Device:
             self.upgrades[args[0]] = (args[1], int(args[2]), args[3] if len(args) > 3 else 'ok')
         elif key == 'ring':
             self.rings.add(args[0])
+        elif key == 'refuse':
+            self.refused.add(int(args[0], 16))
         elif key == 'rfid':
             self.rfid.append(int(args[0]))
         elif key == 'tsensor':
@@ -175,6 +178,7 @@ class Device:
         return bytes(out)
 
     # SetParam: ID | L | data records. Reply per record ID | L(=1, same table) | status (0 stored, 1 refused).
+    # Refused: an ID not in the table, a cut-off record, a value longer than the stored one, or an @refuse ID.
     def cmd_94(self, data):
         out, i = bytearray(), 0
         while i + 4 <= len(data):
@@ -183,9 +187,10 @@ class Device:
             v = data[i + 4:i + 4 + n]
             i += 4 + n
             old = self.value(t, pid)
-            ok = old is not None and len(v) == n and n <= len(old)
+            ok = old is not None and len(v) == n and n <= len(old) and pid not in self.refused
             if ok:
-                self.tables.setdefault(t, {})[pid] = bytearray(v.ljust(len(old), b'\0'))
+                # a shorter write keeps the stored bytes after it
+                self.tables.setdefault(t, {})[pid] = bytearray(v + old[len(v):])
             log('  SetParam table %d ID 0x%04X len %d: %s%s -> %s' % (t, pid, n, v[:64].hex(), '...' if n > 64 else '',
                                                                    'stored' if ok else 'refused'))
             out += struct.pack('>HHB', pid, (t << 12) | 1, 0 if ok else 1)

@@ -373,7 +373,9 @@ namespace QuareRel.Device
                     wv = new WritableVerify_V1();
                     wv.Tag = id;
                     wv.Name = id.ToString();
-                    wv.WritablePSW += WritablePSW;
+                    // Raises this control's event as it is when pressed: FrmMain subscribes only after
+                    // the first SetID.
+                    wv.WritablePSW += (s, e) => WritablePSW(s, e);
                     // The password must fill the whole field; Set refuses a shorter one.
                     wv.textBox_WritablePSW.MaxLength = data.Length;
                     wv.password = Encoding.ASCII.GetString(data);
