@@ -38,11 +38,40 @@ namespace SylaVik
             ClsFormResources.m_FrmUpgradeDevice.BeginWaitReplyResult += BeginWaitReplyResult;
             ClsFormResources.m_FrmNetworkInfo.RefreshNetworkInfo += RefreshNetworkInfo;
 
-            // Working without a device needs Program.WithoutDevice, which nothing sets.
+            // Program.WithoutDevice comes from the "offline" argument.
             panel_WithoutDevice.Visible = Program.WithoutDevice;
 
+            try
+            {
+                InitFunction_GPSLogCCE();
+            }
+            catch (Exception ex)
+            {
+                // As on the GPS-log page, a database that does not open is only written to debug
+                // output.
+                Debug.WriteLine(ex.Message);
+            }
+
             flowLayoutPanel_button.Enabled = false;
-            TaskAutoConnect = AutoConnect();
+            if (Program.WithoutDevice)
+            {
+                // The model list holds the models the database keeps tables for; without a
+                // device there is no port scan.
+                string constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\gpslog.mdb";
+                loading = true;
+                try
+                {
+                    Program.g_DataBase = new SylaVik.DB.ClsDB(constr);
+                    comboBox_Model_WithoutDevice.DataSource = Program.g_DataBase.getAllModels();
+                }
+                catch (Exception ex)
+                {
+                    Debug.WriteLine(ex.Message);
+                }
+                loading = false;
+            }
+            else
+                TaskAutoConnect = AutoConnect();
         }
 
         /// <summary>
@@ -131,11 +160,14 @@ namespace SylaVik
 
         #region 参数
         /// <summary>
-        /// Reply to SetParam. Its layout is not known here; any reply counts as written.
+        /// Reply to SetParam: one ID(2) | L(2) | status(1) record per ID written, status 0 stored.
+        /// Any other status fails the whole write.
         /// </summary>
-        private void DisposeSetting(byte[] result, out bool success)
+        private void DisposeSetting(byte[] result, ref bool success)
         {
-            success = true;
+            for (int i = 4; i < result.Length; i += 5)
+                if (result[i] != 0)
+                    success = false;
         }
 
         /// <summary>
