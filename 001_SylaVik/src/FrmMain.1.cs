@@ -55,13 +55,11 @@ namespace SylaVik
             flowLayoutPanel_button.Enabled = false;
             if (Program.WithoutDevice)
             {
-                // The model list holds the models the database keeps tables for; without a
-                // device there is no port scan.
-                string constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\gpslog.mdb";
+                // The model list holds the models the database (opened above for the CCE page)
+                // keeps tables for; without a device there is no port scan.
                 loading = true;
                 try
                 {
-                    Program.g_DataBase = new SylaVik.DB.ClsDB(constr);
                     comboBox_Model_WithoutDevice.DataSource = Program.g_DataBase.getAllModels();
                 }
                 catch (Exception ex)
