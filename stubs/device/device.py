@@ -494,11 +494,13 @@ class Device:
 
 
 def cce_record(p, seq, battery):
-    """One CCE record: seq u16 LE | n1 (key, u8) | n2 (key, u16) | n4 (key, u32) | nN (none); FE xx = 2-byte key."""
+    """One CCE record: seq u16 LE | n1 (key, u8) | n2 (key, u16) | n4 (key, u32) | nN (none); FE xx = 2-byte key.
+    Each value goes under the key the decoder names for it (0x01 event, 0x05 packet check, 0x08 device battery,
+    0x02 latitude, 0x03 longitude, 0x04 GPS time); speed, heading, altitude and odometer have no key."""
     r = struct.pack('<H', seq)
-    r += bytes([3, 0x01, p['event'], 0x05, 1, 0xFE, 0x69, battery])
-    r += bytes([3]) + struct.pack('<BHBHBh', 0x08, p['speed'], 0x09, p['heading'], 0x0B, p['alt'])
-    r += bytes([4]) + struct.pack('<BiBiBIBI', 0x02, p['lat'], 0x03, p['lon'], 0x04, p['time'], 0x0C, p['odo'])
+    r += bytes([2, 0x01, p['event'], 0x05, 1])
+    r += bytes([1]) + struct.pack('<BH', 0x08, battery)
+    r += bytes([3]) + struct.pack('<BiBiBI', 0x02, p['lat'], 0x03, p['lon'], 0x04, p['time'])
     return r + b'\x00'
 
 
@@ -522,7 +524,7 @@ class Link:
         self.master, self.slave = pty.openpty()
         tty.setraw(self.slave)
         self.name, self.path, self.gap = os.ttyname(self.slave), path, gap
-        self.lock, self.last = threading.Lock(), 0.0
+        self.cond, self.last, self.asked = threading.Condition(), 0.0, 0
         if os.path.islink(path):
             os.unlink(path)
         os.symlink(self.name, path)
@@ -530,17 +532,23 @@ class Link:
     def unread(self):
         return struct.unpack('i', fcntl.ioctl(self.slave, termios.FIONREAD, b'\0\0\0\0'))[0]
 
-    def send(self, data):
-        with self.lock:
-            # Bytes nobody read are stale (the client closed or timed out): drop them so the next reader only
-            # gets this answer. With --chatter, keep sends apart so MyCom never sees two in one 100 ms tick.
-            wait = self.last + self.gap - time.time()
-            if wait > 0:
-                time.sleep(wait)
+    def send(self, data, asked=False):
+        with self.cond:
+            # With --chatter, keep sends apart so MyCom never sees two in one 100 ms tick, and let an unasked send
+            # wait while a request is being answered (self.asked), so the answer goes out first. Bytes nobody
+            # read are stale (the client closed or timed out): drop them so the next reader only gets this answer.
+            while self.last + self.gap > time.time() or (self.asked and not asked):
+                self.cond.wait(max(self.last + self.gap - time.time(), 0) or None)
             if self.unread():
                 termios.tcflush(self.slave, termios.TCIFLUSH)
             os.write(self.master, data)
             self.last = time.time()
+            self.cond.notify_all()
+
+    def answering(self, n):
+        with self.cond:
+            self.asked += n
+            self.cond.notify_all()
 
     def close(self):
         if os.path.islink(self.path) and os.readlink(self.path) == self.name:
@@ -572,10 +580,14 @@ def serve(dev, link):
                 log('<- bad CRC, dropped: %s' % f.hex())
                 continue
             log('<- 0x%02X %s %s' % (cmd, NAMES.get(cmd, '?'), data.hex()))
-            reply = dev.handle(cmd, data)
-            if reply is not None:
-                link.send(frame(f[:2], cmd, reply))
-                log('-> 0x%02X %d bytes' % (cmd, len(reply)))
+            link.answering(1)
+            try:
+                reply = dev.handle(cmd, data)
+                if reply is not None:
+                    link.send(frame(f[:2], cmd, reply), asked=True)
+                    log('-> 0x%02X %d bytes' % (cmd, len(reply)))
+            finally:
+                link.answering(-1)
 
 
 def chatter(dev, link):
