@@ -62,6 +62,22 @@ namespace QuareRel.WinFrm
         }
 
         /// <summary>
+        /// A caption appears only while the text is not empty (there is no control box), so a
+        /// text set after ClientSize would take the caption's height out of the client area.
+        /// The client size is kept across the change and the window grows instead, as on Windows.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                Size clientSize = this.ClientSize;
+                base.Text = value;
+                this.ClientSize = clientSize;
+            }
+        }
+
+        /// <summary>
         /// The form hides instead of closing, so the instance and its values stay available for
         /// later reads.
         /// </summary>
