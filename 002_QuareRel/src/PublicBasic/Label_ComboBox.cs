@@ -30,6 +30,19 @@ namespace QuareRel.PublicBasic
             this.Name = "Label_ComboBox";
             this.Size = new Size(255, 32);
             this.ResumeLayout(false);
+            // GlobalSetting widens the combo box (up to 277 px, or 140 px at x 163); the control
+            // grows with it so nothing is cut. It never shrinks, so a width the page sets itself stays.
+            this.comboBox.SizeChanged += (s, e) => this.FitInput();
+            this.comboBox.LocationChanged += (s, e) => this.FitInput();
+        }
+
+        /// <summary>
+        /// Keeps the comboBox inside the control with the same 6 px right margin as the default layout.
+        /// </summary>
+        private void FitInput()
+        {
+            int width = this.comboBox.Right + 6;
+            if (this.Width < width) this.Width = width;
         }
     }
 }

@@ -29,6 +29,19 @@ namespace QuareRel.PublicBasic
             this.Name = "Label_TextBox";
             this.Size = new Size(255, 32);
             this.ResumeLayout(false);
+            // GlobalSetting widens the text box (226 px, or 143 px at x 124); the control
+            // grows with it so nothing is cut. It never shrinks, so a width the page sets itself stays.
+            this.textBox.SizeChanged += (s, e) => this.FitInput();
+            this.textBox.LocationChanged += (s, e) => this.FitInput();
+        }
+
+        /// <summary>
+        /// Keeps the textBox inside the control with the same 6 px right margin as the default layout.
+        /// </summary>
+        private void FitInput()
+        {
+            int width = this.textBox.Right + 6;
+            if (this.Width < width) this.Width = width;
         }
     }
 }
