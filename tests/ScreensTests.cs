@@ -52,6 +52,9 @@ namespace SuiteTests
                 // ClsAuthorize finds the form through this field and sends what Get returns.
                 Assert.Same(f, typeof(ClsFormResources).GetField(field).GetValue(null));
                 Assert.Equal(data, (byte[])form.GetMethod("Get").Invoke(f, new object[] { id }));
+                // The pop-up's title takes no room from its fields.
+                f.Show();
+                Assert.All(f.Controls.Cast<System.Windows.Forms.Control>(), c => Assert.True(f.ClientRectangle.Contains(c.Bounds), c.Name));
             }
         }
 
