@@ -57,6 +57,24 @@ namespace SuiteTests
             Assert.False("0A1G".TrystrToHexByte(out data));
         }
 
+        /// <summary>
+        /// Car information (3065): Get writes each field where Set reads it, so the record read from
+        /// the device goes back unchanged, at a length the write command can carry.
+        /// </summary>
+        [Fact]
+        public void CarInformationWritesBackTheRecordItRead()
+        {
+            byte[] record = new byte[156];
+            int[] offsets = { 0, 33, 66, 79, 91 };
+            for (int i = 0; i < offsets.Length; i++)
+                System.Text.Encoding.ASCII.GetBytes("Field" + i).CopyTo(record, offsets[i]);
+            using (var car = new QuareRel.Device.CarInformation_V1())
+            {
+                car.Set(record);
+                Assert.Equal(record, car.Get());
+            }
+        }
+
         [Fact]
         public void WiFiGeofenceListsTheAccessPointsStrongestFirst()
         {
