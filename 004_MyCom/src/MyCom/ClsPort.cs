@@ -51,7 +51,7 @@ namespace MyCom
         /// This is a concurrent collection because Received adds bytes on the port's thread while
         /// the timer drains them on another.
         /// </summary>
-        public System.Collections.Concurrent.ConcurrentBag<byte> lstBuffer = new System.Collections.Concurrent.ConcurrentBag<byte>();
+        public System.Collections.Concurrent.ConcurrentQueue<byte> lstBuffer = new System.Collections.Concurrent.ConcurrentQueue<byte>();
 
         public ClsPInvokePort()
         {
@@ -236,10 +236,12 @@ namespace MyCom
         {
 
             // System.Timers.Timer raises Elapsed on a pool thread, so AynData and the Receive
-            // handlers run off the UI thread. ConcurrentBag promises no order, and Reverse is
-            // relied on to restore arrival order.
-            byte[] buffer = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Reverse(lstBuffer));
-            lstBuffer = new System.Collections.Concurrent.ConcurrentBag<byte>();
+            // handlers run off the UI thread. The queue hands bytes on in arrival order; one that
+            // arrives while it is drained is taken now or at the next tick.
+            List<byte> taken = new List<byte>();
+            byte b;
+            while (lstBuffer.TryDequeue(out b)) taken.Add(b);
+            byte[] buffer = taken.ToArray();
             System.Diagnostics.Debug.Write(System.Text.Encoding.ASCII.GetString(buffer));
                AynData(buffer);
         }
@@ -394,7 +396,7 @@ namespace MyCom
             {
                 return;
             }
-            lstBuffer.Add(b);
+            lstBuffer.Enqueue(b);
         }
         /// <summary>   
         /// 引发Receive事件   
