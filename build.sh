@@ -10,6 +10,9 @@ export LD_PRELOAD="$PWD/stubs/ptyshim/libptyshim.so"
 dotnet build -nologo -v q Suite.sln
 if [ "$1" = "test" ]; then
   rm -rf tests/TestResults
+  # The tests run windows on two threads; with X input methods on, libX11's XFilterEvent crashed the test
+  # host once in 30 runs, so the tests run without them.
+  export MONO_WINFORMS_XIM_STYLE=disabled
   set +e
   xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Tests.csproj --no-build -nologo --logger "trx;LogFileName=r.trx"
   rc=$?
