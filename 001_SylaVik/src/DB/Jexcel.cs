@@ -31,9 +31,10 @@ namespace SylaVik.DB
             string connString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Extended Properties=Excel 8.0;" + "data source=" + filepath;
             // 创建Excel文件的SQL命令 
             strSql.Append("CREATE TABLE ");
-            // The table name and column names go into the SQL text as they are; only the cell
-            // values are passed as parameters.
-            strSql.Append(dt.TableName + " ( ");
+            // The table name (bracketed, Sheet1 when empty) and column names go into the SQL text;
+            // only the cell values are passed as parameters.
+            string tableName = "[" + (string.IsNullOrEmpty(dt.TableName) ? "Sheet1" : dt.TableName) + "]";
+            strSql.Append(tableName + " ( ");
             for (int index = 0; index < columnNum; index++)
             {
                 if (index < columnNum - 1)
@@ -61,7 +62,7 @@ namespace SylaVik.DB
 
                 //写表数据
                 strSql.Append("INSERT INTO ");
-                strSql.Append(dt.TableName + " ( ");
+                strSql.Append(tableName + " ( ");
                 for (int index = 0; index < columnNum; index++)
                 {
                     if (index < columnNum - 1)
