@@ -23,6 +23,11 @@ namespace SylaVik
         public async System.Threading.Tasks.Task GetAllEEP2ID(byte[] data)
         {
             List<ClsEEP2ID> EEP2List = new List<ClsEEP2ID>();
+            bool hasGeofenceReport = false;
+            for (int j = 0; j + 1 < data.Length; j += 6)
+            {
+                if (((data[j] << 8) | data[j + 1]) == (int)EEP2ID.GeofenceReport) hasGeofenceReport = true;
+            }
             for (int i = 0; i < data.Length; i += 6)
             {
                 ClsEEP2ID eep2id = new ClsEEP2ID();
@@ -31,9 +36,9 @@ namespace SylaVik
                 Array.Reverse(data, i, 2);
                 eep2id.ID = BitConverter.ToUInt16(data, i);
                 // Polygonal geofence IDs 0x3180-0x31FF are dropped entirely unless that feature is
-                // already enabled. This check runs before GeofenceReport is handled further down,
-                // so a first read can drop them even if GeofenceReport turns it on later.
-                if (eep2id.ID >= 0x3180 && eep2id.ID <= 0x31FF && !CustomerSetting.ShowPolygonalGeofence) continue;
+                // already enabled or the table also reports GeofenceReport, which turns it on
+                // further down.
+                if (eep2id.ID >= 0x3180 && eep2id.ID <= 0x31FF && !CustomerSetting.ShowPolygonalGeofence && !hasGeofenceReport) continue;
                 var idlen = data[i + 2];
                 // Keeps only the low 4 bits of the length's high byte and puts ReadTableNo in the
                 // upper 4 bits. For example, with idlen 0x01 and ReadTableNo 2 the byte becomes
