@@ -533,7 +533,7 @@ namespace SylaVik
                                     info.BeginTime.ToString("yyyy-MM-dd HH:mm:ss")+ "," +
                                     info.EndTime.ToString("yyyy-MM-dd HH:mm:ss") + "," +
                                     (info.EndTime - info.BeginTime).ToString() + "," +                                    
-                                    (info.EndOdometers - info.BeginOdometers).ToString() + "," +
+                                    ((float)(info.EndOdometers - info.BeginOdometers)/1000.0f).ToString() + "," +
                                     info.AverageSpeed.ToString("0.0")
                                   );                                
                                 if (i % 10 == 0)
