@@ -496,9 +496,8 @@ namespace SylaVik
                 }
                 else
                 {
-                    // The length test checks for more than 4 bytes, but bytes 6 and 7 are read
-                    // below. A reply of 5 to 7 bytes makes Array.Reverse throw.
-                    if (GetData.Length > 4)
+                    // The length test makes sure bytes 6 and 7, read below, are present.
+                    if (GetData.Length > 7)
                     {
                         // The page count arrives big-endian in bytes 6 and 7. Reversing them in
                         // place lets BitConverter read it on a little-endian host. Example: 00 03
@@ -514,14 +513,15 @@ namespace SylaVik
                             // Only the low byte of the page index is sent, with a 0x00 high byte,
                             // so a page count above 255 would wrap the request back to page 0.
                             byte[] IDBytes = await Port.GetEEP2IDList(new byte[] { 0x00, (byte)i });
-                            // A page that fails to read is skipped without notice. The pages that
-                            // did arrive are joined as they are, so later IDs move forward and
-                            // GetAllEEP2ID sees fewer bytes than npack pages.
+                            // A page that fails to read stops the list read with an error, so
+                            // GetAllEEP2ID never sees a partial list.
                             if (IDBytes != null)
                             {
                                 BytesList.AddRange(IDBytes);
                                 continue;
                             }
+                            SetToolMsg(SylaVik.Resources.MessageHelp.GetEEP2IDNumErr, Color.Red, false);
+                            return;
                         }
                         await GetAllEEP2ID(BytesList.ToArray());
                     }
