@@ -32,7 +32,7 @@ namespace QuareRel.ADASDMS
                     // Sound counts as on only when bits 0 and 1 are both set; either bit alone
                     // shows unchecked.
                     checkBox_ADASDMSConfiguration_Enablealertsound.Checked = (data[1] & 0x1) == 1 && (data[1] >> 1 & 0x1) == 1;
-                    numericUpDown_ADASDMSConfiguration_SystemAlertVolume.Value = (decimal)BitConverter.ToUInt16(data, 2);
+                    numericUpDown_ADASDMSConfiguration_SystemAlertVolume.Value = Math.Min(numericUpDown_ADASDMSConfiguration_SystemAlertVolume.Maximum, Math.Max(numericUpDown_ADASDMSConfiguration_SystemAlertVolume.Minimum, (decimal)BitConverter.ToUInt16(data, 2)));
                     break;
             }
         }
