@@ -794,6 +794,7 @@ namespace AnalysedCCE
                     ClsCCEData CCEData = new ClsCCEData();
                     CCEData.Size = (byte)len;
                     CCEData.HexValue = BitConverter.ToString(packagedata, Offset, len).Replace("-", "");
+                    int countBefore = dic_appmsg.Count;
                     // Steps past the length byte, so Offset now points at the first value byte.
                     Offset++;
 
@@ -1238,7 +1239,7 @@ namespace AnalysedCCE
                                 ushort backGetOff = BitConverter.ToUInt16(bytesdatas, 13);
                                 ushort backGetOnTotal = BitConverter.ToUInt16(bytesdatas, 15);
                                 ushort backGetOffTotal = BitConverter.ToUInt16(bytesdatas, 17);
-                                ushort remainTotal = BitConverter.ToUInt16(bytesdatas, 17);
+                                ushort remainTotal = BitConverter.ToUInt16(bytesdatas, 19);
                                 dic_appmsg.Add(extid, hasData.ToString() + "|前门状态:" + frontDoorState.ToString() + "|前门上车人数:" + frontGetOn.ToString() + "|前门下车人数:" + frontGetOff.ToString() + "|前门上车总人数:" + frontGetOnTotal.ToString() + "|前门下车总人数:" + frontGetOffTotal.ToString() + "|后门状态:" + backDoorState.ToString() + "|后门上车人数:" + backGetOn.ToString() + "|后门下车人数:" + backGetOff.ToString() + "|后门上车总人数:" + backGetOnTotal.ToString() + "|后门下车总人数:" + backGetOffTotal.ToString() + "|剩余总人数" + remainTotal.ToString());
                             }
                         }
@@ -1751,9 +1752,10 @@ namespace AnalysedCCE
                             dic_appmsg.Add(extid, BitConverter.ToString(DataProcessing.subBytes(packagedata, Offset, len)).Replace("-", ""));
 
                     }
-                    CCEData.ID = dic_appmsg.Last().Key;
+                    bool added = dic_appmsg.Count > countBefore;
+                    CCEData.ID = added ? dic_appmsg.Last().Key : (uint)(isExtCCE ? extid : dataid);
                     CCEData.Name = GetItemName(CCEData.ID);
-                    CCEData.Value = dic_appmsg.Last().Value;
+                    CCEData.Value = added ? dic_appmsg.Last().Value : "";
                     CCEList.Add(CCEData);
 
                     // Moves to the next item. For 0x36 and 0x37, len now holds the 2-byte length.
@@ -2429,7 +2431,8 @@ namespace AnalysedCCE
 
                     ClsCCEData CCEData = new ClsCCEData();
                     CCEData.Size = (byte)len;
-                    CCEData.HexValue = BitConverter.ToString(packagedata, Offset1, len).Replace("-", "");
+                    CCEData.HexValue = BitConverter.ToString(packagedata, Offset1 + 1, len).Replace("-", "");
+                    int countBefore = dic_appmsg.Count;
                     Offset1++;
 
                     CCEData.DataIndex = Offset + Offset1;
@@ -2812,7 +2815,7 @@ namespace AnalysedCCE
                                 ushort backGetOff = BitConverter.ToUInt16(bytesdatas, 13);
                                 ushort backGetOnTotal = BitConverter.ToUInt16(bytesdatas, 15);
                                 ushort backGetOffTotal = BitConverter.ToUInt16(bytesdatas, 17);
-                                ushort remainTotal = BitConverter.ToUInt16(bytesdatas, 17);
+                                ushort remainTotal = BitConverter.ToUInt16(bytesdatas, 19);
                                 dic_appmsg.Add(extid, hasData.ToString() + "|前门状态:" + frontDoorState.ToString() + "|前门上车人数:" + frontGetOn.ToString() + "|前门下车人数:" + frontGetOff.ToString() + "|前门上车总人数:" + frontGetOnTotal.ToString() + "|前门下车总人数:" + frontGetOffTotal.ToString() + "|后门状态:" + backDoorState.ToString() + "|后门上车人数:" + backGetOn.ToString() + "|后门下车人数:" + backGetOff.ToString() + "|后门上车总人数:" + backGetOnTotal.ToString() + "|后门下车总人数:" + backGetOffTotal.ToString() + "|剩余总人数" + remainTotal.ToString());
                             }
                         }
@@ -2851,9 +2854,12 @@ namespace AnalysedCCE
                             string filename = "";
                             if (databuffer.Length > 0)
                             {
-                                // This version always reads the file name as ASCII, whatever the
-                                // type byte.
-                                filename = System.Text.Encoding.ASCII.GetString(databuffer, 1, databuffer.Length - 1).Trim('\0');
+                                // Type 1 names are ASCII. Any other type is decoded as
+                                // little-endian UTF-16.
+                                if (videotype == 0x01)
+                                    filename = System.Text.Encoding.ASCII.GetString(databuffer, 1, databuffer.Length - 1).Trim('\0');
+                                else
+                                    filename = System.Text.Encoding.Unicode.GetString(databuffer, 1, databuffer.Length - 1).Trim('\0');
                             }
                             dic_appmsg.Add(extid, videotype.ToString() + "|" + filename);
 
@@ -3257,9 +3263,10 @@ namespace AnalysedCCE
                             dic_appmsg.Add(extid, BitConverter.ToString(DataProcessing.subBytes(packagedata, Offset1, len)).Replace("-", ""));
 
                     }
-                    CCEData.ID = dic_appmsg.Last().Key;
+                    bool added = dic_appmsg.Count > countBefore;
+                    CCEData.ID = added ? dic_appmsg.Last().Key : (uint)(isExtCCE ? extid : dataid);
                     CCEData.Name = GetItemName(CCEData.ID);
-                    CCEData.Value = dic_appmsg.Last().Value;
+                    CCEData.Value = added ? dic_appmsg.Last().Value : "";
                     resultCCElist.Add(CCEData);
 
                     Offset1 += len;
