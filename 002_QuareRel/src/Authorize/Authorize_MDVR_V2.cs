@@ -35,16 +35,16 @@ namespace QuareRel.Authorize
             // While this flag is set, CheckBox_CheckedChanged ignores changes. Filling the boxes
             // below therefore does not rewrite the bit fields it is reading from.
             reading = true;
-            if (data == null) return;
+            if (data == null) { reading = false; return; }
 
             // 108 is the packed size of EventCFG_MDVR: seven uint fields at 4 bytes each, three
             // ushort fields at 2 bytes each, the 64-byte header and two 5-byte option arrays. That
             // is 28 + 6 + 64 + 10 = 108.
             byte[] b_CFG=DataProcessing.subBytes(data,0,108);
             object o_CFG = DataProcessing.ByteToStruct(b_CFG, typeof(EventCFG_MDVR));
-            // If the bytes cannot be turned into the structure, the method returns with reading
-            // still true. The visibility setup below is also skipped.
-            if (o_CFG == null) return;
+            // If the bytes cannot be turned into the structure, the method clears reading and
+            // returns. The visibility setup below is also skipped.
+            if (o_CFG == null) { reading = false; return; }
             event_CFG = (EventCFG_MDVR)o_CFG;
 
             Pc_option_event = SetEventCFG(event_CFG.PC_OPTION_EVENT);
@@ -54,8 +54,8 @@ namespace QuareRel.Authorize
 
             byte[] b_LINKAGE = DataProcessing.subBytes(data,108 ,data.Length-108);
 
-            // Reads sys_AuthorizeMDVR_PTZ_Count entries from the remaining bytes. The remainder
-            // must hold at least three times that many bytes, or indexing throws.
+            // Reads sys_AuthorizeMDVR_PTZ_Count entries from the remaining bytes. Entries with no
+            // bytes left for them keep their default values.
             LINKAGE = AnalysePTZBytes(b_LINKAGE);
 
            
@@ -125,7 +125,7 @@ namespace QuareRel.Authorize
         private PtzLinkConfig[] AnalysePTZBytes(byte[] ptzbytes)
         {
             PtzLinkConfig[] ptzcfg = new PtzLinkConfig[SystemSetting.sys_AuthorizeMDVR_PTZ_Count];
-            for (int i=0;i<SystemSetting.sys_AuthorizeMDVR_PTZ_Count;i++)
+            for (int i=0;i<SystemSetting.sys_AuthorizeMDVR_PTZ_Count && i * 3 + 2 < ptzbytes.Length;i++)
             {
                 ptzcfg[i].CHANNEL = ptzbytes[i * 3 + 0];
                 ptzcfg[i].TYPE = ptzbytes[i * 3 + 1];
