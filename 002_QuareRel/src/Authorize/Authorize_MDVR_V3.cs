@@ -28,14 +28,17 @@ namespace QuareRel.Authorize
             // does not rebuild the bit masks from half-loaded check boxes.
             reading = true;
             if (data == null)
+            {
+                reading = false;
                 return;
+            }
             // The first 108 bytes are the packed EventCFG_MDVR block. With Pack = 1 the fields add
             // up to 4+2+4+4+2+4+2+4+4+64+4+5+5 = 108, so this offset and the 108 used below must
             // change together with the struct.
             byte[] fourCHdata = DataProcessing.subBytes(data, 0, 108);
 
             object fourCHobj = DataProcessing.ByteToStruct(fourCHdata, typeof(EventCFG_MDVR));
-            if(fourCHobj == null) return;
+            if(fourCHobj == null) { reading = false; return; }
             event_CFG = (EventCFG_MDVR)fourCHobj;
 
             // PC_OPTION_EVENT drives both the checked state and the visibility of controls.
