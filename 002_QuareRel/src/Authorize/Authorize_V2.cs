@@ -113,7 +113,7 @@ namespace QuareRel.Authorize
         /// <summary>
         /// When pc is set, the control is shown and is enabled only if rom is also set. A PC-only
         /// option therefore shows its state but cannot be changed. When pc is clear, the control is
-        /// shown only if rom is set, and Enabled keeps its previous value. With pc and rom both
+        /// shown and enabled only if rom is set. With pc and rom both
         /// clear, the control is hidden.
         /// </summary>
         private void SetStatus(bool pc, bool rom, Control c)
@@ -130,7 +130,10 @@ namespace QuareRel.Authorize
             else
             {
                 if (rom == true)
+                {
                     c.Visible = true;
+                    c.Enabled = true;
+                }
                 else
                     c.Visible = false;
             }
