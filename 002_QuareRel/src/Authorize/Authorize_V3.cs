@@ -317,12 +317,18 @@ namespace QuareRel.Authorize
 			// back. This stops the partly filled controls from overwriting event_CFG during
 			// loading.
 			this.reading = true;
-			if (data != null)
+			try
 			{
-				this.SetEventCFG(this.event_CFG, data);
-				this.textBox_SMSHeader.Text = this.event_CFG.SMS_HEADER;
-				this.SetControlData(this.event_CFG.PC_OPTION_EVENT);
-				this.SetControlStatus(this.event_CFG);
+				if (data != null)
+				{
+					this.SetEventCFG(this.event_CFG, data);
+					this.textBox_SMSHeader.Text = this.event_CFG.SMS_HEADER;
+					this.SetControlData(this.event_CFG.PC_OPTION_EVENT);
+					this.SetControlStatus(this.event_CFG);
+				}
+			}
+			finally
+			{
 				this.reading = false;
 			}
 		}
