@@ -264,6 +264,7 @@ namespace QuareRel.Authorize
             reading = true;
             if(data==null)
             {
+                reading = false;
                 return;
             }
             SetEventCFG(event_CFG, data);
