@@ -294,11 +294,11 @@ namespace QuareRel.Authorize
         /// </summary>
         public void Set(byte[] data)
         {
-            this.reading = true;
             if (data == null)
             {
                 return;
             }
+            this.reading = true;
             this.SetEventCFG(this.event_CFG, data);
             // The text is assigned while reading is true, so the handler does not copy it back.
             // SMS_HEADER already holds the same value.
@@ -437,7 +437,7 @@ namespace QuareRel.Authorize
             // record that has Iridium on.
             if (checkBox.Name == "checkBox_Iridium")
             {
-                this.checkBox_GPRS.Enabled = !checkBox_Iridium.Checked;
+                this.checkBox_GPRS.Enabled = !checkBox_Iridium.Checked && this.event_CFG.ROM_OPTION_EVENT.EVENT_GPRS;
             }
         }
 
