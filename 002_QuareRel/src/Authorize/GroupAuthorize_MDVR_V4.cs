@@ -176,7 +176,7 @@ namespace QuareRel.Authorize
             tableLayoutPanel_Authorize.RowStyles.Add(new RowStyle()); //第1行
             tableLayoutPanel_EventLabel.RowCount = 0;
             // The tables are reset to their starting heights. Rows added later grow them again.
-            tableLayoutPanel_EventLabel.Size = new Size(tableLayoutPanel_Authorize.Size.Width, 486);
+            tableLayoutPanel_EventLabel.Size = new Size(tableLayoutPanel_EventLabel.Size.Width, 486);
             tableLayoutPanel_Authorize.RowCount = 0;
             tableLayoutPanel_Authorize.Size = new Size(tableLayoutPanel_Authorize.Size.Width, 507);
 
