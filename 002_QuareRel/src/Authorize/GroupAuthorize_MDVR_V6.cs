@@ -61,6 +61,8 @@ namespace QuareRel.Authorize
                 #endregion
 
                 EventCheck event_check = new EventCheck();
+                event_check.Tag = id;
+                event_check.checkBox_Event.CheckedChanged += EventCheck_CheckedChanged;
                 string event_name = ClsAuthorize.GetEventName_MDVR(id);
                 event_check.checkBox_Event.Text = event_name;
 
@@ -253,10 +255,13 @@ namespace QuareRel.Authorize
                 }
             }
 
-            // An output count of -1 leaves all alarm outputs as they are. Otherwise outputs above
-            // the count are disabled.
+            // An output count of -1 leaves all alarm outputs as they are. Otherwise outputs up to
+            // the count are enabled and outputs above the count are disabled.
             if (SystemSetting.sys_MDVRoutput_number != -1)
             {
+                checkBox_AlarmOutput1.Enabled = true;
+                checkBox_AlarmOutput2.Enabled = true;
+                checkBox_AlarmOutput3.Enabled = true;
                 if (SystemSetting.sys_MDVRoutput_number < 1)
                     checkBox_AlarmOutput1.Enabled = false;
                 if (SystemSetting.sys_MDVRoutput_number < 2)
