@@ -244,6 +244,10 @@ namespace QuareRel.Authorize
                 {
                     data.Add(0x08);
                 }
+                else
+                {
+                    data.Add(0x00);
+                }
             }
             else if (cmbIOType.Text == "Output")
             {
@@ -262,6 +266,10 @@ namespace QuareRel.Authorize
                 else if (cmbOutTrigMode.Text == WinFormHelp.BuzzerOutput)
                 {
                     data.Add(0x08);
+                }
+                else
+                {
+                    data.Add(0x00);
                 }
             }
             else
@@ -309,10 +317,10 @@ namespace QuareRel.Authorize
                 cmbOutNo.Visible = true;
                 lblInTrigMode.Visible = true;
                 cmbOutTrigMode.Visible = true;
-                // pnlOutput is shown before the default mode is picked, so
+                // pnlOutput follows the current mode. When no mode is selected yet,
                 // cmbOutTrigMode_SelectedIndexChanged can hide it again when the first mode is
                 // BuzzerOutput.
-                pnlOutput.Visible = true;
+                pnlOutput.Visible = cmbOutTrigMode.Text != WinFormHelp.BuzzerOutput;
                 if (cmbOutTrigMode.SelectedIndex < 0 && cmbOutTrigMode.Items.Count > 0)
                 {
                     cmbOutTrigMode.SelectedIndex = 0;
