@@ -2945,9 +2945,9 @@ namespace QuareRel.Class
             }
             else if (id >= 0x8200 && id < 0x821f)
                 eventNum = 104;
-            // Dictionary.Add throws if the event number is already present, for example on a
-            // second ID in the 0x8200 range.
-            SystemSetting.sys_Dic_EventNumName.Add(eventNum,Name);
+            // A later ID with an event number already present, for example a second ID in the
+            // 0x8200 range, replaces the earlier name.
+            SystemSetting.sys_Dic_EventNumName[eventNum] = Name;
         }
     }
 }
