@@ -69,9 +69,8 @@ namespace QuareRel.Class
         public static int bytesIndexOf(byte[] desbytes, byte[] bytes)
         {
             int result = -1;
-            // The last start position is skipped, so a one-byte pattern in the final byte is never
-            // found; an empty pattern gives -1.
-            for (int i = 0; i < (desbytes.Length - 1); i++)
+            // Every start position is tried, including the final byte; an empty pattern gives -1.
+            for (int i = 0; i < desbytes.Length; i++)
             {
                 for (int j = 0; j < bytes.Length; j++)
                 {
@@ -140,8 +139,8 @@ namespace QuareRel.Class
             int counter = 0;
             int result = -1;
             // Returns the index of the count-th match, or of the last match found if there are
-            // fewer; the final byte is never examined.
-            for (int i = startIndex; i < desbytes.Length - 1; i++)
+            // fewer.
+            for (int i = startIndex; i < desbytes.Length; i++)
             {
                 if (desbytes[i] == byte1)
                 {
@@ -300,10 +299,17 @@ namespace QuareRel.Class
         public static string bytesToStringEndWith0AndSharpByUniCode(byte[] data, int start, int len)
         {
             byte[] textbytes = DataProcessing.subBytes(data, start, len);
-            int index = DataProcessing.getBufferLastIndex(textbytes, textbytes.Length);
+            int index = textbytes.Length;
+            for (int i = 0; i + 1 < textbytes.Length; i += 2)
+            {
+                if (textbytes[i] == 0x00 && (textbytes[i + 1] == 0x00 || textbytes[i + 1] == 0x23))
+                {
+                    index = i;
+                    break;
+                }
+            }
 
-            // The cut is made per byte, so a 0x00 high byte inside a UTF-16BE character can end
-            // the text early or leave an odd byte count.
+            // The cut is made per UTF-16BE character, at the first U+0000 or '#'.
             string text = System.Text.Encoding.BigEndianUnicode.GetString(textbytes, 0, index);
             return text;
         }
