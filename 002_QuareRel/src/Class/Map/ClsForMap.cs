@@ -201,8 +201,8 @@ namespace QuareRel.Class.Map {
             try
             {
                
-                // Binds on all interfaces, not just loopback, at the port picked at startup.
-                g_HttpServerTcpListener = new TcpListener(IPAddress.Any, g_intHttpPort);
+                // Binds on loopback only, at the port picked at startup.
+                g_HttpServerTcpListener = new TcpListener(IPAddress.Loopback, g_intHttpPort);
                 
                 g_HttpServerTcpListener.Start();
                
