@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using DataStructure;
 
@@ -51,10 +52,10 @@ namespace QuareRel.Class.Map
         {
             if (DocumentLoaded != null)
                 DocumentLoaded();
-            if (_showLatLng)
+            if (_showLatLng && m_TimerShowXY == null)
             {
-                // A new timer is made on every completed document, including each frame and each
-                // refreshMap reload, so several timers can end up ticking at once.
+                // One timer is made on the first completed document and kept for later frames
+                // and refreshMap reloads.
                 m_TimerShowXY = new Timer();
                 m_TimerShowXY.Interval = 1000;
                 m_TimerShowXY.Tick += new EventHandler(m_TimerShowXY_Tick);
@@ -82,10 +83,10 @@ namespace QuareRel.Class.Map
 
                 if (!(strLng.Equals("NaN") && strLat.Equals("NaN")))
                 {
-                    // Empty text counts as 0; parsing uses the current culture, so a comma-decimal
-                    // locale reads "12.5" differently.
-                    double dblLng = Convert.ToDouble(strLng.Length > 0 ? strLng : "0");
-                    double dblLat = Convert.ToDouble(strLat.Length > 0 ? strLat : "0");
+                    // Empty text counts as 0; parsing uses the invariant culture, matching the
+                    // page's dot-decimal text.
+                    double dblLng = Convert.ToDouble(strLng.Length > 0 ? strLng : "0", CultureInfo.InvariantCulture);
+                    double dblLat = Convert.ToDouble(strLat.Length > 0 ? strLat : "0", CultureInfo.InvariantCulture);
                     // Six decimals, about 0.1 m of latitude; e.g. 22.5 becomes "22.500000".
                     strLng = dblLng.ToString("###0.000000");
                     strLat = dblLat.ToString("###0.000000");
@@ -345,9 +346,8 @@ namespace QuareRel.Class.Map
             string strAlarm = "";
             if (trackinfoal != null)
             {
-                // Walks newest index to oldest and stops before index 0, so the first list item is
-                // never drawn; a single-point list gives empty strings.
-                for (int i = trackinfoal.Count - 1; i > 0; i--)
+                // Walks newest index to oldest, down to and including index 0.
+                for (int i = trackinfoal.Count - 1; i >= 0; i--)
                 {
                     if (i == trackinfoal.Count - 1)
                     {
@@ -356,9 +356,8 @@ namespace QuareRel.Class.Map
                         strgpstimearray += trackinfoal[i].GpsInfo.GPSTime.ToString("yyyy-MM-dd HH:mm:ss");
                         strDirect += trackinfoal[i].GpsInfo.Direction.ToString();
                         strSpeed += trackinfoal[i].GpsInfo.Speed.ToString("0.00");
-                        // Track lines use the numeric-id alarm table, not the enum one, so most
-                        // codes come out empty.
-                        strAlarm += ClsForMap.getAlarmStringFromAlarmIDYuName(trackinfoal[i].DeviceState.Alarm);
+                        // Track lines use the enum alarm mapping, like the live marker.
+                        strAlarm += ClsForMap.getAlarmStringFromAlarmType(trackinfoal[i].DeviceState.Alarm);
                     }
                     else
                     {
@@ -367,7 +366,7 @@ namespace QuareRel.Class.Map
                         strgpstimearray += ("|" + trackinfoal[i].GpsInfo.GPSTime.ToString("yyyy-MM-dd HH:mm:ss"));
                         strDirect += ("|" + trackinfoal[i].GpsInfo.Direction.ToString());
                         strSpeed += ("|" + trackinfoal[i].GpsInfo.Speed.ToString("0.00"));
-                        strAlarm += ("|" + ClsForMap.getAlarmStringFromAlarmIDYuName(trackinfoal[i].DeviceState.Alarm));
+                        strAlarm += ("|" + ClsForMap.getAlarmStringFromAlarmType(trackinfoal[i].DeviceState.Alarm));
                     }
                 }
                 try
