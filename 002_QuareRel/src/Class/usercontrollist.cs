@@ -443,7 +443,7 @@ namespace QuareRel.Class
             // Mirrors the authorize branches above: whichever SMS numbers the authorize panel did
             // not take are given to SMSTracking. With the eight-number option, NO4 to NO8 are
             // already on the authorize panel.
-            if (!CustomerSetting.ShowEightPhoneNumber)
+            if (!CustomerSetting.ShowEightPhoneNumber && !CustomerSetting.ShowFivePhoneNumber && !SystemSetting.sys_useFiveAuthorize)
             {
                 paras.Add(EEP2ID.EEP2_SMS_NO4);
                 paras.Add(EEP2ID.EEP2_SMS_NO5);
@@ -451,10 +451,9 @@ namespace QuareRel.Class
                 paras.Add(EEP2ID.EEP2_SMS_NO7);
                 paras.Add(EEP2ID.EEP2_SMS_NO8);
             }
-            else if (!CustomerSetting.ShowFivePhoneNumber && !SystemSetting.sys_useFiveAuthorize)
+            else if (CustomerSetting.ShowEightPhoneNumber)
             {
-                paras.Add(EEP2ID.EEP2_SMS_NO7);
-                paras.Add(EEP2ID.EEP2_SMS_NO8);
+                // NO4 to NO8 are already on the authorize panel.
             }
             else
             {
