@@ -35,7 +35,7 @@ namespace QuareRel.Device
             switch (id)
             {
                 case EEP2ID.EEP2_CUSTOM_CALL_ADVANCED_SET:
-                    comboBox_CallAdvanced_VibrationLevel.SelectedIndex = data[0];
+                    comboBox_CallAdvanced_VibrationLevel.SelectedIndex = data[0] < comboBox_CallAdvanced_VibrationLevel.Items.Count ? data[0] : -1;
                     numericUpDown_CallAdvanced_CustomVolume.Value = data[1];
                     break;
             }
