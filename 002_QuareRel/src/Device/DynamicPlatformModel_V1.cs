@@ -139,7 +139,7 @@ namespace QuareRel.Device
             // Version and support mask are written back unchanged from the last Set.
             list.Add(this.Version);
             list.AddRange(BitConverter.GetBytes(this.ModeSupport));
-            list.Add((byte)this.GetIndex_DynamicPlatformModel(this.comboBox_DynamicPlatformModel.SelectedItem.ToString()));
+            list.Add((byte)this.GetIndex_DynamicPlatformModel(Convert.ToString(this.comboBox_DynamicPlatformModel.SelectedItem)));
 
             return list.ToArray();
         }
