@@ -39,7 +39,7 @@ namespace QuareRel.Device
                 result.Add(0x01);   //M2M模式
 
             // Always written, so in tracking mode this sends the index the handler reset to 0.
-            result.Add((byte)this.comboBox_NetworkConnectionType.SelectedIndex);
+            result.Add((byte)Math.Max(0, this.comboBox_NetworkConnectionType.SelectedIndex));
 
             return result.ToArray();
         }
