@@ -297,7 +297,7 @@ namespace QuareRel.Device
                                                 Convert.ToByte((sc as CheckBox).Checked),
                             });
                         }
-                        else
+                        else if (((sc as CheckBox)).Name != "checkBox_GPSOff")
                             _idlist.Add((EEP2ID)(sc as CheckBox).Tag, new byte[] { Convert.ToByte((sc as CheckBox).Checked) });
                         #endregion
 
