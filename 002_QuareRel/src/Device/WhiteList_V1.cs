@@ -48,9 +48,12 @@ namespace QuareRel.Device
                     // hold at least 160 bytes.
                     for (int i = 0; i < 10; i++)
                     {
-                        // An unused all-NUL slot becomes an empty entry, so the list holds ten
-                        // items after loading.
-                        listBox_WhiteList.Items.Add(Encoding.ASCII.GetString(data, i * 16, 16).TrimEnd('\0'));
+                        // An unused all-NUL slot is skipped, so only filled slots are listed.
+                        string entry = Encoding.ASCII.GetString(data, i * 16, 16).TrimEnd('\0');
+                        if (entry.Length > 0)
+                        {
+                            listBox_WhiteList.Items.Add(entry);
+                        }//endif
                     }//end for
                     break;
             }
@@ -61,11 +64,11 @@ namespace QuareRel.Device
             IDList = new Dictionary<EEP2ID, byte[]>();
             List<byte> bytes = new List<byte>();
             int count = listBox_WhiteList.Items.Count;
-            // Each entry fills one 16-byte slot, so the record is 16 × count bytes. Three entries
-            // give 48 bytes, not the 160 that SetID reads.
-            for (int i = 0; i < count; i++)
+            // Each entry fills one 16-byte slot and unused slots are zero, so the record is
+            // always the 160 bytes that SetID reads.
+            for (int i = 0; i < 10; i++)
             {
-                List<byte> temp = Encoding.ASCII.GetBytes(listBox_WhiteList.Items[i].ToString()).ToList();
+                List<byte> temp = i < count ? Encoding.ASCII.GetBytes(listBox_WhiteList.Items[i].ToString()).ToList() : new List<byte>();
                 // "12345" becomes 5 ASCII bytes plus 11 zero bytes.
                 while (temp.Count < 16)
                 {
