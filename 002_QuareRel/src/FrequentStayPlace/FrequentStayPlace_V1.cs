@@ -144,6 +144,7 @@ namespace QuareRel.FrequentStayPlace
             {
                 textBox_Longitude.Text = 0.ToString("#0.000000");
                 textBox_Latitude.Text = 0.ToString("#0.000000");
+                numericUpDown_Radius.Value = 0;
             }
 
             //地址点
@@ -301,8 +302,10 @@ namespace QuareRel.FrequentStayPlace
 
             if (numericUpDown_Radius.Value > 0)
             {
-                Double lat = Double.Parse(textBox_Latitude.Text);
-                Double lon = Double.Parse(textBox_Longitude.Text);
+                Double lat;
+                Double lon;
+                Double.TryParse(textBox_Latitude.Text, out lat);
+                Double.TryParse(textBox_Longitude.Text, out lon);
 
                 // This rounds half away from zero to 1e-6 degrees before the cast truncates. For
                 // example, 22.5432105 becomes 22543211, and -22.5432105 becomes -22543211.
@@ -437,7 +440,8 @@ namespace QuareRel.FrequentStayPlace
                 // with.
                 item.Text = "0";
             }
-            if (ValidateNumber(item.Text))
+            double value;
+            if (ValidateNumber(item.Text) && Double.TryParse(item.Text, out value))
             {
                 // Latitude is clamped to ±90 and longitude to ±180, matching the range Set
                 // accepts.
