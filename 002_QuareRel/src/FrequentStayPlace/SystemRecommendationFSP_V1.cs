@@ -181,7 +181,8 @@ namespace QuareRel.FrequentStayPlace {
             if (textBox.Text.Length == 0) {
                 textBox.Text = "0";
             }
-            if (ValidateNumber(textBox.Text)) {
+            double parsedValue;
+            if (ValidateNumber(textBox.Text) && double.TryParse(textBox.Text, out parsedValue)) {
                 if (textBox.Name.Contains("Latitude")) {
                     //纬度
                     if (Convert.ToDouble(textBox.Text) > 90)
