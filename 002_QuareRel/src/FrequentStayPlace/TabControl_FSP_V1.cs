@@ -78,7 +78,7 @@ namespace QuareRel.FrequentStayPlace
         /// </summary>
         public void set_Event(object sender, EventArgs e)
         {
-            Set_Event(sender, e);
+            Set_Event?.Invoke(sender, e);
         }
     }
 }
