@@ -43,17 +43,19 @@ namespace Galvovo.WebServer
 			strName = new string[n];
 			strValue = new string[n];
 			string[] strs = strParams.Split(new char[]{'&'});
+			int k = 0;
 			for(int i = 0;i<strs.Length;i++)
 			{
 				string[] strss = strs[i].Split(new char[]{'='});
 				if ( strss.Length == 2 )
 				{
-					strName[i] = strss[0];
+					strName[k] = strss[0];
 					// __ViewState中的‘+’是base64编码，表示'+'，其他表示为空
 					if ( strss[0].ToUpper() != "__VIEWSTATE" )
-						strValue[i] = GetEncodingString(strss[1].Replace("+"," "));
+						strValue[k] = GetEncodingString(strss[1].Replace("+"," "));
 					else
-						strValue[i] = strss[1];
+						strValue[k] = strss[1];
+					k++;
 				}
 			}
 		}
@@ -85,7 +87,15 @@ namespace Galvovo.WebServer
                     if (strs[i].Length < 2)
                         return "";
                     string oriString = (strs[i]).Substring(0, 2);
-                    byte yyy = Convert.ToByte(oriString, 16);
+                    byte yyy;
+                    try
+                    {
+                        yyy = Convert.ToByte(oriString, 16);
+                    }
+                    catch (Exception)
+                    {
+                        return "";
+                    }
                     bytes[m] = yyy;
                     m++;
                     string zzz = (strs[i]).Substring(2, strs[i].Length - 2);
@@ -301,8 +311,10 @@ namespace Galvovo.WebServer
 				{
 					return false;
 				}
-				StreamReader sr=new StreamReader(FileName);
-				FileContent = sr.ReadToEnd();
+				using (StreamReader sr=new StreamReader(FileName))
+				{
+					FileContent = sr.ReadToEnd();
+				}
 				FileSize = FileContent.Length;
 				FileTime = fi.LastWriteTime.ToString("ddd, yyyy-MM-dd HH:mm:ss");
 			}
@@ -333,10 +345,12 @@ namespace Galvovo.WebServer
 			{
 				return false;
 			}
-			StreamReader sr=new StreamReader(FileName);
-			ByteContent = new byte[fi.Length];
-			FileSize = Convert.ToInt32(fi.Length);
-			sr.BaseStream.Read(ByteContent,0,FileSize);
+			using (StreamReader sr=new StreamReader(FileName))
+			{
+				ByteContent = new byte[fi.Length];
+				FileSize = Convert.ToInt32(fi.Length);
+				sr.BaseStream.Read(ByteContent,0,FileSize);
+			}
 			FileTime = fi.LastWriteTime.ToString("ddd, yyyy-MM-dd HH:mm:ss");
 			return true;
 			}
@@ -401,7 +415,7 @@ namespace Galvovo.WebServer
 					s = System.Text.Encoding.ASCII.GetString(bdatas).TrimEnd('\0');
 					m_strBuffer += s;
 					Debug.Write(s);
-					if ( m_strBuffer.ToUpper().IndexOf("GET") != -1 )
+					if ( !m_bolWaitForPostEnd && m_strBuffer.TrimStart().ToUpper().StartsWith("GET") )
 					{
 					
 						int endIndex = m_strBuffer.IndexOf("\r\n\r\n");
@@ -418,7 +432,7 @@ namespace Galvovo.WebServer
 								ResponseUrl(m_ClsRequestInfo.RequestUri);
 						}
 					}
-					else if ( m_strBuffer.IndexOf("POST") != -1) // 根据Post方法中的头，确定要接收数据的长度，用m_bolWaitForPostEnd标志是否完成数据的接收。
+					else if ( !m_bolWaitForPostEnd && m_strBuffer.IndexOf("POST") != -1) // 根据Post方法中的头，确定要接收数据的长度，用m_bolWaitForPostEnd标志是否完成数据的接收。
 					{
 						m_ClsRequestInfo = new RequestInfo();
 						int endIndex = m_strBuffer.IndexOf("\r\n\r\n");
@@ -446,9 +460,9 @@ namespace Galvovo.WebServer
 									HandleCommand(m_ClsRequestInfo);
 								else
 									ResponseUrl(m_ClsRequestInfo.RequestUri);
+								m_bolWaitForPostEnd = false;
+								m_strBuffer = "";
 							}
-							m_bolWaitForPostEnd = false;
-							m_strBuffer = "";
 						}
 						else
 						{
