@@ -126,7 +126,8 @@ namespace QuareRel.GeoFence
                 textBox.Text = "0";
             }
 
-            if (ValidateNumber(textBox.Text))
+            double parsedValue;
+            if (ValidateNumber(textBox.Text) && double.TryParse(textBox.Text, out parsedValue))
             {
                 if (textBox.Name.Contains("Latitude"))
                 {
