@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -128,10 +129,12 @@ namespace QuareRel.GeoFence
             else
             {
                 cmbShape.SelectedIndex = 1;
+                radius = 0;
             }
             // The shape stays locked after loading from a device until Clear re-enables it.
             cmbShape.Enabled = false;
 
+            Points.Clear();
             for (int i = 0; i < point_num; i++)
             {
                 point p = new point();
@@ -164,8 +167,8 @@ namespace QuareRel.GeoFence
                 {
                     cmbShape.SelectedIndex = 0;
                     point p = new point();
-                    p.X = Convert.ToInt32((decimal.Parse(tmp[0]) * (1000000)));
-                    p.Y = Convert.ToInt32((decimal.Parse(tmp[1]) * (1000000)));
+                    p.X = Convert.ToInt32((decimal.Parse(tmp[0], CultureInfo.InvariantCulture) * (1000000)));
+                    p.Y = Convert.ToInt32((decimal.Parse(tmp[1], CultureInfo.InvariantCulture) * (1000000)));
                     Points.Add(p);
 
                     radius = int.Parse(tmp[2]);
@@ -174,11 +177,12 @@ namespace QuareRel.GeoFence
                 else
                 {
                     cmbShape.SelectedIndex = 1;
+                    radius = 0;
                     for (int i = 0; i < tmp.Length; i += 2)
                     {
                         point p = new point();
-                        p.X = Convert.ToInt32((decimal.Parse(tmp[i]) * (1000000)));
-                        p.Y = Convert.ToInt32((decimal.Parse(tmp[i + 1]) * (1000000)));
+                        p.X = Convert.ToInt32((decimal.Parse(tmp[i], CultureInfo.InvariantCulture) * (1000000)));
+                        p.Y = Convert.ToInt32((decimal.Parse(tmp[i + 1], CultureInfo.InvariantCulture) * (1000000)));
                         Points.Add(p);
                     }
                     point_num = (tmp.Length / 2);
@@ -369,8 +373,8 @@ namespace QuareRel.GeoFence
                 if (!string.IsNullOrEmpty(data.Points)) data.Points += ",";
 
                 // Decimal division keeps the value exact: X 23500000 gives "23.5". ToString
-                // follows the current culture.
-                data.Points += ((Convert.ToDecimal(p.X)) / 1000000).ToString() + "," + ((Convert.ToDecimal(p.Y)) / 1000000).ToString();
+                // uses the invariant culture.
+                data.Points += ((Convert.ToDecimal(p.X)) / 1000000).ToString(CultureInfo.InvariantCulture) + "," + ((Convert.ToDecimal(p.Y)) / 1000000).ToString(CultureInfo.InvariantCulture);
             }
             if (radius > 0)
             {
@@ -447,6 +451,7 @@ namespace QuareRel.GeoFence
                 }
 
                 point_num = Points.Count();
+                radius = 0;
             }
             else
             {
@@ -468,6 +473,8 @@ namespace QuareRel.GeoFence
             chkEnter.Checked = false;
             chkLeave.Checked = false;
             point_num = 0;
+            Points.Clear();
+            radius = 0;
             // Setting SelectedIndex to -1 does not re-enable the buttons. They stay off until a
             // shape is chosen.
             cmbShape.SelectedIndex = -1;
