@@ -106,6 +106,7 @@ namespace QuareRel.GeoFence
             {
                 textBox_Longitude.Text = 0.ToString("#0.000000");
                 textBox_Latitude.Text = 0.ToString("#0.000000");
+                numericUpDown_Radius.Value = 0;
             }
             // Anchors start right after the GPS block (or after the count byte when there is no
             // GPS).
@@ -277,9 +278,11 @@ namespace QuareRel.GeoFence
                     string s = str.Substring(index_ssid + 5);
                     ssid = System.Text.Encoding.Unicode.GetBytes(s).ToList();
                     // Pads to the fixed 64-byte SSID field. An SSID longer than 32 characters
-                    // yields more than 64 bytes and shifts every later slot.
+                    // is cut to the first 32 so every later slot stays aligned.
                     while (ssid.Count < 64)
                         ssid.Add((byte)0);
+                    if (ssid.Count > 64)
+                        ssid = ssid.GetRange(0, 64);
                     data.AddRange(ssid);
                 }
                 else
@@ -362,7 +365,8 @@ namespace QuareRel.GeoFence
             {//为空自动补零
                 tb.Text = "0";
             }
-            if (ValidateNumber(tb.Text))
+            double value;
+            if (ValidateNumber(tb.Text) && double.TryParse(tb.Text, out value))
             {
                 if (tb.Name.Contains("Latitude")) //纬度
                 {//检查经纬度正确性
