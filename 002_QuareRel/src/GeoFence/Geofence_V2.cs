@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Net;
 using System.Data;
+using System.Globalization;
 
 namespace QuareRel.GeoFence
 {
@@ -179,8 +180,8 @@ namespace QuareRel.GeoFence
                     point tmp = new point();
                     // Coordinates are kept as integer millionths of a degree: 121.5 becomes
                     // 121500000. Convert.ToInt32 rounds half to even.
-                    tmp.X = Convert.ToInt32(decimal.Parse(temp[0]) * 1000000);
-                    tmp.Y = Convert.ToInt32(decimal.Parse(temp[1]) * 1000000);
+                    tmp.X = Convert.ToInt32(decimal.Parse(temp[0], CultureInfo.InvariantCulture) * 1000000);
+                    tmp.Y = Convert.ToInt32(decimal.Parse(temp[1], CultureInfo.InvariantCulture) * 1000000);
                     Points.Add(tmp);
                     radius = int.Parse(temp[2]);
                     point_num = 1;
@@ -191,12 +192,13 @@ namespace QuareRel.GeoFence
                     for (int i = 0; i < temp.Length; i = i + 2)
                     {
                         point tmp = new point();
-                        tmp.X = Convert.ToInt32(decimal.Parse(temp[i]) * 1000000);
-                        tmp.Y = Convert.ToInt32(decimal.Parse(temp[i + 1]) * 1000000);
+                        tmp.X = Convert.ToInt32(decimal.Parse(temp[i], CultureInfo.InvariantCulture) * 1000000);
+                        tmp.Y = Convert.ToInt32(decimal.Parse(temp[i + 1], CultureInfo.InvariantCulture) * 1000000);
                         Points.Add(tmp);
                     }
                     // One point per coordinate pair, so 8 fields give 4 points.
                     point_num = (temp.Length ) / 2 ;
+                    radius = 0;
 
                 }
                 pointChange = true;
@@ -273,6 +275,7 @@ namespace QuareRel.GeoFence
                 data.Add(over_speed_time);
             }
 
+            point_num = Points.Count;
             data.Add(Convert.ToByte(point_num));
 
             foreach (point p in Points)
@@ -357,6 +360,7 @@ namespace QuareRel.GeoFence
                     data.Add(over_speed_time);
                 }
 
+                point_num = Points.Count;
                 data.Add(Convert.ToByte(point_num));
 
                 foreach (point p in Points)
@@ -399,8 +403,8 @@ namespace QuareRel.GeoFence
 
                     // The spreadsheet text is "x,y,x,y,…" with ",radius" appended for a circle,
                     // e.g. "121.5,25.03,500". Set(GeofencePara_Polygon) expects this form.
-                    GeofenceBuffer.Points += (Convert.ToDecimal(p.X) / 1000000).ToString() + ","
-                         + (Convert.ToDecimal(p.Y) / 1000000).ToString();
+                    GeofenceBuffer.Points += (Convert.ToDecimal(p.X) / 1000000).ToString(CultureInfo.InvariantCulture) + ","
+                         + (Convert.ToDecimal(p.Y) / 1000000).ToString(CultureInfo.InvariantCulture);
                 }
                 if (radius > 0)
                 {
@@ -464,7 +468,7 @@ namespace QuareRel.GeoFence
             // "x,y,radius".
             if (points.Contains("|"))
             {
-                string[] pointArray = points.Split('|');
+                string[] pointArray = points.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string i in pointArray)
                 {
                     point tmp = new point();
@@ -480,6 +484,7 @@ namespace QuareRel.GeoFence
                     }
                 }
                 point_num = Points.Count();
+                radius = 0;
             }
             else
             {
@@ -503,6 +508,8 @@ namespace QuareRel.GeoFence
             chkEnter.Checked = false;
             chkLeave.Checked = false;
             point_num = 0;
+            Points.Clear();
+            radius = 0;
             // Index -1 leaves the handler's shape logic idle, so LastChange is not reset here.
             cmbShape.SelectedIndex = -1;
             cmbShape.Enabled = true;
