@@ -113,6 +113,10 @@ namespace QuareRel.GeoFence
         private void CheckBox_GeoFenceWiFi_Enabled_CheckedChanged(object sender, EventArgs e)
         {
             bool status = checkBox_GeoFenceWiFi_Enabled.Checked;
+            if (tabControl_WiFiGeofence.SelectedTab == null)
+            {
+                return;
+            }
             // Only the fences on the selected tab change, and Controls[0] is that tab's flow
             // panel.
             foreach(GeoFence_WiFi_V1 geoFence in tabControl_WiFiGeofence.SelectedTab.Controls[0].Controls)
