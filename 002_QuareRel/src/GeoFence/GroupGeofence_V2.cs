@@ -43,10 +43,9 @@ namespace QuareRel.GeoFence
                     byte buff = data[0];
                     this.Visible = Convert.ToBoolean(data[1]);
                     uint pagecount = BitConverter.ToUInt32(data, 2);
-                    // The header field is turned into tabs by dividing by 8 and dropping the
-                    // remainder. A value of 20 gives two tabs, and IDs that fall on a missing page
-                    // would then fail in the default branch.
-                    uint num = pagecount / 8;
+                    // The header field is turned into tabs by dividing by 8 and rounding up. A
+                    // value of 20 gives three tabs, so every reported ID has a page.
+                    uint num = (pagecount + 7) / 8;
                     tabControl_Geofence_V2.TabPages.Clear();
                     for (int i = 0; i < num; i++)
                     {
@@ -396,9 +395,11 @@ namespace QuareRel.GeoFence
                         gp = new Geofence_V2.GeofencePara_Polygon();
                         gp.Name = dt.Rows[i][1].ToString();
                     }
-                    // Every row, including the first, adds a leading comma and the fourth column.
+                    // Every row adds the fourth column, with a comma before all but the first.
                     // The fence is applied again after each row.
-                    gp.Points += "," + dt.Rows[i][3];
+                    if (!string.IsNullOrEmpty(gp.Points))
+                        gp.Points += ",";
+                    gp.Points += dt.Rows[i][3];
                     if (g2 != null)
                         g2.Set(gp);
                 }
