@@ -334,6 +334,15 @@ namespace QuareRel.Maintain
             // valid click and stays empty after a rejected one.
             this._idlist = new Dictionary<EEP2ID, byte[]>();
             #region 数据验证
+            foreach (TextBox box in new TextBox[] { this.textBox_MaintenanceMileagePoint1, this.textBox_MaintenanceMileagePoint2, this.textBox_MaintenanceMileagePoint3, this.textBox_MaintenanceMileagePoint4, this.textBox_MaintenanceMileagePoint5, this.textBox_MaintenanceMileagePoint6, this.textBox_MaintenanceMileagePoint7, this.textBox_MaintenanceMileagePoint8 })
+            {
+                uint value;
+                if (!uint.TryParse(box.Text, out value) || value > 4200000)
+                {
+                    MessageBox.Show(MessageHelp.InvildStoneValue, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
             foreach (Control item in groupBox_MaintenanceNotice.Controls)
             {
                 // The match is on the exact type name, so only plain TextBox controls in the group
