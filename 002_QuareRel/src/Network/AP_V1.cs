@@ -64,6 +64,8 @@ namespace QuareRel.Network
         /// device's own value.
         /// </summary>
         byte version_C224;
+        byte SecurityMode_Stored;
+        byte FrequencyBand_Stored;
 
         /// <summary>
         /// Loads one settings block into the controls. The newer layout is the older one with a
@@ -87,6 +89,7 @@ namespace QuareRel.Network
                     // The list holds only the supported modes. The stored mode is chosen by name,
                     // so it is found wherever it sits in that shorter list.
                     comboBox_AP_SecurityMode.SelectedItem = GetItemName_SecurityMode(data[4]);
+                    SecurityMode_Stored = data[4];
                     WPAAlgorithms_Support = data[5];
                     ComboxBoxAddItems_WPAAlgorithms(WPAAlgorithms_Support, comboBox_AP_WPAAlgorithms);
                     comboBox_AP_WPAAlgorithms.SelectedItem = GetItemName_WPAAlgorithms(data[6]);
@@ -116,6 +119,7 @@ namespace QuareRel.Network
                     FrequencyBand_Support = data[194];
                     ComboxBoxAddItems_FrequencyBand(FrequencyBand_Support, comboBox_AP_FrequencyBand);
                     comboBox_AP_FrequencyBand.SelectedItem = GetItemName_FrequencyBand(data[195]);
+                    FrequencyBand_Stored = data[195];
                     break;
                 case EEP2ID.EEP2_MDVR_PARA_AP_CONFIG_NEW:
                     version_C224 = data[0];
@@ -125,6 +129,7 @@ namespace QuareRel.Network
                     Security_Support = BitConverter.ToInt16(data, 3);
                     ComboxBoxAddItems_SecurityMode(Security_Support, comboBox_AP_SecurityMode);
                     comboBox_AP_SecurityMode.SelectedItem = GetItemName_SecurityMode(data[5]);
+                    SecurityMode_Stored = data[5];
                     WPAAlgorithms_Support = data[6];
                     ComboxBoxAddItems_WPAAlgorithms(WPAAlgorithms_Support, comboBox_AP_WPAAlgorithms);
                     comboBox_AP_WPAAlgorithms.SelectedItem = GetItemName_WPAAlgorithms(data[7]);
@@ -148,6 +153,7 @@ namespace QuareRel.Network
                     FrequencyBand_Support = data[195];
                     ComboxBoxAddItems_FrequencyBand(FrequencyBand_Support, comboBox_AP_FrequencyBand);
                     comboBox_AP_FrequencyBand.SelectedItem = GetItemName_FrequencyBand(data[196]);
+                    FrequencyBand_Stored = data[196];
                     // On this layout the channel byte is the channel number itself, and 0 means
                     // Auto.
                     Channel_Support = data[197];
@@ -440,7 +446,7 @@ namespace QuareRel.Network
                 setlist.Add(ROM_OPTION);
                 // Echoes the support masks so the device receives them as it sent them.
                 setlist.AddRange(BitConverter.GetBytes(Security_Support));
-                setlist.Add((byte)GetIndex_SecurityMode(comboBox_AP_SecurityMode.SelectedItem.ToString()));
+                setlist.Add(comboBox_AP_SecurityMode.SelectedItem == null ? SecurityMode_Stored : (byte)GetIndex_SecurityMode(comboBox_AP_SecurityMode.SelectedItem.ToString()));
                 setlist.Add(WPAAlgorithms_Support);
                 setlist.Add((byte)GetIndex_WPAAlgorithms(comboBox_AP_WPAAlgorithms.SelectedItem.ToString()));
                 setlist.Add(Convert.ToByte(checkBox_AP_DHCP_Enabled.Checked));
@@ -471,7 +477,7 @@ namespace QuareRel.Network
                 while (tmp_bytes.Count < 32) tmp_bytes.Add(0);
                 setlist.AddRange(tmp_bytes);
                 setlist.Add(FrequencyBand_Support);
-                setlist.Add((byte)GetIndex_FrequencyBand(comboBox_AP_FrequencyBand.SelectedItem.ToString()));
+                setlist.Add(comboBox_AP_FrequencyBand.SelectedItem == null ? FrequencyBand_Stored : (byte)GetIndex_FrequencyBand(comboBox_AP_FrequencyBand.SelectedItem.ToString()));
                 // Channel bytes exist only in the newer layout, so the older block stays 196
                 // bytes.
                 if (Target_id == EEP2ID.EEP2_MDVR_PARA_AP_CONFIG_NEW)
