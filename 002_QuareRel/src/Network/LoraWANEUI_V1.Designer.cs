@@ -28,9 +28,9 @@ namespace QuareRel.Network
                         attribute = data[1];
                         SetControlVisible();
 
-                        maskedTextBox_DeviceEUI.Text = BitConverter.ToString(data, 2, 8);
-                        maskedTextBox_ApplicationEUI.Text = BitConverter.ToString(data, 10, 8);
-                        maskedTextBox_AppKey.Text = BitConverter.ToString(data, 18, 16);
+                        maskedTextBox_DeviceEUI.Text = BitConverter.ToString(data, 2, 8).Replace("-", ":");
+                        maskedTextBox_ApplicationEUI.Text = BitConverter.ToString(data, 10, 8).Replace("-", ":");
+                        maskedTextBox_AppKey.Text = BitConverter.ToString(data, 18, 16).Replace("-", ":");
                     }
                     break;
                 default:
