@@ -34,6 +34,7 @@ namespace QuareRel.Network
             public string Key;
         }
         private List<WiFiSSIDKey> ListSSIDKeys = new List<WiFiSSIDKey>();
+        private byte WiFiMode_Loaded;
 
         #region 成员变量
         private GroupBox groupBox_WiFiList;
@@ -104,6 +105,7 @@ namespace QuareRel.Network
             ComboxBoxAddItems_WiFiMode(WiFiMode_Support, comboBox_WiFiList_Mode);
             // If the mode byte names a mode missing from the supported list, or is above 2, no
             // item is selected.
+            WiFiMode_Loaded = data[1];
             comboBox_WiFiList_Mode.SelectedItem = GetItemName_WiFiMode(data[1]);
             #endregion
         
@@ -328,7 +330,7 @@ namespace QuareRel.Network
             result.Add(WiFiMode_Support);
             // The stored mode is the fixed number of the item name (Disable 0, Auto 1, Static 2),
             // not its position in the combo box, which depends on the support mask.
-            result.Add((byte)GetIndex_WiFiMode(comboBox_WiFiList_Mode.SelectedItem.ToString()));
+            result.Add(comboBox_WiFiList_Mode.SelectedItem == null ? WiFiMode_Loaded : (byte)GetIndex_WiFiMode(comboBox_WiFiList_Mode.SelectedItem.ToString()));
 
             #endregion
 
@@ -435,6 +437,11 @@ namespace QuareRel.Network
             if (SSID_length > 64)
             {
                 MessageBox.Show(this.label_WiFiList_SSID.Text + " " + MessageHelp.TextLengthLong, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (Encoding.ASCII.GetBytes(textBox_WiFiList_Key.Text).Length > 32)
+            {
+                MessageBox.Show(this.label_WiFiList_Key.Text + " " + MessageHelp.TextLengthLong, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
