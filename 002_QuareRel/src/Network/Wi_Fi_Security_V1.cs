@@ -116,7 +116,7 @@ namespace QuareRel.Network
             // An unselected combo gives -1, which this cast turns into 0xFF.
             temp.Add((byte)this.comboBox_Wi_Fi_Security_WiFiSecurityMode.SelectedIndex);
             temp.Add((byte)this.comboBox_Wi_Fi_Security_WPAAlgrithms.SelectedIndex);
-            if (this.textBox_Wi_Fi_Security_PassPhrase.Text.Length < 8)
+            if (this.groupBox_Wi_Fi_Security_WPA.Visible && this.textBox_Wi_Fi_Security_PassPhrase.Text.Length < 8)
             {
                 MessageBox.Show(MessageHelp.TextLengthShort + "Target:" + this.label_Wi_Fi_Security_PassPhrase.Text, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -160,6 +160,8 @@ namespace QuareRel.Network
             // "…WEPKey_Format_3". Renaming either control makes the lookup return null.
             string index = textBox.Name.Substring(textBox.Name.LastIndexOf("_") + 1);
             ComboBox combobox = this.groupBox_Wi_Fi_Security_WEP.Controls["comboBox_Wi_Fi_Security_WEPKey_Format_" + index] as ComboBox;
+            if (!this.groupBox_Wi_Fi_Security_WEP.Visible)
+                return false;
             // If no format is chosen, this aborts without a message.
             if (combobox.SelectedIndex == -1)
                 return true;
@@ -191,8 +193,8 @@ namespace QuareRel.Network
 
         /// <summary>
         /// For format 1 this gives exactly 26 bytes, since MaxLength is 26. The hex result from
-        /// strToHexByte is zero-padded to at least 26 bytes. Any other format returns an empty
-        /// array, but TextBoxTextIsNotLegal rejects that case first.
+        /// strToHexByte is zero-padded to at least 26 bytes. An unselected format gives 26 zero
+        /// bytes.
         /// </summary>
         private byte[] GetTextBoxTextWithFormat(TextBox textBox)
         {
@@ -214,6 +216,10 @@ namespace QuareRel.Network
                 {
                     temp.Add((byte)0x00);
                 }
+            }
+            while (temp.Count < 26)
+            {
+                temp.Add((byte)0x00);
             }
             return temp.ToArray();
         }
