@@ -43,13 +43,15 @@ namespace QuareRel.OBD
             // stored 78 56 34 12 displays as 12345678. Passing the same array twice flips it back.
             Array.Reverse(data, 0, 4);
             string CAN_ID = BitConverter.ToString(data, 0, 4).Replace("-", "");
-            // FFFFFFFF marks an unused ID and leaves the box unchanged.
+            // FFFFFFFF marks an unused ID and clears the box.
             if (CAN_ID != "FFFFFFFF")
                 textBox_CustomCANIDItem_CANID.Text = CAN_ID;
+            else
+                textBox_CustomCANIDItem_CANID.Text = "";
             //mask1值
-            maskedTextBox_CustomCANIDItem_CheckMask.Text = BitConverter.ToString(data, 4, 8);
-            maskedTextBox_CustomCANIDItem_CheckValue.Text = BitConverter.ToString(data, 12, 8);
-            maskedTextBox_CustomCANIDItem_UploadMask.Text = BitConverter.ToString(data, 20, 8);
+            maskedTextBox_CustomCANIDItem_CheckMask.Text = BitConverter.ToString(data, 4, 8).Replace("-", ":");
+            maskedTextBox_CustomCANIDItem_CheckValue.Text = BitConverter.ToString(data, 12, 8).Replace("-", ":");
+            maskedTextBox_CustomCANIDItem_UploadMask.Text = BitConverter.ToString(data, 20, 8).Replace("-", ":");
         }
 
         public byte[] Get()
@@ -163,14 +165,15 @@ namespace QuareRel.OBD
         #endregion
 
         /// <summary>
-        /// A blank box becomes 00000000 here, so Get then writes ID 0 rather than the FFFFFFFF
-        /// marker.
+        /// A blank box stays blank here, so Get then writes the FFFFFFFF marker rather than
+        /// ID 0.
         /// </summary>
         private void textBox_CANID_Leave(object sender, EventArgs e)
         {
             TextBox textBox = sender as TextBox;
             string text = textBox.Text.Trim();
-            text = text.PadLeft(8, '0').ToUpper();
+            if (text.Length > 0)
+                text = text.PadLeft(8, '0').ToUpper();
             textBox.Text = text;
         }
 
