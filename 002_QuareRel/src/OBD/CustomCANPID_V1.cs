@@ -131,7 +131,7 @@ namespace QuareRel.OBD
             // Short input is zero-padded to eight hex digits, so "1AB" is stored as "000001AB".
             // Upper-casing lets the duplicate check below compare text directly.
             str = str.PadLeft(8, '0').ToUpper();
-            if (string.IsNullOrEmpty(str) || !MatchText(str))
+            if (string.IsNullOrEmpty(str) || str.Length > 8 || !MatchText(str))
             {
                 return;
             }
