@@ -32,7 +32,7 @@ namespace QuareRel.OBD
             numericUpDown_DirectWriteCANIDItem_ValueLength.Value = data[4];
             // All 8 data bytes are shown regardless of the length byte; the mask set by the length
             // handler decides how many are accepted.
-            maskedTextBox_DirectWriteCANIDItem_Value.Text = BitConverter.ToString(data, 5, 8);
+            maskedTextBox_DirectWriteCANIDItem_Value.Text = BitConverter.ToString(data, 5, 8).Replace("-", ":");
             numericUpDown_DirectWriteCANIDItem_Interval.Value = BitConverter.ToUInt16(data, 13);
             numericUpDown_DirectWriteCANIDItem_Time.Value = BitConverter.ToUInt16(data, 15);
         }
