@@ -182,7 +182,7 @@ namespace QuareRel.OBD
                                     {
                                         if (nume.numericUpDown.Maximum - nume.numericUpDown.Minimum > 65535) IDList.Add((EEP2ID)nume.Tag, BitConverter.GetBytes(Convert.ToInt32(nume.numericUpDown.Value)));
                                         else if (nume.numericUpDown.Maximum - nume.numericUpDown.Minimum > 255) IDList.Add((EEP2ID)nume.Tag, BitConverter.GetBytes(Convert.ToInt16(nume.numericUpDown.Value)));
-                                        else IDList.Add((EEP2ID)nume.Tag, new byte[] { Convert.ToByte(Convert.ToInt16(nume.numericUpDown.Value)) });
+                                        else IDList.Add((EEP2ID)nume.Tag, new byte[] { unchecked((byte)Convert.ToInt16(nume.numericUpDown.Value)) });
                                     }
                                 }
                                 break;
