@@ -36,6 +36,7 @@ namespace QuareRel.Other
 
         byte Version = 0;
         ushort _support;
+        byte _ringTone;
         /// <summary>
         /// Byte 0 picks the layout. Version 1 has enabled, weekday mask, hour, minute, then a
         /// 64-byte UTF-16 name at offset 5. Version 2 first adds a 16-bit support mask and a
@@ -66,6 +67,7 @@ namespace QuareRel.Other
             else if (Version == 0x02)
             {
                 _support = BitConverter.ToUInt16(data, 1);
+                _ringTone = data[3];
                 // The list must be bound before SelectedValue is set, or no item can match the
                 // value.
                 SupportLoadInList_RingTone(comboBox_AlarmClock_Bell, _support, RingTone);
@@ -127,7 +129,7 @@ namespace QuareRel.Other
             {
                 // The support mask read by Set goes back unchanged.
                 datas.AddRange(BitConverter.GetBytes(_support));
-                datas.Add((byte)comboBox_AlarmClock_Bell.SelectedValue);
+                datas.Add(comboBox_AlarmClock_Bell.SelectedValue == null ? _ringTone : (byte)comboBox_AlarmClock_Bell.SelectedValue);
                 datas.Add(Convert.ToByte(checkBox_AlarmClock_Enabled.Checked));
                 datas.Add(Days);
                 datas.Add((byte)dateTimePicker_AlarmClock_AlarmTime.Value.Hour);
