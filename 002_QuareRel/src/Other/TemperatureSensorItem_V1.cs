@@ -25,7 +25,7 @@ namespace QuareRel.Other
             checkBox_TemperatureSensorItem_ReportData.Checked = (data[0] == 1);
             textBox_TemperatureSensorItem_DeviceName.Text = System.Text.Encoding.ASCII.GetString(data, 1, 16).Trim('\0');
             // BitConverter.ToString writes the six bytes as "AA-BB-..." with dashes.
-            maskedTextBox_TemperatureSensorItem_MACAddress.Text = BitConverter.ToString(data, 17, 6);
+            maskedTextBox_TemperatureSensorItem_MACAddress.Text = BitConverter.ToString(data, 17, 6).Replace("-", ":");
             numericUpDown_TemperatureSensorItem_HighTemperatureThreshold.Value = BitConverter.ToInt16(data, 23);
             numericUpDown_TemperatureSensorItem_LowTemperatureThreshold.Value = BitConverter.ToInt16(data, 25);
             numericUpDown_TemperatureSensorItem_HighHumidityThreshold.Value = BitConverter.ToInt16(data, 27);
