@@ -81,8 +81,7 @@ namespace QuareRel.Other
                 {
                     Version_TIME_TRACK = data[0];
 
-                    // The field's maximum is 65535, so a stored value above it makes the Value
-                    // setter throw.
+                    // The field's maximum is the largest 32-bit value, so any stored value fits.
                     label2.Visible = true;
                     numericUpDown1.Visible = true;
                     // Tag marks that this block was received, and only then does the Set button
@@ -200,7 +199,7 @@ namespace QuareRel.Other
             // numericUpDown1
             // 
             resources.ApplyResources(this.numericUpDown1, "numericUpDown1");
-            this.numericUpDown1.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
+            this.numericUpDown1.Maximum = uint.MaxValue;
             this.numericUpDown1.Name = "numericUpDown1";
             // 
             // button_Set
