@@ -174,8 +174,8 @@ namespace QuareRel.Peripheral
             }
             // The && and || operators stop at the first failing sub-port, so cantsupportType holds
             // that sub-port's type when the message is built.
-            if (!(getExtendRepetitionA78(A78Port1Set1[cmb1.SelectedIndex], deviceType, out cantsupportType, 0) && getExtendRepetitionA78(A78Port1Set2[cmb2.SelectedIndex], deviceType, out cantsupportType, 1))
-                || !(getExtendRepetitionA78(A78Port1Set3[cmb3.SelectedIndex], deviceType, out cantsupportType, 2) && getExtendRepetitionA78(A78Port1Set4[cmb4.SelectedIndex], deviceType, out cantsupportType, 3)))
+            if (!((cmb1.SelectedIndex < 0 || getExtendRepetitionA78(A78Port1Set1[cmb1.SelectedIndex], deviceType, out cantsupportType, 0)) && (cmb2.SelectedIndex < 0 || getExtendRepetitionA78(A78Port1Set2[cmb2.SelectedIndex], deviceType, out cantsupportType, 1)))
+                || !((cmb3.SelectedIndex < 0 || getExtendRepetitionA78(A78Port1Set3[cmb3.SelectedIndex], deviceType, out cantsupportType, 2)) && (cmb4.SelectedIndex < 0 || getExtendRepetitionA78(A78Port1Set4[cmb4.SelectedIndex], deviceType, out cantsupportType, 3))))
             {
                 MessageBox.Show(MessageHelp.DeviceType + cantsupportType + MessageHelp.SupportExtendCountA78, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
@@ -356,7 +356,7 @@ namespace QuareRel.Peripheral
                 tabControl_A84Extend.TabPages.Clear();
                 tabControl_InputAndADC.TabPages.Clear();
                 //判断当前对象在不同串口设置下标定位是否不同
-                if (cmb1SerialPortType4.Items.Count > 0)
+                if (cmb1SerialPortType.Items.Contains(WinFormHelp.Peripherals_A78))
                 {
                     // The buffer still begins at sub-port 4's block here, so the A84 block starts
                     // after that block's 5 + n*13 bytes, where n is sub-port 4's item count.
@@ -365,7 +365,7 @@ namespace QuareRel.Peripheral
                 }
                 else
                 {
-                    // With no sub-port 4 items, the A84 block is read straight after the main
+                    // Without the sub-port blocks, the A84 block is read straight after the main
                     // port's records in the full data.
                     pnlA84Extendbyteslen = cmb1SerialPortType.Items.Count * 13 + 5;
                     pnlA84Extendbytes = DataProcessing.subBytes(data, pnlA84Extendbyteslen, data.Length - pnlA84Extendbyteslen);
@@ -805,6 +805,17 @@ namespace QuareRel.Peripheral
             }
 
         }
+        private int GetSettingBit(string text)
+        {
+            foreach (KeyValuePair<int, string> kv in newSerialPortSetInfo)
+            {
+                if (kv.Value == text)
+                {
+                    return kv.Key;
+                }
+            }
+            return -1;
+        }
         private void cmbSetValue(Panel pnl, object sender, List<UsartPropertyST_NEW> portset)
         {
             ComboBox cmb = sender as ComboBox;
@@ -832,7 +843,7 @@ namespace QuareRel.Peripheral
             }
             // Replacing "SetValue" with "set" gives the settings combo of the same sub-port.
             ComboBox cmbInfo = pnl.Controls[cmb.Name.Replace("SetValue", "set")] as ComboBox;
-            switch (cmbInfo.SelectedIndex)
+            switch (GetSettingBit(cmbInfo.Text))
             {
                 case 0:
                     portset[cmbType.SelectedIndex].Baud = int.Parse(cmb.Text);
@@ -1070,7 +1081,7 @@ namespace QuareRel.Peripheral
             }
             ComboBox cmbType = this.cmb1SerialPortType;
             ComboBox cmbInfo = this.panelEXT.Controls[cmb.Name.Replace("SetValue", "set")] as ComboBox;
-            switch (cmbInfo.SelectedIndex)
+            switch (GetSettingBit(cmbInfo.Text))
             {
                 case 0:
                     newPortSet1[cmbType.SelectedIndex].Baud = int.Parse(cmb.Text);
@@ -1116,6 +1127,9 @@ namespace QuareRel.Peripheral
             if (cmb1SerialPortset1.Items.Count > 0)
             {
                 cmb1SerialPortset1.SelectedIndex = 0;
+                this.lbl1SerialPortset1.Visible = true;
+                this.cmb1SerialPortset1.Visible = true;
+                this.cmb1SerialPortSetValue1.Visible = true;
             }
             else
             {
