@@ -52,15 +52,15 @@ namespace QuareRel.Peripheral
             bool pc_set = Convert.ToBoolean(PC_Option & 0x01);
             bool rom_set = Convert.ToBoolean(ROM_Option & 0x01);
             SetStatus(pc_set, rom_set, numericUpDown_ChannalNumber);
-            label_ChannalNumber.Visible = numericUpDown_ChannalNumber.Visible;
+            label_ChannalNumber.Visible = rom_set;
             pc_set = Convert.ToBoolean((PC_Option >> 1) & 0x01);
             rom_set = Convert.ToBoolean((ROM_Option >> 1) & 0x01);
             SetStatus(pc_set, rom_set, numericUpDown_UpDividerResistor);
-            label_UpDividerResistor.Visible = numericUpDown_UpDividerResistor.Visible;
+            label_UpDividerResistor.Visible = rom_set;
             pc_set = Convert.ToBoolean((PC_Option >> 2) & 0x01);
             rom_set = Convert.ToBoolean((ROM_Option >> 2) & 0x01);
             SetStatus(pc_set, rom_set, numericUpDown_DownDividerResistor);
-            label_DownDividerResistor.Visible = numericUpDown_DownDividerResistor.Visible;
+            label_DownDividerResistor.Visible = rom_set;
 
         }
         /// <summary>
