@@ -223,6 +223,8 @@ namespace QuareRel.Peripheral
                 }
                 if (this.combox_Portset.Items.Count > 0)
                 {
+                    this.combox_Portset.Visible = true;
+                    this.combox_PortSetValue.Visible = true;
                     // Selecting row 0 raises combox_Portset_SelectedIndexChanged, which fills the
                     // value list.
                     this.combox_Portset.SelectedIndex = 0;
@@ -415,7 +417,7 @@ namespace QuareRel.Peripheral
                 cmbType = this.Controls[cmb.Name.Replace("SetValue", "Type")] as ComboBox;
             }
             ComboBox cmbSet = this.Controls[cmb.Name.Replace("SetValue", "set")] as ComboBox;
-            switch (cmbSet.SelectedIndex)
+            switch (newSerialPortSetInfo.Where(p => p.Value == cmbSet.Text).Select(p => p.Key).DefaultIfEmpty(-1).First())
             {
                 case 0:
                     // Parses the item text, for example "115200".
