@@ -325,16 +325,19 @@ namespace QuareRel.Peripheral
         //extern class set
         public void Set(Byte[] data)
         {
-            // This input is a count byte followed by 16-byte IMEIs with no status fields. Only the
-            // list box is refilled, and ListTTI is left as it is.
+            // This input is a count byte followed by 16-byte IMEIs with no status fields. The
+            // list box is refilled and ListTTI is rebuilt in the same order, keeping known entries.
             int num = (int)data[0];
             byte[] datum = DataProcessing.subBytes(data, 1, data.Length - 1);
             checkedListBox_GPSSmartLockControllerInformation.Items.Clear();
+            List<TailTrackerInformation> list = new List<TailTrackerInformation>();
             for (int i = 0; i < num; i++)
             {
                 string imei = DataProcessing.bytesToStringEndWith0AndSharp(datum, i * 16, 16);
                 checkedListBox_GPSSmartLockControllerInformation.Items.Add(imei, false);
+                list.Add(ListTTI.Find(c => c.IMEI == imei) ?? new TailTrackerInformation(imei));
             }
+            ListTTI = list;
             itemCount = checkedListBox_GPSSmartLockControllerInformation.Items.Count;
         }
 
