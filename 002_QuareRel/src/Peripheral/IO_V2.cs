@@ -267,6 +267,10 @@ namespace QuareRel.Peripheral
             {
                 tmpList.Add(0x20);
             }
+            else
+            {
+                tmpList.Add(0x00);
+            }
             tmpList.AddRange(BitConverter.GetBytes(support_mode));
             //啟用模式
             if (cmbIOType.Text == "Input")
@@ -287,6 +291,10 @@ namespace QuareRel.Peripheral
                 {
                     tmpList.Add(0x08);
                 }
+                else
+                {
+                    tmpList.Add(0x00);
+                }
             }
             else if (cmbIOType.Text == "Output")
             {
@@ -305,6 +313,10 @@ namespace QuareRel.Peripheral
                 else if (cmbOutTrigMode.Text == WinFormHelp.BuzzerOutput)
                 {
                     tmpList.Add(0x08);
+                }
+                else
+                {
+                    tmpList.Add(0x00);
                 }
             }
             else
