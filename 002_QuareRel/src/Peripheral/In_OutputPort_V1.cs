@@ -207,7 +207,7 @@ namespace QuareRel.Peripheral
             if (output_number > 0)
             {
                 // The count byte always reflects the loaded count. A block is added only for each
-                // channel whose mode has a selection.
+                // loaded channel whose mode has a selection.
                 List<byte> output = new List<byte> { Convert.ToByte(output_number) };
                 if (comboBox_Output1_TriggeringMode.SelectedIndex >= 0)
                 {
@@ -219,7 +219,7 @@ namespace QuareRel.Peripheral
                     // Whatever the device held in those bytes is not kept.
                     output.AddRange(new byte[4]);
                 }
-                if (comboBox_Output2_TriggeringMode.SelectedIndex >= 0)
+                if (output_number > 1 && comboBox_Output2_TriggeringMode.SelectedIndex >= 0)
                 {
                     output.AddRange(BitConverter.GetBytes(Convert.ToInt32(numericUpDown_Output2_TriggeringTime.Value)));
                     output.Add(Convert.ToByte(comboBox_Output2_TriggeringMode.SelectedIndex));
@@ -227,7 +227,7 @@ namespace QuareRel.Peripheral
                     output.AddRange(BitConverter.GetBytes(Convert.ToInt32(numericUpDown_Output2_PWMPeriod.Value)));
                     output.AddRange(new byte[4]);
                 }
-                if (comboBox_Output3_TriggeringMode.SelectedIndex >= 0)
+                if (output_number > 2 && comboBox_Output3_TriggeringMode.SelectedIndex >= 0)
                 {
                     output.AddRange(BitConverter.GetBytes(Convert.ToInt32(numericUpDown_Output3_TriggeringTime.Value)));
                     output.Add(Convert.ToByte(comboBox_Output3_TriggeringMode.SelectedIndex));
