@@ -518,7 +518,7 @@ namespace QuareRel.Peripheral
             }
             // Reverse of the name pairing in cmbPortset.
             ComboBox cmbSet = groupBox.Controls[comboBox.Name.Replace("SetValue", "Set")] as ComboBox;
-            switch (cmbSet.SelectedIndex)
+            switch (GetSetSlot(cmbSet.Text))
             {
                 case 0:
                     PortSet[cmb.SelectedIndex].Baud = int.Parse(comboBox.Text);
@@ -537,6 +537,15 @@ namespace QuareRel.Peripheral
                     PortSet[cmb.SelectedIndex].FlowControl = Convert.ToByte(comboBox.SelectedIndex);
                     break;
             }
+        }
+
+        private int GetSetSlot(string text)
+        {
+            foreach (KeyValuePair<int, string> kv in SerialPortSetInfo)
+            {
+                if (kv.Value == text) return kv.Key;
+            }
+            return -1;
         }
 
         private void comboBox_Port2SetValue_SelectedIndexChanged(object sender, EventArgs e)
