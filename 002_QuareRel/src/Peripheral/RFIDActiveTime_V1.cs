@@ -56,9 +56,9 @@ namespace QuareRel.Peripheral
             {
                 case EEP2ID.EEP2_CUSTOM_RFID_TIME:
                     // Both boxes accept only 1 to 30000, so a stored value outside that range
-                    // makes the Value setter throw.
-                    this.numericUpDown_IgnitionTimeAfterSwipingCards.Value = Convert.ToDecimal(BitConverter.ToUInt16(data, 0));
-                    this.numericUpDown_IgnitionTimeAfterIgnitionOff.Value = Convert.ToDecimal(BitConverter.ToUInt16(data, 2));
+                    // is brought to the nearest limit before it is shown.
+                    this.numericUpDown_IgnitionTimeAfterSwipingCards.Value = Math.Max(this.numericUpDown_IgnitionTimeAfterSwipingCards.Minimum, Math.Min(this.numericUpDown_IgnitionTimeAfterSwipingCards.Maximum, Convert.ToDecimal(BitConverter.ToUInt16(data, 0))));
+                    this.numericUpDown_IgnitionTimeAfterIgnitionOff.Value = Math.Max(this.numericUpDown_IgnitionTimeAfterIgnitionOff.Minimum, Math.Min(this.numericUpDown_IgnitionTimeAfterIgnitionOff.Maximum, Convert.ToDecimal(BitConverter.ToUInt16(data, 2))));
                     break;
             }
         }
