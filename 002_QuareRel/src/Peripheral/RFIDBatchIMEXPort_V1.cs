@@ -314,6 +314,7 @@ namespace QuareRel.Peripheral
             {
                 try
                 {
+                    ListboxToRFIDs();
                     DataTable dt_export = RFIDsToDataTable(RFIDs);
                     SaveFileDialog saveFileDialog = new SaveFileDialog();
                     saveFileDialog.Filter = "Excel File(*.xlsx)|*.xlsx";
@@ -396,7 +397,13 @@ namespace QuareRel.Peripheral
                     string rfid = textBox_RFIDBatchIMEXPort_BindingRFID.Text.Trim();
                     // 4294967295 is UInt32.MaxValue, the largest number that fits the 4-byte card
                     // field.
-                    if (long.Parse(rfid) > 4294967295)
+                    long rfidValue;
+                    if (!long.TryParse(rfid, out rfidValue))
+                    {
+                        MessageBox.Show(MessageHelp.RFIDFormartError, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (rfidValue > 4294967295)
                     {
                         MessageBox.Show(MessageHelp.RFIDMustNotExceed4294967295, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
