@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -114,6 +115,12 @@ namespace QuareRel.Peripheral
                     // "00001A2B".
                     while (t.Length < 8)
                         t = 0.ToString() + t;
+                    uint rfidHex;
+                    if (t.Length > 8 || !UInt32.TryParse(t, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out rfidHex))
+                    {
+                        MessageBox.Show(MessageHelp.RFIDFormartError, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return null;
+                    }
                     byte[] rfid = DataProcessing.strToHexByte(t);
                     // The text is written most significant first. Reversing puts the lowest byte
                     // first, and ToUInt32 followed by GetBytes hands those same bytes back,
