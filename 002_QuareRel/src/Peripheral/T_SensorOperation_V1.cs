@@ -717,9 +717,9 @@ namespace QuareRel.Peripheral
                 case 7:
                     string str_value = dataGridView_T_SensorOperation_ParaList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                     // Rounds typed values to two decimals, since only hundredths are sent.
-                    if (str_value.IndexOf(".")>-1 && str_value.Split('.')[1].Length > 2)
+                    decimal _value;
+                    if (str_value.IndexOf(".")>-1 && str_value.Split('.')[1].Length > 2 && decimal.TryParse(str_value, out _value))
                     {
-                        decimal _value = decimal.Parse(str_value);
                         dataGridView_T_SensorOperation_ParaList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _value.ToString("0.00");
                     }
                     break;
