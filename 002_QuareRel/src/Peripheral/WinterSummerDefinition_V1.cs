@@ -33,17 +33,18 @@ namespace QuareRel.Peripheral
 
         /// <summary>
         /// data holds four month/day pairs: summer from, summer to, winter from, winter to. Each
-        /// pair must form a valid date in the current year, or the DateTime constructor throws.
+        /// pair is read as a date in the current year; a day past the month end is clamped to the last
+        /// day, and a pair with no valid month or day keeps the picker's current value.
         /// </summary>
         public void SetID(EEP2ID id, byte[] data, DeviceType devicetype)
         {
             switch (id)
             {
                 case EEP2ID.EEP2_SUMMER_WINTER:
-                    dateTimePicker_DaylightSavingTimePeriod_From.Value = new DateTime(DateTime.Now.Year, data[0], data[1]);
-                    dateTimePicker_DaylightSavingTimePeriod_To.Value = new DateTime(DateTime.Now.Year, data[2], data[3]);
-                    dateTimePicker_WinterTimePeriod_From.Value = new DateTime(DateTime.Now.Year, data[4], data[5]);
-                    dateTimePicker_WinterTimePeriod_To.Value = new DateTime(DateTime.Now.Year, data[6], data[7]);
+                    dateTimePicker_DaylightSavingTimePeriod_From.Value = ToDate(data[0], data[1], dateTimePicker_DaylightSavingTimePeriod_From.Value);
+                    dateTimePicker_DaylightSavingTimePeriod_To.Value = ToDate(data[2], data[3], dateTimePicker_DaylightSavingTimePeriod_To.Value);
+                    dateTimePicker_WinterTimePeriod_From.Value = ToDate(data[4], data[5], dateTimePicker_WinterTimePeriod_From.Value);
+                    dateTimePicker_WinterTimePeriod_To.Value = ToDate(data[6], data[7], dateTimePicker_WinterTimePeriod_To.Value);
                     break;
                 default:
                     break;
@@ -81,6 +82,14 @@ namespace QuareRel.Peripheral
                 _idlist.Add(EEP2ID.EEP2_SUMMER_WINTER, timeZoneList.ToArray());
                 Set_Event(this, e);
             }
+        }
+
+        private static DateTime ToDate(int month, int day, DateTime fallback)
+        {
+            int year = DateTime.Now.Year;
+            if (month < 1 || month > 12 || day < 1)
+                return fallback;
+            return new DateTime(year, month, Math.Min(day, DateTime.DaysInMonth(year, month)));
         }
 
         private bool CheckData()
