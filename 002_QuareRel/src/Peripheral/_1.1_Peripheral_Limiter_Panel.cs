@@ -331,11 +331,17 @@ namespace QuareRel.Peripheral
                         // dictionary is replaced after every send and each event sees only one
                         // block.
                         _idlist = new Dictionary<EEP2ID, byte[]>();
-                        // With no rows left, the buffer is kept, so the byte added next lands
-                        // after the first block's data. Any handler that keeps the earlier array
-                        // is unaffected, since ToArray made a copy.
-                        if (dt.Rows.Count - cnt > 0) data = new List<byte>();
+                        // A fresh buffer starts for the second block. With no rows left, it is
+                        // sent at once with a count of zero, so the device clears that block.
+                        // Any handler that keeps the earlier array is unaffected, since ToArray
+                        // made a copy.
+                        data = new List<byte>();
                         data.Add((byte)(dt.Rows.Count - cnt));
+                        if (dt.Rows.Count - cnt == 0)
+                        {
+                            _idlist.Add(EEP2ID.EEP2_SPEED_LIMITER2, data.ToArray());
+                            Set_Event(this, e);
+                        }
                         cnt = (byte)dt.Rows.Count;
                     }
                 }
