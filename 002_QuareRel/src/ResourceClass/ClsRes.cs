@@ -15,6 +15,7 @@ namespace ResourceClass
 	{
 		public ClsRes(bool isWrite,string ResourceName)
 		{
+			m_ResName = ResourceName;
 			if (isWrite)
 				m_ResWriter = new ResourceWriter(ResourceName);
 			else
@@ -28,8 +29,7 @@ namespace ResourceClass
 		{
 			try
 			{
-				m_ResWriter.AddResource(strKey,strValue);
-				m_ResWriter.Close();
+				WriteAll(strKey,strValue);
 				return true;
 			}
 			catch(Exception e)
@@ -43,8 +43,7 @@ namespace ResourceClass
 			try
 			{
 				Image img = Image.FromFile(strImageFile);
-				m_ResWriter.AddResource(strKey,img);
-				m_ResWriter.Close();
+				WriteAll(strKey,img);
 				return true;
 			}
 			catch(Exception e)
@@ -57,8 +56,7 @@ namespace ResourceClass
 		{
 			try
 			{
-				m_ResWriter.AddResource(strKey,obj);
-				m_ResWriter.Close();
+				WriteAll(strKey,obj);
 				return true;
 			}
 			catch(Exception e)
@@ -71,8 +69,7 @@ namespace ResourceClass
 		{
 			try
 			{
-				m_ResWriter.AddResource(strKey,bytes);
-				m_ResWriter.Close();
+				WriteAll(strKey,bytes);
 				return true;
 			}
 			catch(Exception e)
@@ -116,8 +113,31 @@ namespace ResourceClass
 		{
 			return m_ResManager.GetObject(strKey);
 		}
+		private void WriteAll(string strKey,object value)
+		{
+			m_Saved[strKey] = value;
+			if (m_ResWriter == null && m_ResManager == null)
+				m_ResWriter = new ResourceWriter(m_ResName);
+			try
+			{
+				foreach (System.Collections.DictionaryEntry de in m_Saved)
+					m_ResWriter.AddResource((string)de.Key,de.Value);
+				m_ResWriter.Close();
+			}
+			catch
+			{
+				m_Saved.Remove(strKey);
+				throw;
+			}
+			finally
+			{
+				m_ResWriter = null;
+			}
+		}
 		private System.Resources.IResourceWriter m_ResWriter;
 		private System.Resources.ResourceManager m_ResManager;
+		private string m_ResName;
+		private System.Collections.Hashtable m_Saved = new System.Collections.Hashtable();
 	}
 
 }
