@@ -91,6 +91,9 @@ namespace System.Configuration.MyConfig
         public void Save()
         {
 
+            // The in-memory fallback must not overwrite a file that could not be loaded.
+            if (!FileIsTrue)
+                return;
             try
             {
                 // All errors are swallowed; callers cannot tell whether the file was written.
