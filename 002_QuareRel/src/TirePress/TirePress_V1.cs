@@ -174,7 +174,7 @@ namespace QuareRel.TirePress
                             byte TirePitemperature = ((data[i * 9 + 7]) < 50 ? (byte)0 : (byte)((data[i * 9 + 7]) - 50));
                             byte stattype = data[i * 9 + 8];
                             bool lowvoltage = Convert.ToBoolean((stattype >> 7) & 1);
-                            bool Disconnected = Convert.ToBoolean((stattype >> 6) & 0);
+                            bool Disconnected = Convert.ToBoolean((stattype >> 6) & 1);
                             bool HighPressure = Convert.ToBoolean((stattype >> 4) & 1);
                             bool LowPressure = Convert.ToBoolean((stattype >> 3) & 1);
                             bool HighTemperature = Convert.ToBoolean((stattype >> 2) & 1);
@@ -264,6 +264,14 @@ namespace QuareRel.TirePress
                                           MessageBoxIcon.Warning);
                 return;
             }
+            if (!WheelIDsValid())
+            {
+                MessageBox.Show(Resources.MessageHelp.ValueError,
+                                          Resources.MessageHelp.Tips,
+                                          MessageBoxButtons.OK,
+                                          MessageBoxIcon.Warning);
+                return;
+            }
             List<byte> data = new List<byte>();
             #region TPMS报警参数添加单位切换
             if (comboBox_PressureUnit.Text == "PSI")
@@ -328,6 +336,28 @@ namespace QuareRel.TirePress
         }
 
         /// <summary>
+        /// Checks that every non-blank wheel box holds text that parses as a hex Int32.
+        /// </summary>
+        private bool WheelIDsValid()
+        {
+            int[] starts = { 0, 32, 64, 96, 128 };
+            int[] ends = { 14, 56, 88, 120, 152 };
+            for (int r = 0; r < starts.Length; r++)
+            {
+                for (int i = starts[r]; i < ends[r]; i++)
+                {
+                    Control control = new Control();
+                    FindControl(panel_CarPic, "txtT_" + (i + 1).ToString(), ref control);
+                    string text = (control as TextBox).Text;
+                    int value;
+                    if (text.Trim().Length > 0 && !int.TryParse(text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out value))
+                        return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Builds one wheel's assignment record: 1 byte of position plus the 4-byte ID, 5 bytes in
         /// all. A record of 5 zero bytes clears the slot.
         /// </summary>
@@ -347,7 +377,8 @@ namespace QuareRel.TirePress
                 tireid = Convert.ToUInt16(control.Tag);
                 if ((control as TextBox).Text.Trim().Length > 0)
                 {
-                    // The text is parsed as hex, so text that is not hex throws FormatException.
+                    // The text is parsed as hex. button_Set_Click has already checked with
+                    // WheelIDsValid that it parses.
                     if (int.Parse((control as TextBox).Text, System.Globalization.NumberStyles.AllowHexSpecifier) == 0)
                     {
                         data = new byte[5];
@@ -377,9 +408,11 @@ namespace QuareRel.TirePress
                 {
                     if (int.Parse((control as TextBox).Text, System.Globalization.NumberStyles.AllowHexSpecifier) == 0)
                     {
+                        // A box with no assigned slot has nothing to clear.
                         data = new byte[5];
-                        TPMSCmdList.Push((EEP2ID)Convert.ToUInt16(control.Tag));
                         control.Tag = null;
+                        _IDDictionaryList.Add(_idlist);
+                        return;
                     }
                     else
                     {
@@ -455,8 +488,11 @@ namespace QuareRel.TirePress
                         numericUpDown_TrailerHighPressure.Value = numericUpDown_TrailerHighPressure.Value / 14.5M;
                         numericUpDown_TrailerLowPressure.Value = numericUpDown_TrailerLowPressure.Value / 14.5M;
                     }
-                    g_Config.Write("PressureUnit", Pressureunit);
-                    g_Config.Save();
+                    if (g_Config != null)
+                    {
+                        g_Config.Write("PressureUnit", Pressureunit);
+                        g_Config.Save();
+                    }
                 }
             }
             // Maximum drops back to 25 only after the values have been divided down, because
