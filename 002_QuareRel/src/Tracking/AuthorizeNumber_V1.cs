@@ -82,6 +82,7 @@ namespace QuareRel.Tracking
 
             List<byte> bytes = new List<byte>();
             bytes.Add(Convert.ToByte(checkBox_InOut_AuthorizeEnabled.Checked));
+            if (comboBox_OutgoingNumberSequence.SelectedIndex < 0) return;
             bytes.Add((byte)comboBox_OutgoingNumberSequence.SelectedIndex);
 
             // Slot order here must match the offsets read in SetID. The first invalid box stops
