@@ -797,8 +797,9 @@ namespace QuareRel.Tracking
                                             // The mode number is parsed from the item text, not
                                             // taken from SelectedIndex, because the list can skip
                                             // modes.
-                                            _idlist.Add((EEP2ID)(c as ComboBox).Tag, 
-                                                new byte[] { byte.Parse((c as ComboBox).Text.Replace(Resources.WinFormHelp.IntervelMode,""))  });
+                                            byte mode;
+                                            if (byte.TryParse((c as ComboBox).Text.Replace(Resources.WinFormHelp.IntervelMode, ""), out mode))
+                                                _idlist.Add((EEP2ID)(c as ComboBox).Tag, new byte[] { mode });
                                         }
                                         else if ((c as ComboBox).Name == "comboBox_IPDomain1")
                                         {
