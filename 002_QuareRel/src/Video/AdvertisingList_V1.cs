@@ -325,7 +325,7 @@ namespace QuareRel.Video
             try
             {
                 // Rows are handed out to the blocks in order. Each block takes up to SupportMax
-                // rows starting at row x, and then x moves on by 4 rows. A block whose start row
+                // rows starting at row x, and then x moves on by SupportMax rows. A block whose start row
                 // is past the end of the grid is left with no entries and advertisingCount 0.
                 foreach (Advertising item in Advertisings)
                 {
@@ -392,7 +392,7 @@ namespace QuareRel.Video
                             advertisingPara.PlayChannel = 0;
                             item.ListAdvertisingPara.Add(advertisingPara);
                         }
-                        x += 4;
+                        x += item.SupportMax;
                     }
                     item.advertisingCount = (byte)item.ListAdvertisingPara.Count;
                 }
