@@ -97,7 +97,7 @@ namespace QuareRel.Video
             // The top 2 bits are flags.
             comboBox_Camera_RemoteChannel.SelectedIndex = (int)(data[96] & 0x3f);
             pc_rom_channel = (byte)(data[96] & 0xC0);
-            SetControlStatus(pc_rom_channel, comboBox_Camera_RemoteChannel, label_Camera_RemoteChannel, 3, 4);
+            SetControlStatus(pc_rom_channel, comboBox_Camera_RemoteChannel, label_Camera_RemoteChannel, 6, 7);
 
             support_connect = data[97];//连接模式
 
@@ -191,6 +191,7 @@ namespace QuareRel.Video
                         });
                     break;
                 case 3:
+                case 4:
                     if ((support & 0x1) == 1)
                         Types.Add(new ComboxType()
                         {
