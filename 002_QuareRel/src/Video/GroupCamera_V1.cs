@@ -119,7 +119,7 @@ namespace QuareRel.Video
 
             // Entries build up across pages. The next page is requested until the index reaches
             // count - 1, and only then is the table built.
-            if (pindex != count - 1)
+            if (pindex + 1 < count)
             {
                 GetList((byte)(pindex + 1));
             }
