@@ -39,11 +39,12 @@ namespace QuareRel.Video
                     // starts at i*5+1, so channel 2 spans bytes 6 to 10. data needs at least 1 +
                     // 5*count bytes.
                     out_count = data[0];
+                    this.tabControl_VideoRotationSettings.TabPages.Clear();
                     for (var i = 0; i < out_count; i++)
                     {
                         byte[] out_data = QuareRel.Class.DataProcessing.subBytes(data, i * 5 + 1, 5);
-                        // Tabs are not cleared here, so TabPages[i] is the page just added only
-                        // when the control starts with no tabs.
+                        // Tabs are cleared before the loop, so TabPages[i] is the page just
+                        // added.
                         this.tabControl_VideoRotationSettings.TabPages.Add(Resources.WinFormHelp.Channel + (i + 1).ToString());
                         VideoRotation_V1 videoRotation = new VideoRotation_V1();
                         videoRotation.Set(out_data);
