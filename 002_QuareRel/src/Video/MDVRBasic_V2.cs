@@ -407,8 +407,7 @@ namespace QuareRel.Video
                     version = data[0];
 
                     // Blocks of any other version are not parsed, so the controls keep their
-                    // previous values, and the version is still stored so the Set button rebuilds
-                    // a block from them.
+                    // previous values, and the Set button sends no basic block for them.
                     if (version == 1)
                     {
                         PC_OPTION = BitConverter.ToInt16(data, 1);
@@ -499,9 +498,9 @@ namespace QuareRel.Video
             // The dictionary is replaced on each click so that only blocks that were actually
             // loaded are sent.
             IDList = new Dictionary<EEP2ID, byte[]>();
-            // A version of 0 means no basic block was received, since field initialisation leaves
-            // it at 0 and a block of version 0 is never produced here.
-            if (version != 0)
+            // Only a version-1 block is rebuilt, since that is the only layout parsed in SetID; a
+            // version of 0 means no basic block was received.
+            if (version == 1)
             {
                 List<byte> data = new List<byte>();
 
