@@ -134,6 +134,7 @@ namespace QuareRel.Video
             // name. If an item is missing, the SelectedItem assignment leaves the box unselected.
             ComboBoxAddItem(_storageStream_SupportResolution, comboBox_VideoEncoding_StorageStream_Resolution);
             ComboBoxAddItem(_liveStream_SupportResolution, comboBox_VideoEncoding_LiveStream_Resolution);
+            oldSelect_storageStream_Resolution = -1;
             comboBox_VideoEncoding_StorageStream_Resolution.SelectedItem = GetItemName(data[5]);
             comboBox_VideoEncoding_StorageStream_BitRateType.SelectedIndex = data[6];
             comboBox_VideoEncoding_StorageStream_Quality.SelectedIndex = data[7];
