@@ -261,7 +261,7 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
             // numericUpDown_BuzzerAlertDetectionTime
             resources.ApplyResources(this.numericUpDown_BuzzerAlertDetectionTime, "numericUpDown_BuzzerAlertDetectionTime");
             this.numericUpDown_BuzzerAlertDetectionTime.Maximum = new decimal(new int[] {
-            30000,
+            255,
             0,
             0,
             0});
