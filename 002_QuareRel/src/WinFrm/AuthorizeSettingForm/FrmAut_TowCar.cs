@@ -63,6 +63,7 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
             this.numericUpDown_TowCar_AlarmDuration.MouseWheel += new MouseEventHandler(this.NumericUpDown_MouseWheel);
             this.numericUpDown_VibrationWakeUpTime.MouseWheel += new MouseEventHandler(this.NumericUpDown_MouseWheel);
             this.numericUpDown_ContinuousMovingDistance.MouseWheel += new MouseEventHandler(this.NumericUpDown_MouseWheel);
+            this.numericUpDown_EffectiveJudgmentTime.MouseWheel += new MouseEventHandler(this.NumericUpDown_MouseWheel);
         }
 
         public string Caption
