@@ -62,9 +62,9 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
 
                         SetControlStatus();
 
-                        this.numericUpDown_Turning_AlarmAngle.Value = Convert.ToDecimal(BitConverter.ToUInt16(data, 2));
-                        this.numericUpDown_Turning_DetectionTime.Value = Convert.ToDecimal(BitConverter.ToUInt16(data, 4));
-                        this.numericUpDown_Turning_AlarmSpeed.Value = Convert.ToDecimal(BitConverter.ToUInt16(data, 6));
+                        this.numericUpDown_Turning_AlarmAngle.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToUInt16(data, 2)), this.numericUpDown_Turning_AlarmAngle);
+                        this.numericUpDown_Turning_DetectionTime.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToUInt16(data, 4)), this.numericUpDown_Turning_DetectionTime);
+                        this.numericUpDown_Turning_AlarmSpeed.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToUInt16(data, 6)), this.numericUpDown_Turning_AlarmSpeed);
                     }
                     else
                     {
@@ -81,9 +81,9 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
                         // assigned. Braking values are negative, from -3000 to -10, while
                         // acceleration values run from 10 to 3000.
                         this.numericUpDown_AccelerateAlarmValueLeft.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 3)), this.numericUpDown_AccelerateAlarmValueLeft);
-                        this.numericUpDown_AccelerateAlarmDurationLeft.Value = Convert.ToDecimal(BitConverter.ToInt16(data, 5));
+                        this.numericUpDown_AccelerateAlarmDurationLeft.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 5)), this.numericUpDown_AccelerateAlarmDurationLeft);
                         this.numericUpDown_HarshBrakingAlarmValueLeft.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 7)), this.numericUpDown_HarshBrakingAlarmValueLeft);
-                        this.numericUpDown_HarshBrakingAlarmDurationLeft.Value = Convert.ToDecimal(BitConverter.ToInt16(data, 9));
+                        this.numericUpDown_HarshBrakingAlarmDurationLeft.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 9)), this.numericUpDown_HarshBrakingAlarmDurationLeft);
 
                         // Bytes 11..18 after the left group are skipped, so the right group always
                         // starts at offset 19.
@@ -93,9 +93,9 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
                         SetRightControlStatus();
 
                         this.numericUpDown_AccelerateAlarmValueRight.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 21)), this.numericUpDown_AccelerateAlarmValueRight);
-                        this.numericUpDown_AccelerateAlarmDurationRight.Value = Convert.ToDecimal(BitConverter.ToInt16(data, 23));
+                        this.numericUpDown_AccelerateAlarmDurationRight.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 23)), this.numericUpDown_AccelerateAlarmDurationRight);
                         this.numericUpDown_HarshBrakingAlarmValueRight.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 25)), this.numericUpDown_HarshBrakingAlarmValueRight);
-                        this.numericUpDown_HarshBrakingAlarmDurationRight.Value = Convert.ToDecimal(BitConverter.ToInt16(data, 27));
+                        this.numericUpDown_HarshBrakingAlarmDurationRight.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 27)), this.numericUpDown_HarshBrakingAlarmDurationRight);
                     }
                     break;
             }
