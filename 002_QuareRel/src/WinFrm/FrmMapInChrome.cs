@@ -41,7 +41,8 @@ namespace QuareRel.WinFrm
 
         private void FrmMapInChrome_Load(object sender, EventArgs e)
         {
-            Thread.CurrentThread.CurrentUICulture = UICulture;
+            if (UICulture != null)
+                Thread.CurrentThread.CurrentUICulture = UICulture;
             // Only the UI culture follows the caller; number and date formatting on this thread is
             // fixed to en-US whatever the UI language is.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
