@@ -817,7 +817,7 @@ namespace AnalysedCCE
                                 ushort backOff = BitConverter.ToUInt16(buf, 13);
                                 ushort backOnTotal = BitConverter.ToUInt16(buf, 15);
                                 ushort backOffTotal = BitConverter.ToUInt16(buf, 17);
-                                ushort remaining = BitConverter.ToUInt16(buf, 17);
+                                ushort remaining = BitConverter.ToUInt16(buf, 19);
                                 dictResult.Add((uint)expandkey, flag.ToString() + "|前门状态:" + frontState.ToString() + "|前门上车人数:" + frontOn.ToString() + "|前门下车人数:" + frontOff.ToString()
                                     + "|前门上车总人数:" + frontOnTotal.ToString() + "|前门下车总人数:" + frontOffTotal.ToString() + "|后门状态:" + backState.ToString()
                                     + "|后门上车人数:" + backOn.ToString() + "|后门下车人数:" + backOff.ToString() + "|后门上车总人数:" + backOnTotal.ToString()
@@ -844,7 +844,12 @@ namespace AnalysedCCE
                             string text = "";
                             if (buf.Length != 0)
                             {
-                                text = Encoding.ASCII.GetString(buf, 1, buf.Length - 1).Trim('\0');
+                                // FE40 names of type 1 are ASCII. Any other FE40 type is decoded
+                                // as little-endian UTF-16.
+                                if (expandkey == 0xFE40 && index != 0x01)
+                                    text = Encoding.Unicode.GetString(buf, 1, buf.Length - 1).Trim('\0');
+                                else
+                                    text = Encoding.ASCII.GetString(buf, 1, buf.Length - 1).Trim('\0');
                             }
                             dictResult.Add((uint)expandkey, index.ToString() + "|" + text);
                         }
