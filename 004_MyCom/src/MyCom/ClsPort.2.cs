@@ -290,6 +290,7 @@ namespace MyCom
 
             catch (Exception ex)
             {
+                _IsBusy = false;
                 // Errors are shown in a message box on the receive thread rather than thrown.
                 System.Windows.Forms.MessageBox.Show(ex.Message + "\r\n代码行：" + ex.StackTrace.ToString()
                     + "\r\n方法定义：" + ex.TargetSite.ToString(), "串口通讯错误！");
