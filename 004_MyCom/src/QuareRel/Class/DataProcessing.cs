@@ -218,8 +218,9 @@ namespace QuareRel.Class
         public static string bytesToStringEndWith0AndSharpByUniCode(byte[] data, int start, int len)
         {
             byte[] buf = subBytes(data, start, len);
-            int index = getBufferLastIndex(buf, buf.Length);
-            return System.Text.Encoding.BigEndianUnicode.GetString(buf, 0, index);
+            string text = System.Text.Encoding.BigEndianUnicode.GetString(buf);
+            int index = text.IndexOfAny(new char[] { '\0', '#' });
+            return index >= 0 ? text.Substring(0, index) : text;
         }
 
         /// <summary>
