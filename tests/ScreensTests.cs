@@ -101,6 +101,20 @@ namespace SuiteTests
         }
 
         /// <summary>
+        /// A device volume below the control's range (0) shows as its least, 1, and the read goes on.
+        /// </summary>
+        [Fact]
+        public void AlarmSoundShowsAVolumeOutOfRangeAtItsLimit()
+        {
+            using (var p = new ADASDMSAlarmSound_V1())
+            {
+                p.SetID(EEP2ID.EEP2_SYS_ADAS_DMS_SYS_CONFIG, new byte[] { 0x01, 0x03, 0x00, 0x00 }, DeviceType.T1);
+                Assert.Equal(1, ((System.Windows.Forms.NumericUpDown)typeof(ADASDMSAlarmSound_V1).GetField("numericUpDown_ADASDMSConfiguration_SystemAlertVolume",
+                    BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p)).Value);
+            }
+        }
+
+        /// <summary>
         /// A read (codes 1 and 3) fills the fences from the device's records, GetBytes gives the
         /// same attribute records back for the write (code 2), and an accepted write goes on with
         /// the points (code 4).
