@@ -81,11 +81,11 @@ namespace QuareRel.Authorize
         public void Set(byte[] data)
         {
             reading = true;
-            if (data == null) return;
+            if (data == null) { reading = false; return; }
 
             byte[] arreventcfg = subBytes(data, 0, 108);
             object emsgpara = ByteToStruct(arreventcfg, typeof(EventCFG_MDVR));
-            if (emsgpara == null) return;
+            if (emsgpara == null) { reading = false; return; }
             event_CFG = (EventCFG_MDVR)emsgpara;
             Pc_option_event = SetEventCFG(event_CFG.PC_OPTION_EVENT);
             Rom_option_event = SetEventCFG(event_CFG.ROM_OPTION_EVENT);
@@ -134,7 +134,7 @@ namespace QuareRel.Authorize
         private PtzLinkConfig[] AnalysePTZBytes(byte[] ptzbytes)
         {
             PtzLinkConfig[] linkonfig = new PtzLinkConfig[sys_AuthorizeMDVR_PTZ_Count];
-            for (int i = 0; i < sys_AuthorizeMDVR_PTZ_Count; i++)
+            for (int i = 0; i < sys_AuthorizeMDVR_PTZ_Count && i * 3 + 2 < ptzbytes.Length; i++)
             {
                 linkonfig[i].CHANNEL = ptzbytes[i * 3];
                 linkonfig[i].TYPE = ptzbytes[i * 3 + 1];
@@ -367,7 +367,7 @@ namespace QuareRel.Authorize
             }
             else
             {
-                if (rom) c.Visible = true; else c.Visible = false;
+                if (rom) { c.Visible = true; c.Enabled = true; } else c.Visible = false;
             }
         }
 
