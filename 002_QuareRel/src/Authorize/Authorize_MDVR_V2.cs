@@ -460,7 +460,7 @@ namespace QuareRel.Authorize
 
         /// <summary>
         /// Combines the two flags. PC and ROM both set: visible and enabled. PC only: visible but
-        /// disabled. ROM only: visible, and the enabled state is left unchanged. Neither: hidden.
+        /// disabled. ROM only: visible and enabled. Neither: hidden.
         /// </summary>
         private void SetStatus(bool pc, bool rom, Control c)
         {
@@ -479,6 +479,7 @@ namespace QuareRel.Authorize
                 if(rom)
                 {
                     c.Visible = true;
+                    c.Enabled = true;
                 }else
                 {
                     c.Visible = false;
