@@ -141,13 +141,13 @@ namespace QuareRel.Authorize
         }
         /// <summary>
         /// Reads sys_AuthorizeMDVR_PTZ_Count entries of 3 bytes each: channel, type, value.
-        /// ptzbytes must hold at least 3 × count bytes, or indexing throws. For example, a count of
-        /// 16 needs 48 bytes.
+        /// Entries with no bytes left for them keep their default values. For example, a count of
+        /// 16 reads 48 bytes.
         /// </summary>
         private PtzLinkConfig[] AnalysePTZBytes(byte[] ptzbytes)
         {
             PtzLinkConfig[] configs = new PtzLinkConfig[SystemSetting.sys_AuthorizeMDVR_PTZ_Count];
-            for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count; i++)
+            for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count && i * 3 + 2 < ptzbytes.Length; i++)
             {
                 configs[i].CHANNEL = (ptzbytes[i * 3]);
                 configs[i].TYPE = (ptzbytes[i * 3 + 1]);
@@ -489,7 +489,8 @@ namespace QuareRel.Authorize
         }
         /// <summary>
         /// With the PC flag set, the control is shown and is enabled only when the ROM flag is also
-        /// set. With the PC flag clear, the control is shown only when the ROM flag is set.
+        /// set. With the PC flag clear, the control is shown and enabled only when the ROM flag is
+        /// set.
         /// </summary>
         private void SetStatus(bool pc, bool rom, Control c)
         {
@@ -503,7 +504,10 @@ namespace QuareRel.Authorize
             else
             {
                 if (rom)
+                {
                     c.Visible = true;
+                    c.Enabled = true;
+                }
                 else c.Visible = false;
             }
         }
