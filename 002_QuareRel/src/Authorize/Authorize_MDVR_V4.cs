@@ -105,6 +105,7 @@ namespace QuareRel.Authorize
             reading = true;
             if (data == null)
             {
+                reading = false;
                 return;
             }
             else
@@ -114,7 +115,7 @@ namespace QuareRel.Authorize
                 var eptr = QuareRel.Class.DataProcessing.ByteToStruct(eventcfg, typeof(EventCFG_MDVR));
                 // If the bytes cannot be turned into the struct, the method stops and leaves the
                 // earlier fields and controls as they were.
-                if (eptr == null) return;
+                if (eptr == null) { reading = false; return; }
                 event_CFG = (EventCFG_MDVR)eptr;
                 Pc_option_event = SetEventCFG(event_CFG.PC_OPTION_EVENT);
                 Rom_option_event = SetEventCFG(event_CFG.ROM_OPTION_EVENT);
@@ -176,10 +177,10 @@ namespace QuareRel.Authorize
         /// <returns></returns>
         PtzLinkConfig[] AnalysePTZBytes(byte[] ptzbytes)
         {
-            // Entry i sits at offset i * 3, so ptzbytes must hold at least 3 bytes for each entry
-            // in the count.
+            // Entry i sits at offset i * 3. Entries with no bytes left for them keep their default
+            // values.
             PtzLinkConfig[] res = new PtzLinkConfig[QuareRel.Class.SystemSetting.sys_AuthorizeMDVR_PTZ_Count];
-            for (int i = 0; i < QuareRel.Class.SystemSetting.sys_AuthorizeMDVR_PTZ_Count; i++)
+            for (int i = 0; i < QuareRel.Class.SystemSetting.sys_AuthorizeMDVR_PTZ_Count && i * 3 + 2 < ptzbytes.Length; i++)
             {
                 res[i].CHANNEL = ptzbytes[i * 3];
                 res[i].TYPE = ptzbytes[i * 3 + 1];
@@ -443,8 +444,8 @@ namespace QuareRel.Authorize
         void SetStatus(bool pc, bool rom, Control c)
         {
             // If PC is on and ROM is off, the control is shown but disabled. If both are on, it is
-            // shown and enabled. If only ROM is on, it is shown and its Enabled state is left as
-            // it was. If neither is on, it is hidden.
+            // shown and enabled. If only ROM is on, it is shown and enabled. If neither is on, it
+            // is hidden.
             if (pc)//PC啟用
             {
                 c.Visible = true;
@@ -456,7 +457,10 @@ namespace QuareRel.Authorize
             else
             {
                 if (rom)
+                {
                     c.Visible = true;
+                    c.Enabled = true;
+                }
                 else
                     c.Visible = false;
             }
