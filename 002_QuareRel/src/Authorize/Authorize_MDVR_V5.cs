@@ -121,19 +121,19 @@ namespace QuareRel.Authorize
             // Must be set before SetControlData, because each assignment to Checked raises
             // CheckedChanged.
             reading = true;
-            if (data == null) { return; }
+            if (data == null) { reading = false; return; }
             byte[] one = DataProcessing.subBytes(data, 0, 108);
 
             object obj = DataProcessing.ByteToStruct(one, typeof(EventCFG_MDVR));
-            if (obj == null) return;
+            if (obj == null) { reading = false; return; }
             event_CFG = (EventCFG_MDVR)obj;
             // PC is the editable set and ROM is the second set read from the device. Both are
             // decoded so that SetStatus can combine them.
             Pc_option_event = SetEventCFG(event_CFG.PC_OPTION_EVENT);
             Rom_option_event = SetEventCFG(event_CFG.ROM_OPTION_EVENT);
             byte[] two = DataProcessing.subBytes(data, 108, data.Length - 108);
-            // Needs at least 3 * sys_AuthorizeMDVR_PTZ_Count bytes after offset 108. Otherwise
-            // AnalysePTZBytes indexes past the end.
+            // Reads up to 3 * sys_AuthorizeMDVR_PTZ_Count bytes after offset 108. Entries with no
+            // bytes left for them keep their default values.
             LINKAGE = AnalysePTZBytes(two);
 
             SetControlData();
@@ -169,7 +169,7 @@ namespace QuareRel.Authorize
         private PtzLinkConfig[] AnalysePTZBytes(byte[] ptzbytes)
         {
             PtzLinkConfig[] tempdata = new PtzLinkConfig[SystemSetting.sys_AuthorizeMDVR_PTZ_Count];
-            for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count; i++)
+            for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count && i * 3 + 2 < ptzbytes.Length; i++)
             {
                 tempdata[i].CHANNEL = ptzbytes[i * 3];
                 tempdata[i].TYPE = ptzbytes[i * 3 + 1];
@@ -373,8 +373,7 @@ namespace QuareRel.Authorize
         }
         /// <summary>
         /// Visible if either PC or ROM has the bit. PC only gives visible and disabled. PC and ROM
-        /// gives enabled. ROM only gives visible and leaves Enabled as it was. Neither gives
-        /// hidden.
+        /// gives enabled. ROM only gives visible and enabled. Neither gives hidden.
         /// </summary>
         private void SetStatus(bool pc, bool rom, Control c)
         {
@@ -392,6 +391,7 @@ namespace QuareRel.Authorize
                 if (rom)
                 {
                     c.Visible = true;
+                    c.Enabled = true;
                 }
                 else
                 {
