@@ -33,12 +33,12 @@ namespace QuareRel.Authorize
         public void Set(byte[] data)
         {
             reading = true;
-            if (data == null) return;
+            if (data == null) { reading = false; return; }
             // 108 is the packed size of EventCFG_MDVR: 4+2+4+4+2+4+2+4+4+64+4+5+5 = 108. If a
             // field is added to the struct, this offset and the 108 below must change with it.
             var data_Cfg = DataProcessing.subBytes(data, 0, 108);
             var MyStu = DataProcessing.ByteToStruct(data_Cfg, typeof(EventCFG_MDVR));
-            if (MyStu == null) return;
+            if (MyStu == null) { reading = false; return; }
             event_CFG = (EventCFG_MDVR)MyStu;
             // The PC and ROM copies are both decoded. The PC copy drives the checked state, and
             // the ROM copy only takes part in visibility and enabling, in SetStatus.
@@ -85,12 +85,13 @@ namespace QuareRel.Authorize
 
         /// <summary>
         /// Splits the tail into sys_AuthorizeMDVR_PTZ_Count triples of CHANNEL, TYPE, VALUE. For
-        /// example, a count of 4 reads bytes 0 to 11. The tail must hold at least 3 × count bytes.
+        /// example, a count of 4 reads bytes 0 to 11. Entries with no bytes left for them keep
+        /// their default values.
         /// </summary>
         private PtzLinkConfig[] AnalysePTZBytes(byte[] ptzbytes)
         {
             PtzLinkConfig[] ptzLinks = new PtzLinkConfig[SystemSetting.sys_AuthorizeMDVR_PTZ_Count];
-            for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count; i++)
+            for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count && i * 3 + 2 < ptzbytes.Length; i++)
             {
                 ptzLinks[i].CHANNEL = ptzbytes[i * 3];
                 ptzLinks[i].TYPE = ptzbytes[i * 3 + 1];
@@ -322,7 +323,7 @@ namespace QuareRel.Authorize
 
         /// <summary>
         /// If pc is set, the box is shown, and it is enabled only if rom is also set. If pc is
-        /// clear, the box is shown only when rom is set, and Enabled is left unchanged.
+        /// clear, the box is shown and enabled only when rom is set.
         /// </summary>
         private void SetStatus(bool pc, bool rom, Control c)
         {
@@ -337,7 +338,10 @@ namespace QuareRel.Authorize
             else
             {
                 if (rom)
+                {
                     c.Visible = true;
+                    c.Enabled = true;
+                }
                 else
                     c.Visible = false;
             }
