@@ -111,7 +111,7 @@ namespace QuareRel.Authorize
             }
             else
             {
-                if (rom) c.Visible = true;
+                if (rom) { c.Visible = true; c.Enabled = true; }
                 else c.Visible = false;
             }
         }
@@ -195,6 +195,7 @@ namespace QuareRel.Authorize
             reading = true;
             if (data == null)
             {
+                reading = false;
             }
             else
             {
