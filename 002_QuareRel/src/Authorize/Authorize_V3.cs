@@ -157,7 +157,7 @@ namespace QuareRel.Authorize
 
 		/// <summary>
 		/// If pc is set, the control is shown and is enabled only when rom is also set. If only rom
-		/// is set, it is shown and Enabled is left as it was. If neither is set, it is hidden.
+		/// is set, it is shown and enabled. If neither is set, it is hidden.
 		/// </summary>
 		private void SetStatus(bool pc, bool rom, Control c)
 		{
@@ -176,6 +176,7 @@ namespace QuareRel.Authorize
 			else if (rom)
 			{
 				c.Visible = true;
+				c.Enabled = true;
 			}
 			else
 			{
