@@ -134,7 +134,7 @@ namespace QuareRel.Authorize
             }
             else
             {
-                if (rom == true) c.Visible = true;
+                if (rom == true) { c.Visible = true; c.Enabled = true; }
                 else c.Visible = false;
             }
         }
@@ -250,7 +250,7 @@ namespace QuareRel.Authorize
         public void Set(byte[] data)
         {
             reading = true;
-            if (data == null) return;
+            if (data == null) { reading = false; return; }
             SetEventCFG(event_CFG, data);
             // The header is copied out before the controls change, because the config fields are
             // already final at this point.
