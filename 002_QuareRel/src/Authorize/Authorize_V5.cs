@@ -137,6 +137,7 @@ namespace QuareRel.Authorize
 
 			if (data == null)
 			{
+				reading = false;
 				return;
 			}
 
@@ -146,6 +147,7 @@ namespace QuareRel.Authorize
 			object _obj = DataProcessing.ByteToStruct(_pc_pamameters, typeof(EventCFG_MDVR));
 			if (_obj == null)
 			{
+				reading = false;
 				return;
 			}
 
@@ -155,8 +157,8 @@ namespace QuareRel.Authorize
 
 			//联动报警
 			byte[] linkbytes = DataProcessing.subBytes(data, 108, data.Length - 108);
-			// The data must hold at least 108 + 3 × sys_AuthorizeMDVR_PTZ_Count bytes. Fewer bytes
-			// throw in AnalysePTZBytes.
+			// The data holds up to 108 + 3 × sys_AuthorizeMDVR_PTZ_Count bytes. Entries with no
+			// bytes left for them keep their default values.
 			LINKAGE = AnalysePTZBytes(linkbytes);
 
 			SetControlData();
@@ -184,7 +186,7 @@ namespace QuareRel.Authorize
 			// The count comes from SystemSetting, not from the length of the bytes. For example, a
 			// count of 2 reads bytes 0 to 5.
 			PtzLinkConfig[] configs = new PtzLinkConfig[SystemSetting.sys_AuthorizeMDVR_PTZ_Count];
-			for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count; i++)
+			for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count && i * 3 + 2 < ptzbytes.Length; i++)
 			{
 				configs[i].CHANNEL = ptzbytes[i * 3];
 				configs[i].TYPE = ptzbytes[i * 3 + 1];
@@ -379,7 +381,7 @@ namespace QuareRel.Authorize
 
 		/// <summary>
 		/// PC on and ROM off gives a box that is shown but disabled. PC off and ROM on shows the
-		/// box and keeps its Enabled state. Both off hides it.
+		/// box and enables it. Both off hides it.
 		/// </summary>
 		void SetStatus(bool pc, bool rom, Control c)
 		{
@@ -394,7 +396,10 @@ namespace QuareRel.Authorize
 			else
 			{
 				if (rom)
+				{
 					c.Visible = true;
+					c.Enabled = true;
+				}
 				else
 					c.Visible = false;
 			}
