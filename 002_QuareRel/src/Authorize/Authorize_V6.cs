@@ -106,8 +106,8 @@ namespace QuareRel.Authorize
         }
         /// <summary>
         /// Four cases. Set on the PC side and the ROM side: visible and editable. Set on the PC
-        /// side only: visible but greyed out. Set on the ROM side only: visible. Set on neither:
-        /// hidden. When pc is false, Enabled is left as it was.
+        /// side only: visible but greyed out. Set on the ROM side only: visible and editable. Set
+        /// on neither: hidden.
         /// </summary>
         private void SetStatus(bool pc, bool rom, System.Windows.Forms.Control c)
         {
@@ -122,7 +122,10 @@ namespace QuareRel.Authorize
             else
             {
                 if (rom == true)
+                {
                     c.Visible = true;
+                    c.Enabled = true;
+                }
                 else
                     c.Visible = false;
             }
