@@ -105,12 +105,12 @@ namespace QuareRel.Authorize
             // Raised before the checkboxes are filled, so the CheckedChanged handler does not
             // rebuild the option bytes from half-loaded controls.
             reading = true;
-            if (data == null) return;
+            if (data == null) { reading = false; return; }
             // The first 108 bytes are the fixed structure. Everything after them is linkage
             // entries.
             byte[] eventCFG = DataProcessing.subBytes(data, 0, 108);
             object oo = DataProcessing.ByteToStruct(eventCFG, typeof(EventCFG_MDVR));
-            if (oo == null) return;
+            if (oo == null) { reading = false; return; }
             event_CFG = (EventCFG_MDVR)oo;
 
             Pc_option_event = SetEventCFG(event_CFG.PC_OPTION_EVENT);
@@ -141,12 +141,13 @@ namespace QuareRel.Authorize
 
         /// <summary>
         /// Reads sys_AuthorizeMDVR_PTZ_Count entries of 3 bytes each. Entry i starts at i*3, so a
-        /// count of 2 reads bytes 0..5 of the tail.
+        /// count of 2 reads bytes 0..5 of the tail. Entries with no bytes left for them keep their
+        /// default values.
         /// </summary>
         private PtzLinkConfig[] AnalysePTZBytes(byte[] ptzbytes)
         {
             PtzLinkConfig[] links = new PtzLinkConfig[SystemSetting.sys_AuthorizeMDVR_PTZ_Count];
-            for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count; i++)
+            for (int i = 0; i < SystemSetting.sys_AuthorizeMDVR_PTZ_Count && i * 3 + 2 < ptzbytes.Length; i++)
             {
                 links[i].CHANNEL = ptzbytes[i * 3];
                 links[i].TYPE = ptzbytes[i * 3 + 1];
@@ -327,7 +328,7 @@ namespace QuareRel.Authorize
 
         /// <summary>
         /// PC set and ROM set: shown and enabled. PC set only: shown but disabled. ROM set only:
-        /// shown, with Enabled left as it is. Neither set: hidden.
+        /// shown and enabled. Neither set: hidden.
         /// </summary>
         private void SetStatus(bool pc, bool rom, Control c)
         {
@@ -338,7 +339,7 @@ namespace QuareRel.Authorize
             }
             else
             {
-                if (rom) c.Visible = true; else c.Visible = false;
+                if (rom) { c.Visible = true; c.Enabled = true; } else c.Visible = false;
             }
         }
 
