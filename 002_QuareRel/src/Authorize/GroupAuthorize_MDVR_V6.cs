@@ -208,7 +208,7 @@ namespace QuareRel.Authorize
             #region 设置初始大小
             tableLayoutPanel_EventLabel.RowCount = 0;
             // These are the starting heights before any rows are added.
-            tableLayoutPanel_EventLabel.Size = new Size(tableLayoutPanel_Authorize.Size.Width, 486);
+            tableLayoutPanel_EventLabel.Size = new Size(tableLayoutPanel_EventLabel.Size.Width, 486);
             tableLayoutPanel_Authorize.RowCount = 0;
             tableLayoutPanel_Authorize.Size = new Size(tableLayoutPanel_Authorize.Size.Width, 507);
             #endregion
