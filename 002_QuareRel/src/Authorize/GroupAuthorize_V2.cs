@@ -261,7 +261,7 @@ namespace QuareRel.Authorize
 
             tableLayoutPanel_EventLabel.RowCount = 0;
             // Both tables get the same height so their scrolling stays in step.
-            tableLayoutPanel_EventLabel.Size = new Size(tableLayoutPanel_Authorize.Size.Width, 486);
+            tableLayoutPanel_EventLabel.Size = new Size(tableLayoutPanel_EventLabel.Size.Width, 486);
             tableLayoutPanel_Authorize.RowCount = 0;
             tableLayoutPanel_Authorize.Size = new Size(tableLayoutPanel_Authorize.Size.Width, 486);
             
