@@ -201,7 +201,7 @@ namespace QuareRel.Authorize
             tableLayoutPanel_Authorize.RowStyles.Add(new RowStyle());
 
             tableLayoutPanel_EventLabel.RowCount = 0;
-            tableLayoutPanel_EventLabel.Size = new Size(tableLayoutPanel_Authorize.Size.Width, 486);
+            tableLayoutPanel_EventLabel.Size = new Size(tableLayoutPanel_EventLabel.Size.Width, 486);
             tableLayoutPanel_Authorize.RowCount = 0;
             tableLayoutPanel_Authorize.Size = new Size(tableLayoutPanel_Authorize.Size.Width, 507);
 
