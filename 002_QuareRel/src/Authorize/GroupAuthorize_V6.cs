@@ -311,7 +311,7 @@ namespace QuareRel.Authorize
 
             // Both tables are reset to zero rows and a height of 486, keeping the current width.
             tableLayoutPanel_EventLabel.RowCount = 0;
-            tableLayoutPanel_EventLabel.Size = new System.Drawing.Size(tableLayoutPanel_Authorize.Size.Width, 486);
+            tableLayoutPanel_EventLabel.Size = new System.Drawing.Size(tableLayoutPanel_EventLabel.Size.Width, 486);
             tableLayoutPanel_Authorize.RowCount = 0;
             tableLayoutPanel_Authorize.Size = new System.Drawing.Size(tableLayoutPanel_Authorize.Size.Width, 486);
 
