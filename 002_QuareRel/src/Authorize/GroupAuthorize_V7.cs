@@ -161,7 +161,7 @@ namespace QuareRel.Authorize
       this.tableLayoutPanel_Authorize.RowStyles.Add(new RowStyle());
 
       this.tableLayoutPanel_EventLabel.RowCount = 0;
-      this.tableLayoutPanel_EventLabel.Size = new Size(this.tableLayoutPanel_Authorize.Size.Width, 486);
+      this.tableLayoutPanel_EventLabel.Size = new Size(this.tableLayoutPanel_EventLabel.Size.Width, 486);
       this.tableLayoutPanel_Authorize.RowCount = 0;
       this.tableLayoutPanel_Authorize.Size = new Size(this.tableLayoutPanel_Authorize.Size.Width, 507);
 
