@@ -182,7 +182,7 @@ namespace QuareRel.Authorize {
             tableLayoutPanel_EventLabel.RowCount = 0;
             // Both tables are given the same width and a height of 486 so the label column and the
             // switch grid stay aligned.
-            tableLayoutPanel_EventLabel.Size = new System.Drawing.Size(this.tableLayoutPanel_Authorize.Size.Width, 486);
+            tableLayoutPanel_EventLabel.Size = new System.Drawing.Size(this.tableLayoutPanel_EventLabel.Size.Width, 486);
             tableLayoutPanel_Authorize.RowCount = 0;
             tableLayoutPanel_Authorize.Size = new System.Drawing.Size(this.tableLayoutPanel_Authorize.Size.Width, 486);
 
