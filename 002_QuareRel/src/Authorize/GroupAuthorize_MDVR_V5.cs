@@ -86,6 +86,8 @@ namespace QuareRel.Authorize
                 } 
 
                 EventCheck ec = new EventCheck();
+                ec.Tag = id;
+                ec.checkBox_Event.CheckedChanged += EventCheck_CheckedChanged;
                 string num_name = ClsAuthorize.GetEventName_MDVR(id);
                 ec.checkBox_Event.Text = num_name;
                 // The event number is the offset from 18432 with one subtracted once it passes
@@ -220,10 +222,14 @@ namespace QuareRel.Authorize
                        checkBox_Ch1_Shoot.Enabled = false;
                     }
             }
-            // An output count of -1 keeps all three outputs enabled; otherwise each output above
-            // the count is disabled. Example: a count of 2 disables only output 3.
+            // An output count of -1 keeps all three outputs as they are; otherwise outputs up to
+            // the count are enabled and each output above the count is disabled. Example: a count
+            // of 2 disables only output 3.
             if (SystemSetting.sys_MDVRoutput_number != -1)
             {
+                checkBox_AlarmOutput1.Enabled = true;
+                checkBox_AlarmOutput2.Enabled = true;
+                checkBox_AlarmOutput3.Enabled = true;
                 if (SystemSetting.sys_MDVRoutput_number < 1) checkBox_AlarmOutput1.Enabled = false;
                 if (SystemSetting.sys_MDVRoutput_number < 2) checkBox_AlarmOutput2.Enabled = false;
                 if (SystemSetting.sys_MDVRoutput_number < 3) checkBox_AlarmOutput3.Enabled = false;
