@@ -213,6 +213,9 @@ namespace QuareRel.Authorize
             // boxes 1..N enabled; for example, 1 disables outputs 2 and 3.
             if(!(SystemSetting.sys_MDVRoutput_number==-1))
             {
+                checkBox_AlarmOutput1.Enabled = true;
+                checkBox_AlarmOutput2.Enabled = true;
+                checkBox_AlarmOutput3.Enabled = true;
                 //0-1:Output 1 不顯示
                 if (SystemSetting.sys_MDVRoutput_number < 1) checkBox_AlarmOutput1.Enabled = false;
                 //0-2:Output 2 不顯示
