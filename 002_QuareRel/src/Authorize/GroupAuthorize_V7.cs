@@ -169,11 +169,19 @@ namespace QuareRel.Authorize
       checkBox_Photo.Enabled = Class.SystemSetting.sys_AuthorizeMDVR_SNAPSHOT;
       checkBox_Buzzer.Enabled = Class.SystemSetting.sys_AuthorizeMDVR_BUZZER;
       checkBox_Speaker.Enabled = Class.SystemSetting.sys_AuthorizeMDVR_SPEAKER;
-      // A value of -1 leaves all eight output boxes as they are. Otherwise a box is disabled when
-      // its number is greater than the output count; for example, a count of 3 disables outputs 4
-      // to 8.
+      // A value of -1 leaves all eight output boxes as they are. Otherwise a box is enabled up to
+      // the output count and disabled when its number is greater; for example, a count of 3
+      // disables outputs 4 to 8.
       if (Class.SystemSetting.sys_MDVRoutput_number != -1)
       {
+        checkBox_AlarmOutput1.Enabled = true;
+        checkBox_AlarmOutput2.Enabled = true;
+        checkBox_AlarmOutput3.Enabled = true;
+        checkBox_AlarmOutput4.Enabled = true;
+        checkBox_AlarmOutput5.Enabled = true;
+        checkBox_AlarmOutput6.Enabled = true;
+        checkBox_AlarmOutput7.Enabled = true;
+        checkBox_AlarmOutput8.Enabled = true;
         if (Class.SystemSetting.sys_MDVRoutput_number < 1) checkBox_AlarmOutput1.Enabled = false;
         if (Class.SystemSetting.sys_MDVRoutput_number < 2) checkBox_AlarmOutput2.Enabled = false;
         if (Class.SystemSetting.sys_MDVRoutput_number < 3) checkBox_AlarmOutput3.Enabled = false;
