@@ -245,6 +245,10 @@ namespace QuareRel.Peripheral
                 {
                     GetByteArray.Add(0x08);
                 }
+                else
+                {
+                    GetByteArray.Add(0x00);
+                }
             }
             else if (cmbIOType.Text == "Output")
             {
@@ -263,6 +267,10 @@ namespace QuareRel.Peripheral
                 else if (cmbOutTrigMode.Text == WinFormHelp.BuzzerOutput)
                 {
                     GetByteArray.Add(0x08);
+                }
+                else
+                {
+                    GetByteArray.Add(0x00);
                 }
             }
             else
@@ -323,7 +331,7 @@ namespace QuareRel.Peripheral
                 cmbOutNo.Visible = true;
                 lblInTrigMode.Visible = true;
                 cmbOutTrigMode.Visible = true;
-                pnlOutput.Visible = true;
+                pnlOutput.Visible = cmbOutTrigMode.Text != WinFormHelp.BuzzerOutput;
                 // This recomputes output control state from the option bytes, so Enabled is also
                 // cleared where the PC bit is off.
                 SetControlStatus_Output();
