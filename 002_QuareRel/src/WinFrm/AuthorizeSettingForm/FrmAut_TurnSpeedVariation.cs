@@ -33,6 +33,9 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
             this.numericUpDown_HarshBrakingAlarmDurationRight.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
             this.numericUpDown_HarshBrakingAlarmValueLeft.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
             this.numericUpDown_HarshBrakingAlarmValueRight.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
+            this.numericUpDown_Turning_AlarmAngle.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
+            this.numericUpDown_Turning_DetectionTime.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
+            this.numericUpDown_Turning_AlarmSpeed.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
         }
 
         public string Caption => null;
