@@ -47,6 +47,9 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
             numericUpDown_AlarmSpeed.MouseWheel += NumericUpDown_MouseWheel;
             numericUpDown_DetectionTime.MouseWheel += NumericUpDown_MouseWheel;
             numericUpDown_OverspeedWarningOffsetValue.MouseWheel += NumericUpDown_MouseWheel;
+            numericUpDown_BuzzerAlertSpeed.MouseWheel += NumericUpDown_MouseWheel;
+            numericUpDown_BuzzerAlertDetectionTime.MouseWheel += NumericUpDown_MouseWheel;
+            numericUpDown_SpeedingThreshold.MouseWheel += NumericUpDown_MouseWheel;
         }
 
         public string Caption => null;
