@@ -20,6 +20,7 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
             numericUpDown_FatigueAlarm_DurationofAlarm.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
             numericUpDown_FatigueDrive_BreakTime.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
             numericUpDown_FatigueDrive_ContinuousTime.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
+            numericUpDown_FatigueAlarm_ContinuousDistance.MouseWheel += new MouseEventHandler(NumericUpDown_MouseWheel);
         }
 
         public string Caption => null;
