@@ -34,6 +34,12 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
             this.numericUpDown_HarshBrakingAlarmDuration.MouseWheel += this.NumericUpDown_MouseWheel;
             this.numericUpDown_HarshBrakingAlarmValue.MouseWheel += this.NumericUpDown_MouseWheel;
             this.numericUpDown_HarshBrakingAlarmValue_S.MouseWheel += this.NumericUpDown_MouseWheel;
+            this.numericUpDown_AccelerateInitialVelocity.MouseWheel += this.NumericUpDown_MouseWheel;
+            this.numericUpDown_AccelerateAlarmValue_kmhsec.MouseWheel += this.NumericUpDown_MouseWheel;
+            this.numericUpDown_AccelerateAlarmDuration_secs.MouseWheel += this.NumericUpDown_MouseWheel;
+            this.numericUpDown_HarshBrakingInitialVelocity.MouseWheel += this.NumericUpDown_MouseWheel;
+            this.numericUpDown_HarshBrakingAlarmValue_kmhsec.MouseWheel += this.NumericUpDown_MouseWheel;
+            this.numericUpDown_HarshBrakingAlarmDuration_secs.MouseWheel += this.NumericUpDown_MouseWheel;
         }
         public void SetID(EEP2ID id, byte[] data, DeviceType devicetype)
         {
@@ -51,9 +57,9 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
                         // Minimum..Maximum throws. Here that range is 90..1000; braking is
                         // -1500..-100.
                         this.numericUpDown_AccelerateAlarmValue.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 1)), this.numericUpDown_AccelerateAlarmValue);
-                        this.numericUpDown_AccelerateAlarmDuration.Value = Convert.ToDecimal(BitConverter.ToInt16(data, 3));
+                        this.numericUpDown_AccelerateAlarmDuration.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 3)), this.numericUpDown_AccelerateAlarmDuration);
                         this.numericUpDown_HarshBrakingAlarmValue.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 5)), this.numericUpDown_HarshBrakingAlarmValue);
-                        this.numericUpDown_HarshBrakingAlarmDuration.Value = Convert.ToDecimal(BitConverter.ToInt16(data, 7));
+                        this.numericUpDown_HarshBrakingAlarmDuration.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 7)), this.numericUpDown_HarshBrakingAlarmDuration);
                     }
                     else if (this.IDVer == 2)
                     {
@@ -65,9 +71,9 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
                         // are kept so that Get writes them back unchanged.
                         this.SetControlStatus();
                         this.numericUpDown_AccelerateAlarmValue.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 3)), this.numericUpDown_AccelerateAlarmValue);
-                        this.numericUpDown_AccelerateAlarmDuration.Value = Convert.ToDecimal(BitConverter.ToInt16(data, 5));
+                        this.numericUpDown_AccelerateAlarmDuration.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 5)), this.numericUpDown_AccelerateAlarmDuration);
                         this.numericUpDown_HarshBrakingAlarmValue.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 7)), this.numericUpDown_HarshBrakingAlarmValue);
-                        this.numericUpDown_HarshBrakingAlarmDuration.Value = Convert.ToDecimal(BitConverter.ToInt16(data, 9));
+                        this.numericUpDown_HarshBrakingAlarmDuration.Value = IsOverflow(Convert.ToDecimal(BitConverter.ToInt16(data, 9)), this.numericUpDown_HarshBrakingAlarmDuration);
                     }
                     else if (this.IDVer == 3)
                     {
@@ -75,12 +81,12 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
                         // acceleration, then the same three for braking.
                         this.numericUpDown_AccelerateInitialVelocity.Value = (decimal)BitConverter.ToUInt16(data, 1);
                         this.numericUpDown_AccelerateAlarmValue_kmhsec.Value = (decimal)BitConverter.ToInt16(data, 3);
-                        this.numericUpDown_AccelerateAlarmDuration_secs.Value = (decimal)data[5];
+                        this.numericUpDown_AccelerateAlarmDuration_secs.Value = IsOverflow((decimal)data[5], this.numericUpDown_AccelerateAlarmDuration_secs);
                         this.numericUpDown_HarshBrakingInitialVelocity.Value = (decimal)BitConverter.ToUInt16(data, 6);
                         // The braking rate is signed and ranges from -1000 to 0. For example, -300
                         // is stored as D4 FE.
                         this.numericUpDown_HarshBrakingAlarmValue_kmhsec.Value = (decimal)BitConverter.ToInt16(data, 8);
-                        this.numericUpDown_HarshBrakingAlarmDuration_secs.Value = (decimal)data[10];
+                        this.numericUpDown_HarshBrakingAlarmDuration_secs.Value = IsOverflow((decimal)data[10], this.numericUpDown_HarshBrakingAlarmDuration_secs);
                     }
                     break;
                 case EEP2ID.EEP2_CAR_Speed_Down:
