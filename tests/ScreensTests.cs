@@ -58,6 +58,19 @@ namespace SuiteTests
             }
         }
 
+        /// <summary>
+        /// A block of zeros (an unset device) loads, each duration coming in at its box's least value.
+        /// </summary>
+        [Fact]
+        public void TurnSpeedVariationTakesABlockOfZeros()
+        {
+            using (var f = new FrmAut_TurnSpeedVariation())
+            {
+                ((IUserControlMM)f).SetID(EEP2ID.EEP2_SYS_SHARP_SWERVED_PARAM, new byte[37], DeviceType.T1);
+                Assert.Equal(10, BitConverter.ToUInt16(f.Get(EEP2ID.EEP2_SYS_SHARP_SWERVED_PARAM), 5));
+            }
+        }
+
         public static IEnumerable<object[]> Panels => new[]
         {
             new object[] { typeof(CustomizedGeofence_V1), EEP2ID.EEP2_CUSTOM_GEOFENCE_SWITCH, Hex },
