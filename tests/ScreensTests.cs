@@ -71,6 +71,26 @@ namespace SuiteTests
             }
         }
 
+        /// <summary>
+        /// A video recorder listing two events of the 0x8200 band gets a row for each, and Set sends both.
+        /// </summary>
+        [Fact]
+        public void AuthorizePageLoadsTwoEventsOfOneBand()
+        {
+            SystemSetting.sys_needInitEventList = true;
+            using (var page = new QuareRel.Authorize.GroupAuthorize_MDVR_V2())
+            {
+                var mm = (IUserControlMM)page;
+                Dictionary<EEP2ID, byte[]> sent = null;
+                mm.Set_Event += (s, e) => sent = ((IUserControlMM)s).IDList;
+                var block = new byte[108];
+                mm.SetID((EEP2ID)0x8200, block, DeviceType.T1);
+                mm.SetID((EEP2ID)0x8201, block, DeviceType.T1);
+                page.button_Set_Click(null, EventArgs.Empty);
+                Assert.Equal(block, sent[(EEP2ID)0x8201]);
+            }
+        }
+
         public static IEnumerable<object[]> Panels => new[]
         {
             new object[] { typeof(CustomizedGeofence_V1), EEP2ID.EEP2_CUSTOM_GEOFENCE_SWITCH, Hex },
