@@ -20,7 +20,7 @@ namespace QuareRel.Class.Map
             _showLatLng = showLatLng;
             m_webBrowser = webBrowser;
             m_webBrowser.Source = new Uri(url);
-            // DocumentReady can fire more than once, and each time it adds another timer.
+            // DocumentReady can fire more than once; the timer is made on the first one only.
             m_webBrowser.DocumentReady += new DocumentReadyEventHandler(DocumentReady);
 
             m_webBrowser.Disposed += new EventHandler(m_webBrowser_Disposed);
@@ -40,7 +40,7 @@ namespace QuareRel.Class.Map
         {
             if (DocumentLoaded != null)
                 DocumentLoaded();
-            if (_showLatLng)
+            if (_showLatLng && m_TimerShowXY == null)
             {
                 m_TimerShowXY = new Timer();
                 m_TimerShowXY.Interval = 1000;
@@ -285,7 +285,7 @@ namespace QuareRel.Class.Map
             string strAlarm = "";
             if (trackinfoal != null)
             {
-                for (int i = trackinfoal.Count - 1; i > 0; i--)
+                for (int i = trackinfoal.Count - 1; i >= 0; i--)
                 {
                     if (i == trackinfoal.Count - 1)
                     {
@@ -294,7 +294,7 @@ namespace QuareRel.Class.Map
                         strgpstimearray += trackinfoal[i].GpsInfo.GPSTime.ToString("yyyy-MM-dd HH:mm:ss");
                         strDirect += trackinfoal[i].GpsInfo.Direction.ToString();
                         strSpeed += trackinfoal[i].GpsInfo.Speed.ToString("0.00");
-                        strAlarm += ClsForMap.getAlarmStringFromAlarmIDYuName(trackinfoal[i].DeviceState.Alarm);
+                        strAlarm += ClsForMap.getAlarmStringFromAlarmType(trackinfoal[i].DeviceState.Alarm);
                     }
                     else
                     {
@@ -303,7 +303,7 @@ namespace QuareRel.Class.Map
                         strgpstimearray += ("|" + trackinfoal[i].GpsInfo.GPSTime.ToString("yyyy-MM-dd HH:mm:ss"));
                         strDirect += ("|" + trackinfoal[i].GpsInfo.Direction.ToString());
                         strSpeed += ("|" + trackinfoal[i].GpsInfo.Speed.ToString("0.00"));
-                        strAlarm += ("|" + ClsForMap.getAlarmStringFromAlarmIDYuName(trackinfoal[i].DeviceState.Alarm));
+                        strAlarm += ("|" + ClsForMap.getAlarmStringFromAlarmType(trackinfoal[i].DeviceState.Alarm));
                     }
                 }
                 try
