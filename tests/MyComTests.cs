@@ -207,5 +207,19 @@ namespace SuiteTests
                 }
             });
         }
+
+        /// <summary>
+        /// One debug record decoded as the grid gets it: a door-count record (FE35, flag 1) shows its remaining
+        /// passengers from the last u16; an item that adds nothing (FE41, empty) does not end the record.
+        /// </summary>
+        [Theory]
+        [InlineData("00000000 0100 1E00 0100 00 00 00 01 FE 35 15 01 01 0100 0200 0300 0400 00 0500 0600 0700 0800 0900", 0xFE35u, "|后门下车总人数:8|剩余总人数9")]
+        [InlineData("00000000 0100 1000 0100 00 00 00 02 FE 41 00 39 05 48454C4C4F", 0x39u, "HELLO")]
+        public void DecoderShowsEachFieldOfADebugRecord(string block, uint key, string shown)
+        {
+            var records = AnalysedCCE.ClsAnalysedCCE.AnalysedCCEDataToDictionary(Hex(block));
+            Assert.True(records[0].ContainsKey(key));
+            Assert.EndsWith(shown, records[0][key]);
+        }
     }
 }
