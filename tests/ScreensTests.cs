@@ -104,6 +104,8 @@ namespace SuiteTests
             new object[] { typeof(iBeacon_V1), EEP2ID.EEP2_SYS_BLE_IBEACON, iBeaconValue() },
             new object[] { typeof(LEDControl_V1), EEP2ID.EEP2_SYS_LED_MODE, Hex },
             new object[] { typeof(ADASAlarm_V1), EEP2ID.EEP2_SYS_ADAS_ALARM_CONFIG, Hex },
+            // GPS off and WiFi off share one ID, written once as two bytes.
+            new object[] { typeof(QuareRel.Device.QuickSetting), EEP2ID.EEP2_LOCATION_OFF, new byte[] { 0x01, 0x00 } },
         };
 
         /// <summary>
