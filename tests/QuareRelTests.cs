@@ -75,6 +75,24 @@ namespace SuiteTests
             }
         }
 
+        /// <summary>
+        /// Frequent stay place: a record with no position (type 0) loaded over one with a radius
+        /// goes back as it was read, not as a position at 0,0 with the old radius.
+        /// </summary>
+        [Fact]
+        public void FrequentStayPlaceWritesBackARecordWithoutPositionLoadedOverOne()
+        {
+            // Version 1, GPS panel, no name, WiFi attribute 0, type, no points.
+            byte[] round = { 1, 1, 0, 0, 1, 0, 0x6A, 0xFB, 0x57, 0x01, 0xB1, 0x54, 0xCC, 0x06, 0xF4, 0x01, 0, 0 };
+            byte[] none = { 1, 1, 0, 0, 0, 0 };
+            using (var place = new QuareRel.FrequentStayPlace.FrequentStayPlace_V1())
+            {
+                place.Set(round);
+                place.Set(none);
+                Assert.Equal(none, place.Get());
+            }
+        }
+
         [Fact]
         public void WiFiGeofenceListsTheAccessPointsStrongestFirst()
         {
