@@ -432,7 +432,7 @@ namespace QuareRel.GeoFence
             Points.Clear();
             if (points.Contains("|"))
             {
-                string[] Record = points.Split('|');
+                string[] Record = points.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string point_tmp in Record)
                 {
                     point tempPoint = new point();
