@@ -138,10 +138,12 @@ namespace QuareRel.GeoFence
             else
             {
                 cmbShape.SelectedIndex = 1;
+                radius = 0;
             }
             // A zone read from the device keeps its shape; only Clear re-enables the choice.
             cmbShape.Enabled = false;
 
+            Points.Clear();
             for (int j = 0; j < point_num; j++)
             {
                 point tmp = new point();
