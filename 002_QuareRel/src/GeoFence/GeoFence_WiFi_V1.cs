@@ -171,11 +171,13 @@ namespace QuareRel.GeoFence
                 if (os_str != -1)
                 {
                     // The SSID runs to the end of the entry and is padded with zeros to fill the
-                    // 64-byte field.
+                    // 64-byte field; one longer than 32 characters is cut to the first 32.
                     string str_ssid = full.Substring(os_str + 5);
                     ssid = Encoding.Unicode.GetBytes(str_ssid).ToList();
                     while (ssid.Count < 64)
                         ssid.Add(0x00);
+                    if (ssid.Count > 64)
+                        ssid = ssid.GetRange(0, 64);
                     data.AddRange(ssid);
                 }
                 else
