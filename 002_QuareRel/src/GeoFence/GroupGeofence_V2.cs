@@ -437,6 +437,8 @@ namespace QuareRel.GeoFence
         private void Button_SetCurrent_Click(object sender, EventArgs e)
         {
             IDList = new Dictionary<EEP2ID, byte[]>();
+            if (tabControl_Geofence_V2.SelectedTab == null)
+                return;
             FlowLayoutPanel flowLayoutPanel1 = tabControl_Geofence_V2.SelectedTab.Controls["flowLayoutPanel_GeoFence" + (tabControl_Geofence_V2.SelectedIndex + 1)] as FlowLayoutPanel;
             // An empty page has nothing to compare, so no write is raised.
             if (flowLayoutPanel1.Controls.Count == 0)
