@@ -260,11 +260,11 @@ namespace QuareRel.WinFrm
             geofencePoints.Clear();
             Circular_Data = new GeoFence.CustomizedGeofence_V1.Circular();
             // Text from the map with any "|" is read as a polygon, and anything else as
-            // "lat,lng,radius". Every "|"-separated item must hold two comma-separated numbers, so
-            // an empty item, such as the one after a trailing "|", makes decimal.Parse throw.
+            // "lat,lng,radius". Every "|"-separated item must hold two comma-separated numbers;
+            // empty items, such as the one after a trailing "|", are skipped.
             if (points.Contains("|"))
             {
-                string[] array = points.Split('|');
+                string[] array = points.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string item in array)
                 {
                     GeoFence.CustomizedGeofence_V1.GeofencePoint one = new GeoFence.CustomizedGeofence_V1.GeofencePoint();
