@@ -185,5 +185,23 @@ namespace SuiteTests
                 Assert.Equal(new byte[] { 0x04 }, asked.Last());
             }
         }
+
+        /// <summary>
+        /// The 256-fence header counts fences, eight to a tab: 20 fences give three tabs, and
+        /// fence 17 lands on the third.
+        /// </summary>
+        [Fact]
+        public void GroupGeofenceGivesEveryCountedFenceATab()
+        {
+            using (var group = new GroupGeofence_V2())
+            {
+                group.SetID(EEP2ID.EEP2_CUSTOM_MM_SET_256FENCE, new byte[] { 0x00, 0x01, 20, 0, 0, 0 }, DeviceType.T1);
+                group.SetID((EEP2ID)(12672 + 16), new byte[0], DeviceType.T1);
+                var tabs = (System.Windows.Forms.TabControl)typeof(GroupGeofence_V2)
+                    .GetField("tabControl_Geofence_V2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(group);
+                Assert.Equal(3, tabs.TabPages.Count);
+                Assert.Single(tabs.TabPages[2].Controls[0].Controls);
+            }
+        }
     }
 }
