@@ -203,5 +203,23 @@ namespace SuiteTests
                 Assert.Single(tabs.TabPages[2].Controls[0].Controls);
             }
         }
+
+        /// <summary>
+        /// A zone read from the device and then deleted is written back with no name and no points.
+        /// </summary>
+        [Fact]
+        public void DeletedGeofenceIsWrittenWithoutItsOldPoints()
+        {
+            using (var zone = new Geofence_V2())
+            {
+                var circle = new List<byte> { 0x00, 0x00, 0x00, 0x08, 0x04 };
+                circle.AddRange(Encoding.ASCII.GetBytes("Home"));
+                circle.Add(0x01);
+                circle.AddRange(BitConverter.GetBytes(25033964).Concat(BitConverter.GetBytes(121565432)).Concat(BitConverter.GetBytes(500)));
+                zone.Set(circle.ToArray());
+                zone.Clear();
+                Assert.Equal(new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 }, zone.Get());
+            }
+        }
     }
 }
