@@ -153,8 +153,10 @@ namespace QuareRel.OBD
             //补0
             TextBox tb = sender as TextBox;
             string id = tb.Text.Trim();
-            // Pads the ID to 8 hex digits, e.g. "7df" becomes "000007DF".
-            id = id.PadLeft(8, '0').ToUpper();
+            // Pads the ID to 8 hex digits, e.g. "7df" becomes "000007DF". A blank box stays
+            // blank, so Get writes the FFFFFFFF marker rather than ID 0.
+            if (id.Length > 0)
+                id = id.PadLeft(8, '0').ToUpper();
             tb.Text = id;
 
         }
