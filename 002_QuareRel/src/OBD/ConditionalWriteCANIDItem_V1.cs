@@ -54,7 +54,7 @@ namespace QuareRel.OBD
             //條件值長度
             numericUpDown_ConditionalWriteCANIDItem_ValueLength.Value = data[4];
             //條件值
-            maskedTextBox_ConditionalWriteCANIDItem_Value.Text = BitConverter.ToString(data, 5, 8);
+            maskedTextBox_ConditionalWriteCANIDItem_Value.Text = BitConverter.ToString(data, 5, 8).Replace("-", ":");
 
             // The block layout is 33 bytes: ID 0-3, length 4, value 5-12, conditional ID 13-16,
             // mask 17-24, check value 25-32. A shorter array throws here or in the reads below.
@@ -63,9 +63,9 @@ namespace QuareRel.OBD
             if (canid != "FFFFFFFF")
                 textBox_ConditionalWriteCANIDItem_ConditionalCANID.Text = canid;
             //檢查值遮罩
-            maskedTextBox_ConditionalWriteCANIDItem_CheckMask.Text = BitConverter.ToString(data, 17, 8);
+            maskedTextBox_ConditionalWriteCANIDItem_CheckMask.Text = BitConverter.ToString(data, 17, 8).Replace("-", ":");
             //檢查值
-            maskedTextBox_ConditionalWriteCANIDItem_CheckValue.Text = BitConverter.ToString(data, 25, 8);
+            maskedTextBox_ConditionalWriteCANIDItem_CheckValue.Text = BitConverter.ToString(data, 25, 8).Replace("-", ":");
         }
 
         /// <summary>
@@ -249,8 +249,9 @@ namespace QuareRel.OBD
             TextBox textBox = sender as TextBox;
             string str = textBox.Text.Trim();
             // Padding to 8 digits on Leave lets a short ID such as "7DF" become "000007DF" so Get
-            // can read 4 bytes from it.
-            str = str.PadLeft(8, '0').ToUpper();
+            // can read 4 bytes from it. A blank box stays blank, so Get writes the FFFFFFFF marker.
+            if (str.Length > 0)
+                str = str.PadLeft(8, '0').ToUpper();
             textBox.Text = str;
         }
 
