@@ -106,7 +106,27 @@ namespace SuiteTests
             new object[] { typeof(ADASAlarm_V1), EEP2ID.EEP2_SYS_ADAS_ALARM_CONFIG, Hex },
             // GPS off and WiFi off share one ID, written once as two bytes.
             new object[] { typeof(QuareRel.Device.QuickSetting), EEP2ID.EEP2_LOCATION_OFF, new byte[] { 0x01, 0x00 } },
+            // A stored security mode the support mask leaves out of the list is sent back as read.
+            new object[] { typeof(AP_V1), EEP2ID.EEP2_MDVR_PARA_AP_CONFIG, APValue() },
+            // A smart-mode interval above 65535 still loads.
+            new object[] { typeof(WorkMode_V1), EEP2ID.EEP2_SYS_INTELLIGENT_MODE_TIME_TRACK, new byte[] { 0x01, 0x70, 0x11, 0x01, 0x00 } },
         };
+
+        /// <summary>
+        /// The 196-byte hotspot block: supported modes Disable, WPA-PSK and WPA2-PSK, stored mode 2
+        /// (SHAREWEP), TKIP, 2.4G and an 8-character key.
+        /// </summary>
+        static byte[] APValue()
+        {
+            var v = new byte[196];
+            v[1] = 0x3F;
+            v[2] = 0xA1;
+            v[4] = 0x02;
+            v[5] = 0x01;
+            Encoding.ASCII.GetBytes("12345678").CopyTo(v, 162);
+            v[194] = 0x01;
+            return v;
+        }
 
         /// <summary>
         /// Two bytes before one 23-byte row: report flag, name padded to 16 bytes, MAC.
