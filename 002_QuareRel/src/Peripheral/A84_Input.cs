@@ -95,11 +95,11 @@ namespace QuareRel.Peripheral
             bool pc_set = Convert.ToBoolean(PC_Option & 0x01);
             bool rom_set = Convert.ToBoolean(ROM_Option & 0x01);
             SetStatus(pc_set, rom_set, numericUpDown_ChannalNumber);
-            label_ChannalNumber.Visible = numericUpDown_ChannalNumber.Visible;
+            label_ChannalNumber.Visible = rom_set;
             pc_set = Convert.ToBoolean((PC_Option >> 1) & 0x01);
             rom_set = Convert.ToBoolean((ROM_Option >> 1) & 0x01);
             SetStatus(pc_set, rom_set, comboBox_TriggerMode);
-            label_TriggerMode.Visible = comboBox_TriggerMode.Visible;
+            label_TriggerMode.Visible = rom_set;
         }
         private void SetStatus(bool pc, bool rom, Control c)
         {
