@@ -386,7 +386,7 @@ namespace QuareRel.Peripheral
                 // This label is shared by the input and output trigger-mode combos.
                 lblInTrigMode.Visible = true;
                 cmbOutTrigMode.Visible = true;
-                pnlOutput.Visible = true;
+                pnlOutput.Visible = cmbOutTrigMode.Text != WinFormHelp.BuzzerOutput;
                 SetControlStatus_Output();
                 if (cmbOutTrigMode.SelectedIndex < 0 && cmbOutTrigMode.Items.Count > 0)
                 {
