@@ -126,6 +126,22 @@ namespace SuiteTests
             Encoding.ASCII.GetBytes("12345678").CopyTo(v, 162);
             v[194] = 0x01;
             return v;
+            new object[] { typeof(GroupIO_V2), EEP2ID.EEP2_SYS_IO_CONFIG_AND_NAME, InputWithNoTriggerMode() },
+        };
+
+        /// <summary>
+        /// Version, one port, then its 26-byte record and 20-byte name: an input whose device
+        /// lists no trigger mode, so the mode byte at offset 6 stays 0.
+        /// </summary>
+        static byte[] InputWithNoTriggerMode()
+        {
+            var v = new List<byte> { 0x01, 0x01, 0x01, 0x01 };
+            v.AddRange(new byte[7]);
+            v.Add(0x01);
+            v.AddRange(new byte[16]);
+            v.AddRange(Encoding.ASCII.GetBytes("IN1"));
+            v.AddRange(new byte[17]);
+            return v.ToArray();
         }
 
         /// <summary>
