@@ -182,6 +182,22 @@ namespace SuiteTests
                 p.SetID(EEP2ID.EEP2_SYS_ADAS_DMS_SYS_CONFIG, new byte[] { 0x01, 0x03, 0x00, 0x00 }, DeviceType.T1);
                 Assert.Equal(1, ((System.Windows.Forms.NumericUpDown)typeof(ADASDMSAlarmSound_V1).GetField("numericUpDown_ADASDMSConfiguration_SystemAlertVolume",
                     BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p)).Value);
+        /// A table that fits the first block still sends the second block, empty, so the device
+        /// drops the rules it held there.
+        /// </summary>
+        [Fact]
+        public void LimiterWriteClearsTheSecondBlock()
+        {
+            using (var panel = new Limiter_V1())
+            {
+                var sent = new List<KeyValuePair<EEP2ID, byte[]>>();
+                panel.Set_Event += (s, e) => sent.AddRange(panel.IDList);
+                byte[] rule = { 0x01, 0x01, 8, 0, 0, 18, 0, 0, 9, 0, 0, 17, 0, 0, 80, 10, 90, 5, 5, 120 };
+                panel.SetID(EEP2ID.EEP2_SPEED_LIMITER1, rule, DeviceType.T1);
+                panel.button_Set_Click(null, EventArgs.Empty);
+                Assert.Equal(new[] { EEP2ID.EEP2_SPEED_LIMITER1, EEP2ID.EEP2_SPEED_LIMITER2 }, sent.Select(p => p.Key).ToArray());
+                Assert.Equal(rule, sent[0].Value);
+                Assert.Equal(new byte[] { 0x00 }, sent[1].Value);
             }
         }
 
