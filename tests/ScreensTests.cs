@@ -110,6 +110,7 @@ namespace SuiteTests
             new object[] { typeof(AP_V1), EEP2ID.EEP2_MDVR_PARA_AP_CONFIG, APValue() },
             // A smart-mode interval above 65535 still loads.
             new object[] { typeof(WorkMode_V1), EEP2ID.EEP2_SYS_INTELLIGENT_MODE_TIME_TRACK, new byte[] { 0x01, 0x70, 0x11, 0x01, 0x00 } },
+            new object[] { typeof(GroupCamera_V1), EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH1, CameraValue() },
         };
 
         /// <summary>
@@ -154,6 +155,21 @@ namespace SuiteTests
             v.AddRange(new byte[12]);
             v.AddRange(new byte[] { 0x11, 0x22, 0x33, 0xAA, 0xBB, 0xCC });
             return v.ToArray();
+        }
+
+        /// <summary>
+        /// One 103-byte camera block: IP camera at 192.168.1.10:554, second bit rate and the
+        /// polling connection mode, each value byte with all its flag bits set.
+        /// </summary>
+        static byte[] CameraValue()
+        {
+            var v = new byte[103];
+            v[0] = 1; v[1] = 0x03; v[2] = 0xF9;
+            Encoding.UTF8.GetBytes("Cam1").CopyTo(v, 3);
+            new byte[] { 192, 168, 1, 10, 0x2A, 0x02 }.CopyTo(v, 35);
+            v[90] = 0x07; v[91] = 0xFA; v[92] = 0x01; v[93] = 0xF8;
+            v[94] = 0x03; v[95] = 0xF9; v[96] = 0xC5; v[97] = 0x03; v[98] = 0xF9; v[99] = 10;
+            return v;
         }
 
         [Theory]
