@@ -93,6 +93,24 @@ namespace SuiteTests
             }
         }
 
+        /// <summary>
+        /// TPMS: with no Option.xml beside the program, switching the unit after the alarm limits
+        /// were read converts them (8 bar is 116 PSI).
+        /// </summary>
+        [Fact]
+        public void TirePressSwitchesToPsiWithoutAnOptionFile()
+        {
+            using (var page = new QuareRel.TirePress.TirePress_V1())
+            {
+                page.SetID(QuareRel.EEP2ID.EEP2_SYS_TPMS_ALARM_PARA, new byte[] { 80, 60, 80, 60, 80, 60, 80, 60, 80, 60, 130 }, QuareRel.DeviceType.T1);
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var unit = (ComboBox)typeof(QuareRel.TirePress.TirePress_V1).GetField("comboBox_PressureUnit", flags).GetValue(page);
+                unit.SelectedIndex = unit.FindString("PSI");
+                var high = (NumericUpDown)typeof(QuareRel.TirePress.TirePress_V1).GetField("numericUpDown_Axle1HighPressure", flags).GetValue(page);
+                Assert.Equal(116M, high.Value);
+            }
+        }
+
         [Fact]
         public void WiFiGeofenceListsTheAccessPointsStrongestFirst()
         {

@@ -110,6 +110,7 @@ namespace SuiteTests
             new object[] { typeof(AP_V1), EEP2ID.EEP2_MDVR_PARA_AP_CONFIG, APValue() },
             // A smart-mode interval above 65535 still loads.
             new object[] { typeof(WorkMode_V1), EEP2ID.EEP2_SYS_INTELLIGENT_MODE_TIME_TRACK, new byte[] { 0x01, 0x70, 0x11, 0x01, 0x00 } },
+            new object[] { typeof(GroupIO_V2), EEP2ID.EEP2_SYS_IO_CONFIG_AND_NAME, InputWithNoTriggerMode() },
             new object[] { typeof(GroupCamera_V1), EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH1, CameraValue() },
         };
 
@@ -127,8 +128,7 @@ namespace SuiteTests
             Encoding.ASCII.GetBytes("12345678").CopyTo(v, 162);
             v[194] = 0x01;
             return v;
-            new object[] { typeof(GroupIO_V2), EEP2ID.EEP2_SYS_IO_CONFIG_AND_NAME, InputWithNoTriggerMode() },
-        };
+        }
 
         /// <summary>
         /// Version, one port, then its 26-byte record and 20-byte name: an input whose device
@@ -198,6 +198,10 @@ namespace SuiteTests
                 p.SetID(EEP2ID.EEP2_SYS_ADAS_DMS_SYS_CONFIG, new byte[] { 0x01, 0x03, 0x00, 0x00 }, DeviceType.T1);
                 Assert.Equal(1, ((System.Windows.Forms.NumericUpDown)typeof(ADASDMSAlarmSound_V1).GetField("numericUpDown_ADASDMSConfiguration_SystemAlertVolume",
                     BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p)).Value);
+            }
+        }
+
+        /// <summary>
         /// A table that fits the first block still sends the second block, empty, so the device
         /// drops the rules it held there.
         /// </summary>
