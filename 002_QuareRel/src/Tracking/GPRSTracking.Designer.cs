@@ -707,11 +707,7 @@ namespace QuareRel.Tracking
             // numericUpDown_GPRSInterval_SmartMode
             // 
             resources.ApplyResources(this.numericUpDown_GPRSInterval_SmartMode, "numericUpDown_GPRSInterval_SmartMode");
-            this.numericUpDown_GPRSInterval_SmartMode.Maximum = new decimal(new int[] {
-            65535,
-            0,
-            0,
-            0});
+            this.numericUpDown_GPRSInterval_SmartMode.Maximum = uint.MaxValue;
             this.numericUpDown_GPRSInterval_SmartMode.Name = "numericUpDown_GPRSInterval_SmartMode";
             this.toolTip_GPRSTracking.SetToolTip(this.numericUpDown_GPRSInterval_SmartMode, resources.GetString("numericUpDown_GPRSInterval_SmartMode.ToolTip"));
             // 

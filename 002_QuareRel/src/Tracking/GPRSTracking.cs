@@ -468,7 +468,7 @@ namespace QuareRel.Tracking
                     numericUpDown_GPRSInterval_SmartMode.Visible = true;
                     numericUpDown_GPRSInterval_SmartMode.Tag = id;
 
-                    // The control's Maximum is 65535, so a stored value above that throws here.
+                    // The control's Maximum is the largest 32-bit value, so any stored value fits.
                     numericUpDown_GPRSInterval_SmartMode.Value = BitConverter.ToUInt32(data, 1);
                     break;
                 #endregion
