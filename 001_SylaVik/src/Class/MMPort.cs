@@ -206,8 +206,8 @@ namespace SylaVik.Class
                 }
 
                 Crc16Ccitt crc = new Crc16Ccitt();
-                byte[] crc2 = crc.ComputeChecksumBytes(list.ToArray());
-                list.AddRange(crc2);
+                byte[] crcBytes = crc.ComputeChecksumBytes(list.ToArray());
+                list.AddRange(crcBytes);
 
                 try
                 {
@@ -237,26 +237,26 @@ namespace SylaVik.Class
                                 int index = bytesIndexOf(byteList.ToArray(), commandHead[0], commandHead[1]);
                                 if (index >= 0)
                                 {
-                                    byte[] data2 = byteList.ToArray().Skip(index).ToArray();
+                                    byte[] fromHead = byteList.ToArray().Skip(index).ToArray();
                                     // Seven bytes are the shortest reply: head, length, cmd and
                                     // CRC. The incoming CRC is not checked.
-                                    if (data2.Length >= 7)
+                                    if (fromHead.Length >= 7)
                                     {
-                                        Debug.WriteLine("Receive:" + BitConverter.ToString(data2).Replace("-", " "));
+                                        Debug.WriteLine("Receive:" + BitConverter.ToString(fromHead).Replace("-", " "));
                                         // The reply length counts the cmd byte plus the payload,
                                         // so the whole frame is count + 6 bytes and the payload is
                                         // count - 1 bytes. A count of 0 makes the payload size -1,
                                         // which throws and returns null.
-                                        int count = (data2[2] << 8) + data2[3];
-                                        if (data2.Length >= count + 6)
+                                        int count = (fromHead[2] << 8) + fromHead[3];
+                                        if (fromHead.Length >= count + 6)
                                         {
-                                            byte[] data3 = new byte[count + 6];
-                                            Array.Copy(data2, data3, count + 6);
-                                            byte[] data4 = new byte[count - 1];
-                                            if (data3[4] == (byte)cmd)
+                                            byte[] frame = new byte[count + 6];
+                                            Array.Copy(fromHead, frame, count + 6);
+                                            byte[] payload = new byte[count - 1];
+                                            if (frame[4] == (byte)cmd)
                                             {
-                                                Array.Copy(data3, 5, data4, 0, count - 1);
-                                                return data4;
+                                                Array.Copy(frame, 5, payload, 0, count - 1);
+                                                return payload;
                                             }
                                             else byteList = new List<byte>();
                                         }
