@@ -32,24 +32,24 @@ namespace SylaVik.Class
         {
             ushort inputData = 0xffff;
             this.initialValue = inputData;
-            ushort temp, a;
+            ushort crc, shiftedIndex;
             for (int i = 0; i < this.table.Length; ++i)
             {
-                temp = 0;
-                a = (ushort)(i << 8);
+                crc = 0;
+                shiftedIndex = (ushort)(i << 8);
                 for (int j = 0; j < 8; ++j)
                 {
-                    if (((temp ^ a) & 0x8000) != 0)
+                    if (((crc ^ shiftedIndex) & 0x8000) != 0)
                     {
-                        temp = (ushort)((temp << 1) ^ poly);
+                        crc = (ushort)((crc << 1) ^ poly);
                     }
                     else
                     {
-                        temp <<= 1;
+                        crc <<= 1;
                     }
-                    a <<= 1;
+                    shiftedIndex <<= 1;
                 }
-                this.table[i] = temp;
+                this.table[i] = crc;
             }
         }
 
