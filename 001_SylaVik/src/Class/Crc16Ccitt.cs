@@ -30,8 +30,7 @@ namespace SylaVik.Class
 
         public Crc16Ccitt()
         {
-            ushort inputData = 0xffff;
-            this.initialValue = inputData;
+            this.initialValue = 0xffff;
             ushort crc, shiftedIndex;
             for (int i = 0; i < this.table.Length; ++i)
             {

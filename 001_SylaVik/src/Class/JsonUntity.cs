@@ -15,8 +15,7 @@ namespace SylaVik.Class
             // DeserializeStringToDictionary turns that empty string back into an empty dictionary.
             if (dict.Count == 0)
                 return "";
-            string str = JsonConvert.SerializeObject(dict);
-            return str;
+            return JsonConvert.SerializeObject(dict);
         }
 
         /// <summary>
@@ -27,8 +26,7 @@ namespace SylaVik.Class
         {
             if (string.IsNullOrEmpty(jsonStr))
                 return new Dictionary<TKey, TValue>();
-            Dictionary<TKey, TValue> dict = JsonConvert.DeserializeObject<Dictionary<TKey, TValue>>(jsonStr);
-            return dict;
+            return JsonConvert.DeserializeObject<Dictionary<TKey, TValue>>(jsonStr);
         }
     }
 
