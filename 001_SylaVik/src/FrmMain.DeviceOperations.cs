@@ -637,7 +637,7 @@ namespace SylaVik
                                 // Tag 0x4025 selects the standard authorize controls and 0x4825
                                 // the alarm-output ones. Each Tag must be an EEP2ID, or the cast
                                 // fails.
-                                if ((int)(EEP2ID)ctr3.Tag == 0x4025)
+                                if ((EEP2ID)ctr3.Tag == EEP2ID.EEP2_SYSTEM_EVENT_RFID)
                                 {
                                     // Names are matched with Contains in the order listed, and
                                     // only the first matching control is updated.
@@ -672,7 +672,7 @@ namespace SylaVik
                                         return;
                                     }
                                 }
-                                else if ((int)(EEP2ID)ctr3.Tag == 0x4825)
+                                else if ((EEP2ID)ctr3.Tag == EEP2ID.EEP2_MDVR_EVENT_RFID)
                                 {
                                     // Authorize_V5 and Authorize_V7 belong to the 0x4825 group and
                                     // expose AlarmOutput1 rather than Output1.
@@ -745,7 +745,7 @@ namespace SylaVik
                                 // never carries over to the next.
                                 byte[] Getdata = new byte[0];
                                 EEP2ID key = EEP2ID.ZALROTRO_EEP2_ID_none;
-                                if ((int)(EEP2ID)ctr3.Tag == 0x4025)
+                                if ((EEP2ID)ctr3.Tag == EEP2ID.EEP2_SYSTEM_EVENT_RFID)
                                 {
                                     if (ctr3.Name.Contains("Authorize_V1"))
                                     {
@@ -778,7 +778,7 @@ namespace SylaVik
                                         Getdata = (ctr3 as Authorize_V8).Get();
                                     }
                                 }
-                                else if ((int)(EEP2ID)ctr3.Tag == 0x4825)
+                                else if ((EEP2ID)ctr3.Tag == EEP2ID.EEP2_MDVR_EVENT_RFID)
                                 {
                                     if (ctr3.Name.Contains("Authorize_MDVR_V1"))
                                     {

@@ -38,7 +38,7 @@ namespace SylaVik
                 // Polygonal geofence IDs 0x3180-0x31FF are dropped entirely unless that feature is
                 // already enabled or the table also reports GeofenceReport, which turns it on
                 // further down.
-                if (eep2id.ID >= 0x3180 && eep2id.ID <= 0x31FF && !CustomerSetting.ShowPolygonalGeofence && !hasGeofenceReport) continue;
+                if (eep2id.ID >= (int)EEP2ID.EEP2_POLYGON_FENCE_001 && eep2id.ID <= (int)EEP2ID.EEP2_POLYGON_FENCE_128 && !CustomerSetting.ShowPolygonalGeofence && !hasGeofenceReport) continue;
                 var idlen = data[i + 2];
                 // Keeps only the low 4 bits of the length's high byte and puts ReadTableNo in the
                 // upper 4 bits. For example, with idlen 0x01 and ReadTableNo 2 the byte becomes
@@ -52,7 +52,7 @@ namespace SylaVik
                 // An entry with zero length is kept only if it is a polygonal geofence,
                 // VideoUploadParam or in 0x3400-0x34FF. The GET_ALLID entry itself is never
                 // requested.
-                if (eep2id.ID != (int)EEP2ID.EEP2_ID_GET_ALLID && ((eep2id.ID >= 0x3180 && eep2id.ID <= 0x31FF) || eep2id.ID == (int)EEP2ID.EEP2_ID_VideoUploadParam || (eep2id.ID >= 0x3400 && eep2id.ID < 0x3500) || eep2id.Len != 0))
+                if (eep2id.ID != (int)EEP2ID.EEP2_ID_GET_ALLID && ((eep2id.ID >= (int)EEP2ID.EEP2_POLYGON_FENCE_001 && eep2id.ID <= (int)EEP2ID.EEP2_POLYGON_FENCE_128) || eep2id.ID == (int)EEP2ID.EEP2_ID_VideoUploadParam || (eep2id.ID >= 0x3400 && eep2id.ID < 0x3500) || eep2id.Len != 0))
                 {
                     EEP2List.Add(eep2id);
                 }
@@ -104,9 +104,9 @@ namespace SylaVik
                 RemoveUserControl();
                 ControlList = new UserControlList();
             }
-            if (FindEEPIDRange(EEP2List, 0xC200, 0xC21F))
+            if (FindEEPIDRange(EEP2List, (ushort)EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH1, (ushort)EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH32))
             {
-                var temp = EEP2List.Where(c => c.ID >= 0xC200 && c.ID <= 0xC21F).ToList();
+                var temp = EEP2List.Where(c => c.ID >= (int)EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH1 && c.ID <= (int)EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH32).ToList();
                 foreach (ClsEEP2ID item in temp) EEP2List.Remove(item);
                 // Camera channel IDs go right after the first entry. DisposeData records each
                 // channel's camera type before the pages that may depend on it are built.
@@ -295,7 +295,7 @@ namespace SylaVik
                 i += 2;
                 eep2id.Data = DataProcessing.subBytes(data, i, eep2id.Len);
                 i = i + eep2id.Len;
-                if (eep2id.ID >= 0xC200 && eep2id.ID <= 0xC21F)
+                if (eep2id.ID >= (int)EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH1 && eep2id.ID <= (int)EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH32)
                 {
                     // Maps 0xC200 to channel 1 through 0xC21F to channel 32. The camera type is
                     // the low 3 bits of data byte 2, so a record with fewer than 3 data bytes
