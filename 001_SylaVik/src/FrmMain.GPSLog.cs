@@ -73,10 +73,10 @@ namespace SylaVik
             #region FENCE
             // The GeoFence panel is resized only when its first child is CustomizedGeofence_V1,
             // and then only its width changes. Any other GeoFence child is left alone.
-            if (_sendr.Name == "flowLayoutPanel_GeoFence" && (_sendr.Controls[0] as Control).Name != "CustomizedGeofence_V1")
+            if (_sendr.Name == "flowLayoutPanel_GeoFence" && _sendr.Controls[0].Name != "CustomizedGeofence_V1")
                 return;
 
-            if (_sendr.Name == "flowLayoutPanel_GeoFence" && (_sendr.Controls[0] as Control).Name == "CustomizedGeofence_V1")
+            if (_sendr.Name == "flowLayoutPanel_GeoFence" && _sendr.Controls[0].Name == "CustomizedGeofence_V1")
             {
                 if (_sendr.Controls.Count != 0)
                 {

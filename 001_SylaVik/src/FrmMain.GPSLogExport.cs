@@ -585,8 +585,8 @@ namespace SylaVik
 
                     // Coordinates are stored as millionths of a degree. For example, 113953260
                     // becomes 113.953260.
-                    double longti = ((double)((double)lng / (double)1000000.0));
-                    double lati = ((double)((double)lat / (double)1000000.0));
+                    double longti = lng / 1000000.0;
+                    double lati = lat / 1000000.0;
 
                     UInt16 speed = BitConverter.ToUInt16(data, 12);
                     UInt16 direction = BitConverter.ToUInt16(data, 14);
@@ -629,7 +629,7 @@ namespace SylaVik
                     // Direction is read unsigned and stored as Int16. Values up to 32767 are
                     // unchanged.
                     ret.GpsInfo.Direction = (Int16)direction;
-                    ret.DeviceState.Alarm = (uint)reportID;
+                    ret.DeviceState.Alarm = reportID;
                     ret.DeviceState.Voltage1 = voltage1;
                     // The diagnostics block only exists in 64-byte records. For shorter records
                     // OBDInfo is left as the ClsLocationInfo constructor set it.

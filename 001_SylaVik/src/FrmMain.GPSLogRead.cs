@@ -62,7 +62,7 @@ namespace SylaVik
             {
                 // The loop runs once, drawing a white copy one pixel left and down as a shadow
                 // before the text itself.
-                graphics.DrawString(s, font, new SolidBrush(Color.White), (float)(x - i), (float)(y + i));
+                graphics.DrawString(s, font, new SolidBrush(Color.White), x - i, y + i);
             }
             graphics.DrawString(s, font, this._brush, x, y);
             graphics.Flush();

@@ -122,7 +122,7 @@ namespace SylaVik
                 // assumed to leave room for framing. When an ID would overflow the cap, the
                 // current batch is closed and that ID starts the next batch. An ID larger than the
                 // cap on its own still gets a batch by itself.
-                size += ((int)item.Len & 0xFFF) + 4;
+                size += (item.Len & 0xFFF) + 4;
                 if (size > Program.GetPackSize - 7)
                 {
                     // The guard stops an empty batch being added when the very first ID already
@@ -132,7 +132,7 @@ namespace SylaVik
                         SendList.Add(SendBytes.ToArray());
                         SendBytes.Clear();
                     }
-                    size = ((int)item.Len & 0xFFF) + 4;
+                    size = (item.Len & 0xFFF) + 4;
                 }
                 // IDs and lengths are written big-endian, matching how they were read.
                 SendBytes.AddRange(BitConverter.GetBytes(item.ID).Reverse());
