@@ -976,8 +976,8 @@ namespace SylaVik
             // caller must start it at false.
             if (control.Controls.Count > 0)
             {
-                foreach (Control a in control.Controls)
-                    HaveFocus(a, ref flag);
+                foreach (Control child in control.Controls)
+                    HaveFocus(child, ref flag);
             }
             else
             {

@@ -509,9 +509,9 @@ namespace SylaVik
                 if (i != -1)
                 {
                     List<byte> listdata = data.ToList();
-                    byte[] bufffff = DataProcessing.subBytes(data, i, (data[i + 2] << 8) + data[i + 3] + 4);
+                    byte[] block = DataProcessing.subBytes(data, i, (data[i + 2] << 8) + data[i + 3] + 4);
                     listdata.RemoveRange(i, (data[i + 2] << 8) + data[i + 3] + 4);
-                    listdata.InsertRange(0, bufffff);
+                    listdata.InsertRange(0, block);
                     data = listdata.ToArray();
                 }
                 this.DisposeData(data);

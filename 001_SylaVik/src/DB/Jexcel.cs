@@ -90,11 +90,11 @@ namespace SylaVik.DB
                 // A transaction is opened before the first row so the check at row 0 always finds
                 // one to commit.
                 cmd.Transaction = conn.BeginTransaction();
-                for (int cou = 0; cou < dt.Rows.Count; cou++)
+                for (int row = 0; row < dt.Rows.Count; row++)
                 {
                     // Every 100 rows the open transaction is committed and a new one is started.
                     // At row 0 this commits an empty transaction.
-                    if (cou % 100 == 0)
+                    if (row % 100 == 0)
                     {
                         if (cmd.Transaction != null)
                         {
@@ -103,11 +103,11 @@ namespace SylaVik.DB
                             cmd.Transaction = conn.BeginTransaction();
                         }
                     }
-                    for (int cl = 0; cl < oleDbParameterCollection.Count; cl++)
+                    for (int column = 0; column < oleDbParameterCollection.Count; column++)
                     {
                         // Parameters are filled by position, so column order in dt must match the
                         // order of the INSERT columns.
-                        oleDbParameterCollection[cl].Value = dt.Rows[cou][cl];
+                        oleDbParameterCollection[column].Value = dt.Rows[row][column];
                     }
                     cmd.ExecuteNonQuery();
                 }
