@@ -1,6 +1,6 @@
 // Stand-in for the NuGet package PInvokeSerialPort (a kernel32 serial port), which no registry here
 // serves and whose kernel32 calls cannot run under Mono. It holds only the members that
-// 004_MyCom/src/MyCom/ClsPort.cs calls and does the work over System.IO.Ports.SerialPort. A reader
+// 004_MyCom/src/MyCom/ClsPInvokePort.cs calls and does the work over System.IO.Ports.SerialPort. A reader
 // thread polls BytesToRead (SerialPort.DataReceived never fires under Mono) and raises DataReceived
 // once per received byte.
 using System;
