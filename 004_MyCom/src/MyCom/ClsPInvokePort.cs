@@ -287,8 +287,8 @@ namespace MyCom
                     // The length is big-endian and counts the command byte plus data, so a whole
                     // frame is datalength + 6 bytes. Example: 00 04 means command plus 3 data
                     // bytes, 10 bytes in all.
-                    int datalength = ((int)ByteBuff[index + 2] << 8) +
-                        ((int)ByteBuff[index + 3]);
+                    int datalength = (ByteBuff[index + 2] << 8) +
+                        ByteBuff[index + 3];
 
 
                     if ((ByteBuff.Length - index) >= (datalength + 6))
