@@ -344,7 +344,6 @@ namespace MyCom
                 if (byteList.Count > 0)
                 {
 
-                    ByteBuff = new byte[byteList.Count];
                     ByteBuff = byteList.ToArray();
                 }
                 else
