@@ -40,8 +40,7 @@ namespace MyCom
 
         public Crc16Ccitt()          
         {             
-            ushort init = 0xffff;             
-            initialValue = init;  
+            initialValue = 0xffff;  
             for (int i = 0; i < table.Length; ++i)             
             {                 
                 ushort temp, a;                 
