@@ -43,22 +43,22 @@ namespace MyCom
             initialValue = 0xffff;  
             for (int i = 0; i < table.Length; ++i)             
             {                 
-                ushort temp, a;                 
-                temp = 0;                 
-                a = (ushort)(i << 8);                 
+                ushort crc, shiftedIndex;                 
+                crc = 0;                 
+                shiftedIndex = (ushort)(i << 8);                 
                 for (int j = 0; j < 8; ++j)                 
                 {                     
-                    if (((temp ^ a) & 0x8000) != 0)                     
+                    if (((crc ^ shiftedIndex) & 0x8000) != 0)                     
                     {                        
-                         temp = (ushort)((temp << 1) ^ poly);                     
+                         crc = (ushort)((crc << 1) ^ poly);                     
                     }                     
                     else                     
                     {                         
-                         temp <<= 1;                     
+                         crc <<= 1;                     
                     }                     
-                    a <<= 1;                 
+                    shiftedIndex <<= 1;                 
                 }                 
-                table[i] = temp;             
+                table[i] = crc;             
             }         
         }
         /// <summary>
