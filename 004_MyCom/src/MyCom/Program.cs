@@ -71,12 +71,12 @@ namespace MyCom
             if(strArrary.Length>=3)
             {
                 // Drops the prefix up to and including "?\".
-                string FriendlyName1 = strArrary[0].Substring(strArrary[0].IndexOf(@"?\") + 2);
-                string FriendlyName2 = strArrary[1];
-                string FriendlyName3 = strArrary[2];
-                string deviceName = @"SYSTEM\CurrentControlSet\Enum\" + FriendlyName1 +
-                    @"\" + FriendlyName2 + @"\" + FriendlyName3;
-                Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(deviceName);
+                string busKey = strArrary[0].Substring(strArrary[0].IndexOf(@"?\") + 2);
+                string deviceKey = strArrary[1];
+                string instanceKey = strArrary[2];
+                string keyPath = @"SYSTEM\CurrentControlSet\Enum\" + busKey +
+                    @"\" + deviceKey + @"\" + instanceKey;
+                Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(keyPath);
                 if (rk != null)
                 {
                     // FriendlyName is preferred and DeviceDesc is the fallback; otherwise the
