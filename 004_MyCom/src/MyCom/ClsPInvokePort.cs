@@ -121,7 +121,7 @@ namespace MyCom
         /// This is not a plain query. It closes and reopens the port and returns whether the reopen
         /// succeeded.
         /// </summary>
-        public bool IsOpen()
+        public bool Reopen()
         {
             try
             {

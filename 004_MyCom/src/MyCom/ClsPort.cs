@@ -108,7 +108,7 @@ namespace MyCom
         /// <summary>
         /// Closes and reopens the port, and returns true only if the reopen did not throw.
         /// </summary>
-        public bool ISOpen()
+        public bool Reopen()
         {
             try
             {
