@@ -100,7 +100,7 @@ namespace MyCom
             try
             {
                 // _Stop makes Received drop incoming bytes. The loop then waits for a running
-                // AynData to finish while the UI keeps pumping. _Stop is reset on every path so a
+                // ProcessData to finish while the UI keeps pumping. _Stop is reset on every path so a
                 // later Open receives again.
                 _Stop = true;
                 while (_IsBusy)
@@ -235,7 +235,7 @@ namespace MyCom
         void timer_anydata(object sender, System.Timers.ElapsedEventArgs e)
         {
 
-            // System.Timers.Timer raises Elapsed on a pool thread, so AynData and the Receive
+            // System.Timers.Timer raises Elapsed on a pool thread, so ProcessData and the Receive
             // handlers run off the UI thread. The queue hands bytes on in arrival order; one that
             // arrives while it is drained is taken now or at the next tick.
             List<byte> taken = new List<byte>();
@@ -243,13 +243,13 @@ namespace MyCom
             while (lstBuffer.TryDequeue(out b)) taken.Add(b);
             byte[] buffer = taken.ToArray();
             System.Diagnostics.Debug.Write(System.Text.Encoding.ASCII.GetString(buffer));
-               AynData(buffer);
+               ProcessData(buffer);
         }
         /// <summary>
         /// 数据处理方法。同步UI线程
         /// </summary>
         /// <param name="Buff"></param>
-        private void AynData(byte[] Buff)
+        private void ProcessData(byte[] Buff)
         {
             _IsBusy = true;
 
