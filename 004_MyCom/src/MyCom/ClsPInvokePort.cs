@@ -366,13 +366,13 @@ namespace MyCom
             }
             while (buff.IndexOf("\r") >= 0)
             {
-                int index2 = buff.IndexOf("\r");
-                string line = buff.Substring(0, index2);
+                int lineEnd = buff.IndexOf("\r");
+                string line = buff.Substring(0, lineEnd);
                 if (line.Length > 0)
                 {
                     lines.Add(line);
                 }
-                buff = buff.Substring(index2 + 1);
+                buff = buff.Substring(lineEnd + 1);
             }
             if (buff.Length > 0)
             {
