@@ -339,27 +339,27 @@ namespace QuareRel.Network
             // Each address field is 15 ASCII bytes, padded with zeros, at offsets 2, 17, 32, 47
             // and 62, matching the layout read in Set; the list section starts at 77.
             List<byte> temp = Encoding.ASCII.GetBytes(textBox_WiFiList_IPAddress.Text).ToList();
-            while (temp.Count < 15) { temp.Add((byte)0); }
+            while (temp.Count < 15) { temp.Add(0); }
             result.AddRange(temp.ToArray());
             #endregion
             #region 子网掩码
             temp = Encoding.ASCII.GetBytes(textBox_WiFiList_SubnetMask.Text).ToList();
-            while (temp.Count < 15) { temp.Add((byte)0); }
+            while (temp.Count < 15) { temp.Add(0); }
             result.AddRange(temp.ToArray());
             #endregion
             #region 默认网关
             temp = Encoding.ASCII.GetBytes(textBox_WiFiList_DefaultGateway.Text).ToList();
-            while (temp.Count < 15) { temp.Add((byte)0); }
+            while (temp.Count < 15) { temp.Add(0); }
             result.AddRange(temp.ToArray());
             #endregion
             #region 优先 DNS 服务器
             temp = Encoding.ASCII.GetBytes(textBox_WiFiList_PreferredDNSServer.Text).ToList();
-            while (temp.Count < 15) { temp.Add((byte)0); }
+            while (temp.Count < 15) { temp.Add(0); }
             result.AddRange(temp.ToArray());
             #endregion
             #region 备用 DNS 服务器
             temp = Encoding.ASCII.GetBytes(textBox_WiFiList_AlternateDNSServer.Text).ToList();
-            while (temp.Count < 15) { temp.Add((byte)0); }
+            while (temp.Count < 15) { temp.Add(0); }
             result.AddRange(temp.ToArray());
             #endregion
             #endregion

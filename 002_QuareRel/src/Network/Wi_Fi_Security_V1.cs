@@ -126,7 +126,7 @@ namespace QuareRel.Network
             temp1 = Encoding.ASCII.GetBytes(this.textBox_Wi_Fi_Security_PassPhrase.Text).ToList();
             while (temp1.Count < 64)
             {
-                temp1.Add((byte)0x00);
+                temp1.Add(0x00);
             }
             temp.AddRange(temp1.ToArray());
             // Maximum is 4194303, so the value always fits a UInt32. BitConverter writes it in
@@ -206,7 +206,7 @@ namespace QuareRel.Network
                 temp = Encoding.ASCII.GetBytes(textBox.Text).ToList();
                 while (temp.Count < 26)
                 {
-                    temp.Add((byte)0x00);
+                    temp.Add(0x00);
                 }
             }
             else if (combobox.SelectedIndex == 0)
@@ -214,12 +214,12 @@ namespace QuareRel.Network
                 temp = textBox.Text.strToHexByte().ToList();
                 while (temp.Count < 26)
                 {
-                    temp.Add((byte)0x00);
+                    temp.Add(0x00);
                 }
             }
             while (temp.Count < 26)
             {
-                temp.Add((byte)0x00);
+                temp.Add(0x00);
             }
             return temp.ToArray();
         }

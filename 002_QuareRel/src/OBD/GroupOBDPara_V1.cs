@@ -163,7 +163,7 @@ namespace QuareRel.OBD
                                     int value = 0;
                                     // Inverse of the SetID decoding: 2.5 becomes 25, then 2*16+5 =
                                     // 37 (0x25). Digits past tenths are truncated.
-                                    value = (int)(value_temp / 10 * 16 + value_temp % 10);
+                                    value = value_temp / 10 * 16 + value_temp % 10;
                                     IDList.Add((EEP2ID)nume.Tag, new byte[] { (byte)value });
                                 }
                                 else//一般通用参数

@@ -104,7 +104,7 @@ namespace QuareRel.Other
                         // Setting SelectedIndex raises SelectedIndexChanged, which shows the
                         // matching sub-panel. Only 0 to 2 exist in the list, so a larger mode byte
                         // throws.
-                        this.comboBox_BLEAntiLost_Mode.SelectedIndex = (int)data[1];
+                        this.comboBox_BLEAntiLost_Mode.SelectedIndex = data[1];
                         this.Search_Attribute = data[2];
                         this.SetControlStatus_Search();
                         // Here any nonzero byte checks the box, unlike the equals-1 test in

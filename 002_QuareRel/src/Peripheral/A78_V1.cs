@@ -476,7 +476,7 @@ namespace QuareRel.Peripheral
             int adcByteslen = 0;
             // The ADC count byte is skipped and four 6-byte ADC records are always read, 25 bytes
             // in all. addWriteA84Para writes 4 back in that byte's place.
-            A84_ADCNum = (byte)4;
+            A84_ADCNum = 4;
             data = DataProcessing.subBytes(data, 1, data.Length - 1);// ADCNum一直是4个，不返回（获取的时候写死）
             for (int i = 0; i < A84_ADCNum; i++)
             {

@@ -37,8 +37,8 @@ namespace QuareRel.Peripheral
                 case EEP2ID.EEP2_CUSTOM_OUTPUT_CLT:
                     eep2id = id;
                     Id_Ver = data[0];
-                    _ROM_OPTION = (ushort)data[1];//custom peripherals environment
-                    _PC_OPTION = (ushort)data[2];//custom peripherals tool option
+                    _ROM_OPTION = data[1];//custom peripherals environment
+                    _PC_OPTION = data[2];//custom peripherals tool option
 
                     SetControlStatus(_ROM_OPTION, _PC_OPTION);
 

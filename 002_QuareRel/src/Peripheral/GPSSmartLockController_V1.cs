@@ -108,7 +108,7 @@ namespace QuareRel.Peripheral
                     // Each lock record is 28 bytes after the leading count byte: a 16-byte IMEI,
                     // then connect, battery, lock and shell bytes, then two Int32 coordinates at
                     // offsets 20 and 24.
-                    int num = (int)data[0];
+                    int num = data[0];
                     byte[] datas = DataProcessing.subBytes(data, 1, data.Length - 1);
                     for (int i = 0; i < num; i++)
                     {
@@ -327,7 +327,7 @@ namespace QuareRel.Peripheral
         {
             // This input is a count byte followed by 16-byte IMEIs with no status fields. The
             // list box is refilled and ListTTI is rebuilt in the same order, keeping known entries.
-            int num = (int)data[0];
+            int num = data[0];
             byte[] datum = DataProcessing.subBytes(data, 1, data.Length - 1);
             checkedListBox_GPSSmartLockControllerInformation.Items.Clear();
             List<TailTrackerInformation> list = new List<TailTrackerInformation>();

@@ -196,7 +196,7 @@ namespace QuareRel.Peripheral
                 if (eep2id == EEP2ID.EEP2_SYS_USART_EXT_DEVICE_NEW1_PARA)
                 {
                     var strlist = Encoding.ASCII.GetBytes(this.tabPeripheral6102.TabPages[i].Text).ToList();
-                    while (strlist.Count < 10) strlist.Add((byte)0);
+                    while (strlist.Count < 10) strlist.Add(0);
                     listData.AddRange(strlist);
                 }                
                 // A ControlCollection string key ignores case, so "a78-" finds the controls named

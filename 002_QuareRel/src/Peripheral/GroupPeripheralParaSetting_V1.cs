@@ -47,7 +47,7 @@ namespace QuareRel.Peripheral
                     // The designer list holds two items, so data[0] must be 0 or 1; any other
                     // value throws ArgumentOutOfRangeException. The same holds for the other combo
                     // boxes.
-                    this.comboBox_Speedometer.SelectedIndex = (int)data[0];
+                    this.comboBox_Speedometer.SelectedIndex = data[0];
                     break;
                 case EEP2ID.EEP2_TRANSFER_VALUE:
                     this.panel_VehicleTransferCoefficient.Tag = id;
@@ -99,12 +99,12 @@ namespace QuareRel.Peripheral
                 case EEP2ID.EEP2_SYS_ML220_PASS_THROUGH:
                     this.panel_PassthroughEnabled.Tag = id;
                     this.panel_PassthroughEnabled.Visible = true;
-                    this.comboBox_PassthroughEnabled.SelectedIndex = (int)data[0];
+                    this.comboBox_PassthroughEnabled.SelectedIndex = data[0];
                     break;
                 case EEP2ID.EEP2_SYS_ML220_G_MOUSE_POWER:
                     this.panel_G_MousePowerOption.Tag = id;
                     this.panel_G_MousePowerOption.Visible = true;
-                    this.comboBox_G_MousePowerOption.SelectedIndex = (int)data[0];
+                    this.comboBox_G_MousePowerOption.SelectedIndex = data[0];
                     break;
                 case EEP2ID.EEP2_SYS_MDVR_Y1_PARA:
                     // Removing an existing child with the same Name first keeps repeated calls for
@@ -124,12 +124,12 @@ namespace QuareRel.Peripheral
                 case EEP2ID.EEP2_CUSTOM_DB9_FUNCTION_SELECT:
                     this.panel_DB9serialportfunction.Tag = id;
                     this.panel_DB9serialportfunction.Visible = true;
-                    this.comboBox_DB9serialportfunction.SelectedIndex = (int)data[0];
+                    this.comboBox_DB9serialportfunction.SelectedIndex = data[0];
                     break;
                 case EEP2ID.EEP2_CUSTOM_CAN_FUN_SELECT:
                     this.panel_CANInterfaceSelection.Tag = id;
                     this.panel_CANInterfaceSelection.Visible = true;
-                    this.comboBox_CANInterfaceSelection.SelectedIndex = (int)data[0];
+                    this.comboBox_CANInterfaceSelection.SelectedIndex = data[0];
                     break;
                 case EEP2ID.EEP2_CUSTOM_SET_AD1AD2_ALARM:
                     this.panel_AD1AD2_858D.Tag = id;

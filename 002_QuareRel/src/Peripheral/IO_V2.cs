@@ -330,14 +330,14 @@ namespace QuareRel.Peripheral
             // With nothing selected, pin number 0 is written. byte.Parse throws if a list entry is
             // not a number from 0 to 255.
             if (cmbInNo.SelectedItem == null)
-                tmpList.Add((byte)0);
+                tmpList.Add(0);
             else
                 tmpList.Add(byte.Parse(cmbInNo.SelectedItem.ToString()));
             tmpList.AddRange(BitConverter.GetBytes(In_res));
             tmpList.Add(Out_ROM_Option);
             tmpList.Add(Out_PC_Option);
             if (cmbOutNo.SelectedItem == null)
-                tmpList.Add((byte)0);
+                tmpList.Add(0);
             else
                 tmpList.Add(byte.Parse(cmbOutNo.SelectedItem.ToString()));
             // Convert.ToUInt32 and Convert.ToByte truncate the decimal value. For example, a
