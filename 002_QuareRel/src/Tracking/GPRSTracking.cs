@@ -318,7 +318,7 @@ namespace QuareRel.Tracking
                     comboBox_Protocol.Tag = id;
                     // The stored byte is the item index; the list has two items, so only 0 or 1
                     // fits. It is written back as (byte)SelectedIndex.
-                    comboBox_Protocol.SelectedIndex = (int)data[0];
+                    comboBox_Protocol.SelectedIndex = data[0];
 
                     break;
                 #endregion
@@ -403,7 +403,7 @@ namespace QuareRel.Tracking
 
                     comboBox_GPRSConnectMode.Visible = true;
                     comboBox_GPRSConnectMode.Tag = id;
-                    comboBox_GPRSConnectMode.SelectedIndex = (int)data[0];
+                    comboBox_GPRSConnectMode.SelectedIndex = data[0];
 
                     break;
                 #endregion

@@ -93,8 +93,8 @@ namespace QuareRel.Tracking
         {
             IDList = new Dictionary<EEP2ID, byte[]>();
             List<byte> mlist = new List<byte>();
-            mlist.Add((byte)this.version);
-            mlist.Add((byte)this.OPTION);
+            mlist.Add(this.version);
+            mlist.Add(this.OPTION);
 
             // The text boxes allow at most 128 characters, matching the 128-byte fields.
             // Encoding.ASCII turns non-ASCII characters into '?'.

@@ -531,7 +531,7 @@ namespace QuareRel.Video
         {
             // Command code 2, with a 2-byte page index, is handed to the Device_Details subscriber
             // to send.
-            Code = (byte)2;//GET命令
+            Code = 2;//GET命令
             Data = new List<byte>();
             Data.AddRange(BitConverter.GetBytes(pindex));
             Device_Details(this, new EventArgs());

@@ -50,7 +50,7 @@ namespace QuareRel.Video
             SupportLoadInList(comboBox_Camera_CameraType, support_camera, cameraTypes,0);
             // The low 3 bits hold the type value, bit 3 the enabled flag, and the high nibble is
             // kept as is so Get can write it back unchanged.
-            comboBox_Camera_CameraType.SelectedValue = (int)(data[2]&0x07);
+            comboBox_Camera_CameraType.SelectedValue = data[2]&0x07;
             checkBox_Camera_EnabledCamera.Checked = ((data[2] >> 3) & 0x01) == 1;
             loadCheckedValue = checkBox_Camera_EnabledCamera.Checked;
             // The upper nibble carries the enable and visible bits for the two camera controls:
@@ -72,7 +72,7 @@ namespace QuareRel.Video
             support_dev = data[90];//设备类型
 
             SupportLoadInList(comboBox_Camera_DeviceType, support_dev, devTypes, 1);
-            comboBox_Camera_DeviceType.SelectedValue = (int)(data[91] & 0x07);
+            comboBox_Camera_DeviceType.SelectedValue = data[91] & 0x07;
             // Bits 0–2 are the selected value and bits 3–7 are flags. The flags are saved so Get
             // can add them back onto the new selection.
             pc_rom_dev = (byte)(data[91] & 0xF8);
@@ -81,21 +81,21 @@ namespace QuareRel.Video
             support_protocol = data[92];
 
             SupportLoadInList(comboBox_Camera_ProtocolType, support_protocol, protocolTypes, 2);
-            comboBox_Camera_ProtocolType.SelectedValue = (int)(data[93] & 0x07);
+            comboBox_Camera_ProtocolType.SelectedValue = data[93] & 0x07;
             pc_rom_protocol = (byte)(data[93] & 0xF8);
             SetControlStatus(pc_rom_protocol, comboBox_Camera_ProtocolType, label_Camera_ProtocolType, 3, 4);
 
             support_stream = data[94];
 
             SupportLoadInList(comboBox_Camera_BItRate, support_stream, streamTypes, 3);
-            comboBox_Camera_BItRate.SelectedValue = (int)(data[95] & 0x07);
+            comboBox_Camera_BItRate.SelectedValue = data[95] & 0x07;
             pc_rom_stream = (byte)(data[95] & 0xF8);
             SetControlStatus(pc_rom_stream, comboBox_Camera_BItRate, label_Camera_BItRate, 3, 4);
 
 
             // The remote channel uses 6 bits (0–63), matching the 64 items in the designer list.
             // The top 2 bits are flags.
-            comboBox_Camera_RemoteChannel.SelectedIndex = (int)(data[96] & 0x3f);
+            comboBox_Camera_RemoteChannel.SelectedIndex = data[96] & 0x3f;
             pc_rom_channel = (byte)(data[96] & 0xC0);
             SetControlStatus(pc_rom_channel, comboBox_Camera_RemoteChannel, label_Camera_RemoteChannel, 6, 7);
 
@@ -114,7 +114,7 @@ namespace QuareRel.Video
             numericUpDown_Camera_PollingIntervalWhileMultipleConnections_IDWhileSingleConnection.Value = BitConverter.ToUInt32(data, 99);
             // The connection mode is chosen only after the visibility flags and the number field
             // have been set.
-            comboBox_Camera_ConnectionMode.SelectedValue = (int)(data[98] & 0x07);
+            comboBox_Camera_ConnectionMode.SelectedValue = data[98] & 0x07;
             // The detail panel is shown only when the camera type value is 1.
             panel1.Visible = Convert.ToByte(comboBox_Camera_CameraType.SelectedValue) == 1;
         }

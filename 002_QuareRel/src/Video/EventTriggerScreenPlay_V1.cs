@@ -368,7 +368,7 @@ namespace QuareRel.Video
                 lis.Sort();
                 lis.Reverse();
                 foreach (var item in lis)
-                    this.dataGridView_EventTriggerScreenPlay.Rows.RemoveAt((int)item);
+                    this.dataGridView_EventTriggerScreenPlay.Rows.RemoveAt(item);
             }
         }
 

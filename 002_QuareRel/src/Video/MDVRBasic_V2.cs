@@ -416,8 +416,8 @@ namespace QuareRel.Video
                         // still receives the device value and sends it back on Set.
                         SetControlStatus();
 
-                        comboBox_DVRBasicSettings_VideoFormat.SelectedIndex = (int)data[5];
-                        comboBox_DVRBasicSettings_DiskFullStrategy.SelectedIndex = (int)data[6];
+                        comboBox_DVRBasicSettings_VideoFormat.SelectedIndex = data[5];
+                        comboBox_DVRBasicSettings_DiskFullStrategy.SelectedIndex = data[6];
                         // NumericUpDown throws ArgumentOutOfRangeException when a device byte
                         // falls outside the control's range, for example a snapshot count of 0 or
                         // above 15.

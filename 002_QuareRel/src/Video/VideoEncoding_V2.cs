@@ -143,7 +143,7 @@ namespace QuareRel.Video
             comboBox_VideoEncoding_StorageStream_FrameRate.SelectedIndex = data[8] - 1;
             // The device stores the interval starting at 2, so byte 2 selects index 0. The 11 list
             // items cover bytes 2-12.
-            comboBox_VideoEncoding_StorageStream_IFrameInterval.SelectedIndex = data[11] - (byte)2;
+            comboBox_VideoEncoding_StorageStream_IFrameInterval.SelectedIndex = data[11] - 2;
             // Bitrate is set last, after fps and interval. Their change handlers rebuild the
             // bitrate list and would otherwise overwrite this selection. The value must match one
             // of the computed strings exactly, or nothing is selected.
@@ -155,7 +155,7 @@ namespace QuareRel.Video
             comboBox_VideoEncoding_LiveStream_BitRateType.SelectedIndex = data[26];
             comboBox_VideoEncoding_LiveStream_Quality.SelectedIndex = data[27];
             comboBox_VideoEncoding_LiveStream_FrameRate.SelectedIndex = data[28] - 1;
-            comboBox_VideoEncoding_LiveStream_IFrameInterval.SelectedIndex = data[31] - (byte)2;
+            comboBox_VideoEncoding_LiveStream_IFrameInterval.SelectedIndex = data[31] - 2;
             comboBox_VideoEncoding_LiveStream_BitRate.SelectedItem = BitConverter.ToUInt16(data, 29).ToString();
             _liveStream_reverseData = DataProcessing.subBytes(data, 32, 8);
         }

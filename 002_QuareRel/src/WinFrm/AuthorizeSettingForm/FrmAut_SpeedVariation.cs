@@ -79,27 +79,27 @@ namespace QuareRel.WinFrm.AuthorizeSettingForm
                     {
                         // The version 3 layout is 11 bytes: speed (2), rate (2), duration (1) for
                         // acceleration, then the same three for braking.
-                        this.numericUpDown_AccelerateInitialVelocity.Value = (decimal)BitConverter.ToUInt16(data, 1);
-                        this.numericUpDown_AccelerateAlarmValue_kmhsec.Value = (decimal)BitConverter.ToInt16(data, 3);
-                        this.numericUpDown_AccelerateAlarmDuration_secs.Value = IsOverflow((decimal)data[5], this.numericUpDown_AccelerateAlarmDuration_secs);
-                        this.numericUpDown_HarshBrakingInitialVelocity.Value = (decimal)BitConverter.ToUInt16(data, 6);
+                        this.numericUpDown_AccelerateInitialVelocity.Value = BitConverter.ToUInt16(data, 1);
+                        this.numericUpDown_AccelerateAlarmValue_kmhsec.Value = BitConverter.ToInt16(data, 3);
+                        this.numericUpDown_AccelerateAlarmDuration_secs.Value = IsOverflow(data[5], this.numericUpDown_AccelerateAlarmDuration_secs);
+                        this.numericUpDown_HarshBrakingInitialVelocity.Value = BitConverter.ToUInt16(data, 6);
                         // The braking rate is signed and ranges from -1000 to 0. For example, -300
                         // is stored as D4 FE.
-                        this.numericUpDown_HarshBrakingAlarmValue_kmhsec.Value = (decimal)BitConverter.ToInt16(data, 8);
-                        this.numericUpDown_HarshBrakingAlarmDuration_secs.Value = IsOverflow((decimal)data[10], this.numericUpDown_HarshBrakingAlarmDuration_secs);
+                        this.numericUpDown_HarshBrakingAlarmValue_kmhsec.Value = BitConverter.ToInt16(data, 8);
+                        this.numericUpDown_HarshBrakingAlarmDuration_secs.Value = IsOverflow(data[10], this.numericUpDown_HarshBrakingAlarmDuration_secs);
                     }
                     break;
                 case EEP2ID.EEP2_CAR_Speed_Down:
                     H_lonely_Show = true;
                     this.panel_HarshBrakingAlarmValue_S.Visible = true;
                     this.numericUpDown_HarshBrakingAlarmValue_S.Tag = id;
-                    this.numericUpDown_HarshBrakingAlarmValue_S.Value = (decimal)data[0];
+                    this.numericUpDown_HarshBrakingAlarmValue_S.Value = data[0];
                     break;
                 case EEP2ID.EEP2_CAR_Speed_Up:
                     A_lonely_Show = true;
                     this.panel_AccelerateAlarmValue_S.Visible = true;
                     this.numericUpDown_AccelerateAlarmValue_S.Tag = id;
-                    this.numericUpDown_AccelerateAlarmValue_S.Value = (decimal)data[0];
+                    this.numericUpDown_AccelerateAlarmValue_S.Value = data[0];
                     break;
                 default:
                     break;
