@@ -274,8 +274,7 @@ namespace QuareRel.Video
                 EventNumber += 1;
             }
 
-            byte[] ret = dat.ToArray();
-            return ret;
+            return dat.ToArray();
         }
 
 

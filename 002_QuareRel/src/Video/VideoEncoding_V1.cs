@@ -196,8 +196,7 @@ namespace QuareRel.Video
         private int ChangeBPS(int bps, int fps, int interval, int normalfps)
         {
             //新码率值=原码率值*（9+当前I帧间隔*当前帧率）/（9+当前I帧间隔*25 / 30）
-            int reuslt = bps * (9 + interval * fps) / (9 + interval * normalfps);
-            return reuslt;
+            return bps * (9 + interval * fps) / (9 + interval * normalfps);
         }
 
         /// <summary>

@@ -256,8 +256,7 @@ namespace QuareRel.Video
         /// <returns>改变后的码流</returns>
         private int ChangeBPS(int bps, int fps, int interval, int normalfps)
         {
-            int changed = bps * (9 + interval * fps) / (9 + interval * normalfps);
-            return changed;
+            return bps * (9 + interval * fps) / (9 + interval * normalfps);
         }
 
         /// <summary>

@@ -206,8 +206,7 @@ namespace QuareRel.Video
         /// </summary>
         private int ChangeBPS(int bps, int fps, int interval, int normalfps)
         {
-            int changegbps = bps * (9 + interval * fps) / (9 + interval * normalfps);
-            return changegbps;
+            return bps * (9 + interval * fps) / (9 + interval * normalfps);
         }
 
         /// <summary>

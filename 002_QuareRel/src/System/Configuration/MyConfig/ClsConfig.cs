@@ -323,8 +323,7 @@ namespace System.Configuration.MyConfig
             // This assumes node 0 is the XML declaration and node 1 is the root. A file without a
             // declaration, or with a comment before the root, gives a different node.
             XmlNode xn = doc.ChildNodes[1];
-            XmlNodeList xe = xn.ChildNodes;
-            return xe;
+            return xn.ChildNodes;
         }
     }
 }
