@@ -135,7 +135,7 @@ namespace QuareRel.Other
             this.comboBox_AlarmClock_Bell.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_AlarmClock_Bell.FormattingEnabled = true;
             this.comboBox_AlarmClock_Bell.Name = "comboBox_AlarmClock_Bell";
-            this.comboBox_AlarmClock_Bell.SelectedValueChanged += new System.EventHandler(this.ComboBox1_SelectedValueChanged);
+            this.comboBox_AlarmClock_Bell.SelectedValueChanged += new System.EventHandler(this.comboBox_AlarmClock_Bell_SelectedValueChanged);
             // 
             // button_AlarmLock_RingTonePlay
             // 

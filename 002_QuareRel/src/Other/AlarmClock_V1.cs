@@ -191,7 +191,7 @@ namespace QuareRel.Other
             comboBox.ValueMember = "Index";
             Loading = false;
         }
-        private void ComboBox1_SelectedValueChanged(object sender, EventArgs e)
+        private void comboBox_AlarmClock_Bell_SelectedValueChanged(object sender, EventArgs e)
         {
             if(!Loading)
                 button_AlarmLock_RingTonePlay.Enabled = Convert.ToByte(comboBox_AlarmClock_Bell.SelectedValue) != 0;

@@ -179,7 +179,7 @@ namespace QuareRel.Peripheral
             0,
             0});
             this.numericUpDown_GPSSmartLockController_CommunicationIntervals.Name = "numericUpDown_GPSSmartLockController_CommunicationIntervals";
-            this.numericUpDown_GPSSmartLockController_CommunicationIntervals.ValueChanged += new System.EventHandler(this.NumericUpDown1_ValueChanged);
+            this.numericUpDown_GPSSmartLockController_CommunicationIntervals.ValueChanged += new System.EventHandler(this.numericUpDown_GPSSmartLockController_CommunicationIntervals_ValueChanged);
             // 
             // label_GPSSmartLockController_CommunicationIntervals
             // 

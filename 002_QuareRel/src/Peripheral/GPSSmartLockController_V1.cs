@@ -363,7 +363,7 @@ namespace QuareRel.Peripheral
 
         #endregion
 
-        private void NumericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void numericUpDown_GPSSmartLockController_CommunicationIntervals_ValueChanged(object sender, EventArgs e)
         {
             int index = this.checkedListBox_GPSSmartLockControllerInformation.SelectedIndex;
             if (index == -1 || index > this.ListTTI.Count - 1)

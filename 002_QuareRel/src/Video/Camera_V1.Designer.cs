@@ -60,7 +60,7 @@ namespace QuareRel.Video
             this.comboBox_Camera_CameraType.FormattingEnabled = true;
             resources.ApplyResources(this.comboBox_Camera_CameraType, "comboBox_Camera_CameraType");
             this.comboBox_Camera_CameraType.Name = "comboBox_Camera_CameraType";
-            this.comboBox_Camera_CameraType.SelectedValueChanged += new System.EventHandler(this.ComboBox1_SelectedValueChanged);
+            this.comboBox_Camera_CameraType.SelectedValueChanged += new System.EventHandler(this.comboBox_Camera_CameraType_SelectedValueChanged);
             // 
             // textBox_Camera_DeviceName
             // 

@@ -315,7 +315,7 @@ namespace QuareRel.Video
             return bResult;
         }
 
-        private void ComboBox1_SelectedValueChanged(object sender, EventArgs e)
+        private void comboBox_Camera_CameraType_SelectedValueChanged(object sender, EventArgs e)
         {
             // These handlers update the panel only when the change comes from the user, not from a
             // rebinding in SupportLoadInList.
