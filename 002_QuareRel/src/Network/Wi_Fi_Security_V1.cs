@@ -112,7 +112,7 @@ namespace QuareRel.Network
             // rather than holding the previous record.
             this._idlist = new Dictionary<EEP2ID, byte[]>();
             List<byte> temp = new List<byte>();
-            List<byte> temp1 = new List<byte>();
+            List<byte> field = new List<byte>();
             // An unselected combo gives -1, which this cast turns into 0xFF.
             temp.Add((byte)this.comboBox_Wi_Fi_Security_WiFiSecurityMode.SelectedIndex);
             temp.Add((byte)this.comboBox_Wi_Fi_Security_WPAAlgrithms.SelectedIndex);
@@ -123,12 +123,12 @@ namespace QuareRel.Network
             }
             // ASCII encoding gives one byte per character, and MaxLength 64 keeps this within the
             // 64-byte field. For example, "password" becomes 8 bytes plus 56 zero bytes.
-            temp1 = Encoding.ASCII.GetBytes(this.textBox_Wi_Fi_Security_PassPhrase.Text).ToList();
-            while (temp1.Count < 64)
+            field = Encoding.ASCII.GetBytes(this.textBox_Wi_Fi_Security_PassPhrase.Text).ToList();
+            while (field.Count < 64)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
             // Maximum is 4194303, so the value always fits a UInt32. BitConverter writes it in
             // machine byte order.
             temp.AddRange(BitConverter.GetBytes(Convert.ToUInt32(this.numericUpDown_Wi_Fi_Security_KeyRenewalInterval.Value)));

@@ -128,7 +128,7 @@ namespace QuareRel.Network
             // A fresh dictionary means IDList holds only this one block when Set_Event is raised.
             _idlist = new Dictionary<EEP2ID, byte[]>();
             List<byte> temp = new List<byte>();
-            List<byte> temp1 = new List<byte>();
+            List<byte> field = new List<byte>();
 
             // Fields are appended in the same order and padded to the same widths that SetID
             // reads, so every later offset stays fixed.
@@ -136,26 +136,26 @@ namespace QuareRel.Network
 
             // SSIDs are UTF-16 big-endian, so the 128-byte field holds 64 characters, while keys
             // and addresses are one ASCII byte per character.
-            temp1 = Encoding.BigEndianUnicode.GetBytes(textBox_WiFiSettings_Station_SSID.Text).ToList();
-            while (temp1.Count < 128)
+            field = Encoding.BigEndianUnicode.GetBytes(textBox_WiFiSettings_Station_SSID.Text).ToList();
+            while (field.Count < 128)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
 
-            temp1 = Encoding.ASCII.GetBytes(textBox_WiFiSettings_Station_Key.Text).ToList();
-            while (temp1.Count < 128)
+            field = Encoding.ASCII.GetBytes(textBox_WiFiSettings_Station_Key.Text).ToList();
+            while (field.Count < 128)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
 
-            temp1 = Encoding.BigEndianUnicode.GetBytes(textBox_WiFiSettings_AP_SSID.Text).ToList();
-            while (temp1.Count < 128)
+            field = Encoding.BigEndianUnicode.GetBytes(textBox_WiFiSettings_AP_SSID.Text).ToList();
+            while (field.Count < 128)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
 
             // Each option byte is the selected list position, so reordering combo box items
             // changes what the device receives.
@@ -163,52 +163,52 @@ namespace QuareRel.Network
             temp.Add((byte)comboBox_WiFiSettings_WPAAlgrithms.SelectedIndex);
             temp.Add((byte)comboBox_WiFiSettings_Key_Format.SelectedIndex);
 
-            temp1 = Encoding.ASCII.GetBytes(textBox_WiFiSettings_AP_Key.Text).ToList();
-            while (temp1.Count < 128)
+            field = Encoding.ASCII.GetBytes(textBox_WiFiSettings_AP_Key.Text).ToList();
+            while (field.Count < 128)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
 
 
             temp.Add((byte)comboBox_WiFiSettings_ConnectionMode.SelectedIndex);
 
 
             //IP Address
-            temp1 = Encoding.ASCII.GetBytes(textBox_WiFiSettings_IPAddress.Text).ToList();
-            while (temp1.Count < 15)
+            field = Encoding.ASCII.GetBytes(textBox_WiFiSettings_IPAddress.Text).ToList();
+            while (field.Count < 15)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
             //SubnetMask
-            temp1 = Encoding.ASCII.GetBytes(textBox_WiFiSettings_SubnetMask.Text).ToList();
-            while (temp1.Count < 15)
+            field = Encoding.ASCII.GetBytes(textBox_WiFiSettings_SubnetMask.Text).ToList();
+            while (field.Count < 15)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
             //DefaultGateway
-            temp1 = Encoding.ASCII.GetBytes(textBox_WiFiSettings_DefaultGateway.Text).ToList();
-            while (temp1.Count < 15)
+            field = Encoding.ASCII.GetBytes(textBox_WiFiSettings_DefaultGateway.Text).ToList();
+            while (field.Count < 15)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
             //PreferredDNSServer
-            temp1 = Encoding.ASCII.GetBytes(textBox_WiFiSettings_PreferredDNSServer.Text).ToList();
-            while (temp1.Count < 15)
+            field = Encoding.ASCII.GetBytes(textBox_WiFiSettings_PreferredDNSServer.Text).ToList();
+            while (field.Count < 15)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
             //AlternateDNSServer
-            temp1 = Encoding.ASCII.GetBytes(textBox_WiFiSettings_AlternateDNSServer.Text).ToList();
-            while (temp1.Count < 15)
+            field = Encoding.ASCII.GetBytes(textBox_WiFiSettings_AlternateDNSServer.Text).ToList();
+            while (field.Count < 15)
             {
-                temp1.Add(0x00);
+                field.Add(0x00);
             }
-            temp.AddRange(temp1.ToArray());
+            temp.AddRange(field.ToArray());
 
             _idlist.Add((EEP2ID)groupBox_WiFiSettings.Tag, temp.ToArray());
 

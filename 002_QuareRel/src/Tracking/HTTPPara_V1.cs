@@ -98,13 +98,13 @@ namespace QuareRel.Tracking
 
             // The text boxes allow at most 128 characters, matching the 128-byte fields.
             // Encoding.ASCII turns non-ASCII characters into '?'.
-            var m1 = Encoding.ASCII.GetBytes(this.textBox_HTTPPara_URL.Text).ToList();
-            while (m1.Count <128) m1.Add(0);
-            mlist.AddRange(m1.ToArray());
+            var field = Encoding.ASCII.GetBytes(this.textBox_HTTPPara_URL.Text).ToList();
+            while (field.Count <128) field.Add(0);
+            mlist.AddRange(field.ToArray());
 
-            m1 = Encoding.ASCII.GetBytes(this.textBox_HTTPPara_APIKey.Text).ToList();
-            while (m1.Count < 128) m1.Add(0);
-            mlist.AddRange(m1.ToArray());
+            field = Encoding.ASCII.GetBytes(this.textBox_HTTPPara_APIKey.Text).ToList();
+            while (field.Count < 128) field.Add(0);
+            mlist.AddRange(field.ToArray());
 
             IDList.Add(EEP2ID.EEP2_CUSTOM_HTTP_PARA, mlist.ToArray());
             this.Set_Event.Invoke(this, e);
