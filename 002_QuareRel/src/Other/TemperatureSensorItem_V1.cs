@@ -75,11 +75,11 @@ namespace QuareRel.Other
             string temp = origin.Replace(":", "");
             if (temp.Length > 16)
             {
-                string temp1 = temp.Substring(0, 16);
-                string temp2 = temp.Substring(16);
+                string head = temp.Substring(0, 16);
+                string tail = temp.Substring(16);
                 long num;
-                if (!((Int64.TryParse(temp1, NumberStyles.AllowHexSpecifier, null, out num))
-                   && (Int64.TryParse(temp2, NumberStyles.AllowHexSpecifier, null, out num))))
+                if (!((Int64.TryParse(head, NumberStyles.AllowHexSpecifier, null, out num))
+                   && (Int64.TryParse(tail, NumberStyles.AllowHexSpecifier, null, out num))))
                 {
                     MessageBox.Show(target + " " + MessageHelp.InformationError, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;

@@ -63,16 +63,16 @@ namespace QuareRel.Other
             string strReplace = str.Replace(":", "");
             if (strReplace.Length > 16)
             {
-                string str1 = strReplace.Substring(0, 16);
-                string str2 = strReplace.Substring(16);
+                string head = strReplace.Substring(0, 16);
+                string tail = strReplace.Substring(16);
 
                 if (!long.TryParse(
-                    str1,
+                    head,
                     System.Globalization.NumberStyles.AllowHexSpecifier,
                     null,
                     out long n1)
                     || !long.TryParse(
-                    str2,
+                    tail,
                     System.Globalization.NumberStyles.AllowHexSpecifier,
                     null,
                     out long n2))
