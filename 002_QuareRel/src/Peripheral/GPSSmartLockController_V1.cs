@@ -149,12 +149,12 @@ namespace QuareRel.Peripheral
                     version_6119 = data[0];
                     // This record is the version byte, one more byte, the count at data[2], and
                     // then 18 bytes per lock: a 16-byte IMEI and a UInt16 interval.
-                    for (int num3 = 0; num3 < data[2]; num3++)
+                    for (int lockIndex = 0; lockIndex < data[2]; lockIndex++)
                     {
-                        string ItemName = Encoding.ASCII.GetString(data, num3 * 18 + 3, 16).Trim('\0');
+                        string ItemName = Encoding.ASCII.GetString(data, lockIndex * 18 + 3, 16).Trim('\0');
                         // Each IMEI here must already be in ListTTI, so EEP2_SYS_LOCK_SLAVE_ST has
                         // to be applied before this ID.
-                        this.ListTTI.Find(c => c.IMEI == ItemName).Time = BitConverter.ToUInt16(data, num3 * 18 + 19);
+                        this.ListTTI.Find(c => c.IMEI == ItemName).Time = BitConverter.ToUInt16(data, lockIndex * 18 + 19);
                     }
                     break;
             }

@@ -607,17 +607,17 @@ namespace QuareRel.Peripheral
             // assume the grid text parses as a number, and CheckData has already range-checked it
             // before this runs.
             decimal dValue = decimal.Parse(value);
-            bool flag = dValue < 0m;
+            bool negative = dValue < 0m;
             // The high bit of the first byte is the sign and the low seven bits are the magnitude,
             // so the integer part must stay under 128; CheckData limits values to ±127.99 for this
             // reason. The cast truncates toward zero, so for -12.5 this byte is 12.
-            byte _integer = (byte)(flag ? dValue * -1 : dValue);
+            byte _integer = (byte)(negative ? dValue * -1 : dValue);
             decimal _decimal = dValue - Math.Truncate(dValue);
-            _decimal = flag ? _decimal * -1 : _decimal;
+            _decimal = negative ? _decimal * -1 : _decimal;
             // The fraction goes as hundredths in the second byte. For -12.5 the bytes are 0x8C (12
             // | 0x80) and 50. Digits past the second are dropped by the cast.
             _decimal = _decimal * 100;
-            _data.Add(flag ? (byte)(_integer | 0x80) : _integer);
+            _data.Add(negative ? (byte)(_integer | 0x80) : _integer);
             _data.Add((byte)_decimal);
             return _data;
         }
