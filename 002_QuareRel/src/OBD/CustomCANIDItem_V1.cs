@@ -128,14 +128,14 @@ namespace QuareRel.OBD
         {
             List<byte> data = new List<byte>();
 
-            string ss = maskedTextBox.Text;
-            string s = ss.Replace(":", "");
+            string maskedText = maskedTextBox.Text;
+            string hexDigits = maskedText.Replace(":", "");
             // A hex long holds at most 16 digits, so longer text is checked in two pieces; the
             // value is unused.
-            if (s.Length > 16)
+            if (hexDigits.Length > 16)
             {
-                string low = s.Substring(0, 16);
-                string hi = s.Substring(16);
+                string low = hexDigits.Substring(0, 16);
+                string hi = hexDigits.Substring(16);
                 long value;
                 if (!long.TryParse(low, NumberStyles.AllowHexSpecifier, null, out value) || !long.TryParse(hi, NumberStyles.AllowHexSpecifier, null, out value))
                 {
@@ -146,7 +146,7 @@ namespace QuareRel.OBD
             else
             {
                 long value;
-                if (!long.TryParse(s, NumberStyles.AllowHexSpecifier, null, out value))
+                if (!long.TryParse(hexDigits, NumberStyles.AllowHexSpecifier, null, out value))
                 {
                     MessageBox.Show(target + " " + MessageHelp.InformationError, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -155,7 +155,7 @@ namespace QuareRel.OBD
             }
 
             // Byte.Parse throws on a group longer than two hex digits.
-            foreach (var item in ss.Split(':'))
+            foreach (var item in maskedText.Split(':'))
             {
                 data.Add(Byte.Parse(item, NumberStyles.HexNumber));
             }

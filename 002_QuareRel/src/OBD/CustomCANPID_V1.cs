@@ -81,9 +81,9 @@ namespace QuareRel.OBD
                         int index = 1;
                         for (int i = 0; i < 8; i++)
                         {
-                            byte[] obj = DataProcessing.subBytes(data, i * 28 + index, 28);
+                            byte[] itemBytes = DataProcessing.subBytes(data, i * 28 + index, 28);
                             CustomCANIDItem_V1 customCANIDItem_V1 = new CustomCANIDItem_V1();
-                            customCANIDItem_V1.Set(obj);
+                            customCANIDItem_V1.Set(itemBytes);
                             customCANIDItem_V1.Dock = DockStyle.Fill;
                             tabControl_CustomCANPID_V2_CustomCANID.TabPages.Add((i + 1).ToString());
                             tabControl_CustomCANPID_V2_CustomCANID.TabPages[i].Controls.Add(customCANIDItem_V1);
@@ -92,9 +92,9 @@ namespace QuareRel.OBD
                         index += 224;
                         for (int i = 0; i < 4; i++)
                         {
-                            byte[] obj = DataProcessing.subBytes(data, i * 17 + index, 17);
+                            byte[] itemBytes = DataProcessing.subBytes(data, i * 17 + index, 17);
                             DirectWriteCANIDItem_V1 directWriteCANIDItem_V1 = new DirectWriteCANIDItem_V1();
-                            directWriteCANIDItem_V1.Set(obj);
+                            directWriteCANIDItem_V1.Set(itemBytes);
                             directWriteCANIDItem_V1.Dock = DockStyle.Fill;
                             tabControl_CustomCANPID_V2_DirectWriteCANID.TabPages.Add((i + 1).ToString());
                             tabControl_CustomCANPID_V2_DirectWriteCANID.TabPages[i].Controls.Add(directWriteCANIDItem_V1);
@@ -103,9 +103,9 @@ namespace QuareRel.OBD
                         index += 68;
                         for (int i = 0; i < 4; i++)
                         {
-                            byte[] obj = DataProcessing.subBytes(data, i * 33 + index, 33);
+                            byte[] itemBytes = DataProcessing.subBytes(data, i * 33 + index, 33);
                             ConditionalWriteCANIDItem_V1 conditionalWriteCANIDItem_V1 = new ConditionalWriteCANIDItem_V1();
-                            conditionalWriteCANIDItem_V1.Set(obj);
+                            conditionalWriteCANIDItem_V1.Set(itemBytes);
                             conditionalWriteCANIDItem_V1.Dock = DockStyle.Fill;
                             tabControl_CustomCANPID_V2_ConditionalWriteCANID.TabPages.Add((i + 1).ToString());
                             tabControl_CustomCANPID_V2_ConditionalWriteCANID.TabPages[i].Controls.Add(conditionalWriteCANIDItem_V1);
@@ -292,9 +292,9 @@ namespace QuareRel.OBD
                 int index = 1;
                 for (int i = 0; i < 8; i++)
                 {
-                    byte[] obj = DataProcessing.subBytes(data, i * 28 + index, 28);
+                    byte[] itemBytes = DataProcessing.subBytes(data, i * 28 + index, 28);
                     CustomCANIDItem_V1 customCANIDItem_V1 = new CustomCANIDItem_V1();
-                    customCANIDItem_V1.Set(obj);
+                    customCANIDItem_V1.Set(itemBytes);
                     customCANIDItem_V1.Dock = DockStyle.Fill;
                     tabControl_CustomCANPID_V2_CustomCANID.TabPages.Add((i + 1).ToString());
                     tabControl_CustomCANPID_V2_CustomCANID.TabPages[i].Controls.Add(customCANIDItem_V1);
@@ -302,9 +302,9 @@ namespace QuareRel.OBD
                 index += 224;
                 for (int i = 0; i < 4; i++)
                 {
-                    byte[] obj = DataProcessing.subBytes(data, i * 17 + index, 17);
+                    byte[] itemBytes = DataProcessing.subBytes(data, i * 17 + index, 17);
                     DirectWriteCANIDItem_V1 directWriteCANIDItem_V1 = new DirectWriteCANIDItem_V1();
-                    directWriteCANIDItem_V1.Set(obj);
+                    directWriteCANIDItem_V1.Set(itemBytes);
                     directWriteCANIDItem_V1.Dock = DockStyle.Fill;
                     tabControl_CustomCANPID_V2_DirectWriteCANID.TabPages.Add((i + 1).ToString());
                     tabControl_CustomCANPID_V2_DirectWriteCANID.TabPages[i].Controls.Add(directWriteCANIDItem_V1);
@@ -312,9 +312,9 @@ namespace QuareRel.OBD
                 index += 68;
                 for (int i = 0; i < 4; i++)
                 {
-                    byte[] obj = DataProcessing.subBytes(data, i * 33 + index, 33);
+                    byte[] itemBytes = DataProcessing.subBytes(data, i * 33 + index, 33);
                     ConditionalWriteCANIDItem_V1 conditionalWriteCANIDItem_V1 = new ConditionalWriteCANIDItem_V1();
-                    conditionalWriteCANIDItem_V1.Set(obj);
+                    conditionalWriteCANIDItem_V1.Set(itemBytes);
                     conditionalWriteCANIDItem_V1.Dock = DockStyle.Fill;
                     tabControl_CustomCANPID_V2_ConditionalWriteCANID.TabPages.Add((i + 1).ToString());
                     tabControl_CustomCANPID_V2_ConditionalWriteCANID.TabPages[i].Controls.Add(conditionalWriteCANIDItem_V1);
