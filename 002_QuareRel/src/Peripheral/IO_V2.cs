@@ -40,14 +40,14 @@ namespace QuareRel.Peripheral
         {
             //設定輸入、輸出編號
             cmbInNo.Items.Clear();
-            foreach (string a in inputNumList)
+            foreach (string number in inputNumList)
             {
-                cmbInNo.Items.Add(a);
+                cmbInNo.Items.Add(number);
             }
             cmbOutNo.Items.Clear();
-            foreach (string a in outputNumList)
+            foreach (string number in outputNumList)
             {
-                cmbOutNo.Items.Add(a);
+                cmbOutNo.Items.Add(number);
             }
             if ((data[0] & 1) == 1)
             {
@@ -374,9 +374,9 @@ namespace QuareRel.Peripheral
                 if (cmbInNo.SelectedIndex == -1)
                 {
                     cmbInNo.Items.Clear();
-                    foreach (string a in inputNumList)
+                    foreach (string number in inputNumList)
                     {
-                        cmbInNo.Items.Add(a);
+                        cmbInNo.Items.Add(number);
                     }
                 }
             }
@@ -395,9 +395,9 @@ namespace QuareRel.Peripheral
                 if (cmbOutNo.SelectedIndex == -1)
                 {
                     cmbOutNo.Items.Clear();
-                    foreach (string b in outputNumList)
+                    foreach (string number in outputNumList)
                     {
-                        cmbOutNo.Items.Add(b);
+                        cmbOutNo.Items.Add(number);
                     }
                 }
             }

@@ -40,10 +40,10 @@ namespace QuareRel.Video
             comboBox_VideoRotationMode.SelectedIndex = data[1];
             Option = data[2];
             ComboxAddItems();
-            var tmp = System.BitConverter.ToUInt16(data, 3);
+            var angle = System.BitConverter.ToUInt16(data, 3);
             // An angle not offered by Option gives FindString -1, which leaves nothing selected.
             comboBox_VideoRotation_RotationAngle.SelectedIndex =
-                comboBox_VideoRotation_RotationAngle.FindString(tmp.ToString());
+                comboBox_VideoRotation_RotationAngle.FindString(angle.ToString());
         }
 
         /// <summary>
