@@ -42,7 +42,7 @@ namespace QuareRel.ADASDMS {
             // aborts the load part way, leaving earlier controls updated and later ones stale.
             switch((EEP2ID)id) {
                 case EEP2ID.EEP2_SYS_DMS_ALARM_CONFIG:
-                    this.Version = (byte)(data[0]);
+                    this.Version = data[0];
                     
                     // BitConverter reads in the machine's byte order, which is little-endian on
                     // Windows PCs, so 0xC8 0x00 reads as 200.

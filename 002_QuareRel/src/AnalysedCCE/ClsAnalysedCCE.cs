@@ -853,7 +853,7 @@ namespace AnalysedCCE
                             dt = dt.AddSeconds(value);
                             string name = dt.ToString("yyMMddHHmmss");
 
-                            int idpoint = (int)Offset + 4;
+                            int idpoint = Offset + 4;
                             // The next 4 bytes come through DataProcessing.reverseBytes as hex
                             // with leading zeros stripped. An all-zero ID gives an empty part
                             // before ".jpg".
@@ -2482,7 +2482,7 @@ namespace AnalysedCCE
                             dt = dt.AddSeconds(value);
                             string name = dt.ToString("yyMMddHHmmss");
 
-                            int idpoint = (int)Offset1 + 4;
+                            int idpoint = Offset1 + 4;
                             string camid = BitConverter.ToString(DataProcessing.reverseBytes(packagedata, idpoint, 4)).Replace("-", "").TrimStart(new char[] { '0' });
                             dic_appmsg.Add(dataid, name + "_" + camid + ".jpg");
                         }

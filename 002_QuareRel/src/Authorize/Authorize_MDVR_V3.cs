@@ -344,17 +344,17 @@ namespace QuareRel.Authorize
             // A value of -1 skips trimming, so all three output boxes keep the visibility set
             // above. Otherwise outputs numbered above the count are hidden. A count of 2 hides
             // only output 3.
-            if ((int)SystemSetting.sys_MDVRoutput_number != -1)
+            if (SystemSetting.sys_MDVRoutput_number != -1)
             {
-                if ((int)SystemSetting.sys_MDVRoutput_number < 1)
+                if (SystemSetting.sys_MDVRoutput_number < 1)
                 {
                     this.checkBox_AlarmOutput1.Visible = false;
                 }
-                if ((int)SystemSetting.sys_MDVRoutput_number < 2)
+                if (SystemSetting.sys_MDVRoutput_number < 2)
                 {
                     this.checkBox_AlarmOutput2.Visible = false;
                 }
-                if ((int)SystemSetting.sys_MDVRoutput_number < 3)
+                if (SystemSetting.sys_MDVRoutput_number < 3)
                 {
                     this.checkBox_AlarmOutput3.Visible = false;
                 }
@@ -363,35 +363,35 @@ namespace QuareRel.Authorize
             // count is hidden. A count of 3 hides channels 4 and 5.
             if (SystemSetting.sys_MDVRChannel_number != 0)
             {
-                if ((int)SystemSetting.sys_MDVRChannel_number < 1)
+                if (SystemSetting.sys_MDVRChannel_number < 1)
                 {
                     this.checkBox_Ch1_Video.Visible = false;
                     this.checkBox_Ch1_Shoot.Visible = false;
                     this.checkBox_Ch1_Patrol.Visible = false;
                     this.checkBox_Ch1_Alarm.Visible = false;
                 }
-                if ((int)SystemSetting.sys_MDVRChannel_number < 2)
+                if (SystemSetting.sys_MDVRChannel_number < 2)
                 {
                     this.checkBox_Ch2_Video.Visible = false;
                     this.checkBox_Ch2_Shoot.Visible = false;
                     this.checkBox_Ch2_Patrol.Visible = false;
                     this.checkBox_Ch2_Alarm.Visible = false;
                 }
-                if ((int)SystemSetting.sys_MDVRChannel_number < 3)
+                if (SystemSetting.sys_MDVRChannel_number < 3)
                 {
                     this.checkBox_Ch3_Video.Visible = false;
                     this.checkBox_Ch3_Shoot.Visible = false;
                     this.checkBox_Ch3_Patrol.Visible = false;
                     this.checkBox_Ch3_Alarm.Visible = false;
                 }
-                if ((int)SystemSetting.sys_MDVRChannel_number < 4)
+                if (SystemSetting.sys_MDVRChannel_number < 4)
                 {
                     this.checkBox_Ch4_Video.Visible = false;
                     this.checkBox_Ch4_Shoot.Visible = false;
                     this.checkBox_Ch4_Patrol.Visible = false;
                     this.checkBox_Ch4_Alarm.Visible = false;
                 }
-                if ((int)SystemSetting.sys_MDVRChannel_number < 5)
+                if (SystemSetting.sys_MDVRChannel_number < 5)
                 {
                     this.checkBox_Ch5_Video.Visible = false;
                     this.checkBox_Ch5_Shoot.Visible = false;

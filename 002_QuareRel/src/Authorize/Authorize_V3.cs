@@ -119,40 +119,40 @@ namespace QuareRel.Authorize
 			byte[] array = DataProcessing.subBytes(data, 4, 32);
 			e.PC_OPTION_EVENT.EVENT_SMS = data[0];
 			e.PC_OPTION_EVENT.EVENT_CALL = data[1];
-			e.PC_OPTION_EVENT.EVENT_GPRS = Convert.ToBoolean((int)(data[2] & 1));
-			e.PC_OPTION_EVENT.EVENT_CAMERA = Convert.ToBoolean((int)(data[2] & 2));
-			e.PC_OPTION_EVENT.EVENT_ALARM_BP = Convert.ToBoolean((int)(data[2] & 4));
+			e.PC_OPTION_EVENT.EVENT_GPRS = Convert.ToBoolean(data[2] & 1);
+			e.PC_OPTION_EVENT.EVENT_CAMERA = Convert.ToBoolean(data[2] & 2);
+			e.PC_OPTION_EVENT.EVENT_ALARM_BP = Convert.ToBoolean(data[2] & 4);
 			e.PC_OPTION_EVENT.EVENT_OUTPUT = data[3];
 			// The header is UTF-16 big-endian, and trailing NUL characters are trimmed, so a
 			// header padded with zeros comes back without its padding.
 			e.SMS_HEADER = System.Text.Encoding.BigEndianUnicode.GetString(array, 0, array.Length).TrimEnd(new char[1]);
 			e.ROM_OPTION_EVENT.EVENT_SMS = data[36];
 			e.ROM_OPTION_EVENT.EVENT_CALL = data[37];
-			e.ROM_OPTION_EVENT.EVENT_GPRS = Convert.ToBoolean((int)(data[38] & 1));
-			e.ROM_OPTION_EVENT.EVENT_CAMERA = Convert.ToBoolean((int)(data[38] & 2));
-			e.ROM_OPTION_EVENT.EVENT_ALARM_BP = Convert.ToBoolean((int)(data[38] & 4));
+			e.ROM_OPTION_EVENT.EVENT_GPRS = Convert.ToBoolean(data[38] & 1);
+			e.ROM_OPTION_EVENT.EVENT_CAMERA = Convert.ToBoolean(data[38] & 2);
+			e.ROM_OPTION_EVENT.EVENT_ALARM_BP = Convert.ToBoolean(data[38] & 4);
 			e.ROM_OPTION_EVENT.EVENT_OUTPUT = data[39];
 		}
 
 		public void SetControlData(EventPara Pc_Option)
 		{
-			this.checkBox_SMSPhone1.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_SMS & 1));
-			this.checkBox_SMSPhone2.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_SMS >> 1 & 1));
-			this.checkBox_SMSPhone3.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_SMS >> 2 & 1));
+			this.checkBox_SMSPhone1.Checked = Convert.ToBoolean(Pc_Option.EVENT_SMS & 1);
+			this.checkBox_SMSPhone2.Checked = Convert.ToBoolean(Pc_Option.EVENT_SMS >> 1 & 1);
+			this.checkBox_SMSPhone3.Checked = Convert.ToBoolean(Pc_Option.EVENT_SMS >> 2 & 1);
 			// Phones 4 and 5 sit at bits 6 and 7, not 3 and 4. Bits 3-5 have no checkbox.
-			this.checkBox_SMSPhone4.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_SMS >> 6 & 1));
-			this.checkBox_SMSPhone5.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_SMS >> 7 & 1));
-			this.checkBox_CallPhone1.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_CALL & 1));
-			this.checkBox_CallPhone2.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_CALL >> 1 & 1));
-			this.checkBox_CallPhone3.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_CALL >> 2 & 1));
-			this.checkBox_CallPhone4.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_CALL >> 6 & 1));
-			this.checkBox_CallPhone5.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_CALL >> 7 & 1));
+			this.checkBox_SMSPhone4.Checked = Convert.ToBoolean(Pc_Option.EVENT_SMS >> 6 & 1);
+			this.checkBox_SMSPhone5.Checked = Convert.ToBoolean(Pc_Option.EVENT_SMS >> 7 & 1);
+			this.checkBox_CallPhone1.Checked = Convert.ToBoolean(Pc_Option.EVENT_CALL & 1);
+			this.checkBox_CallPhone2.Checked = Convert.ToBoolean(Pc_Option.EVENT_CALL >> 1 & 1);
+			this.checkBox_CallPhone3.Checked = Convert.ToBoolean(Pc_Option.EVENT_CALL >> 2 & 1);
+			this.checkBox_CallPhone4.Checked = Convert.ToBoolean(Pc_Option.EVENT_CALL >> 6 & 1);
+			this.checkBox_CallPhone5.Checked = Convert.ToBoolean(Pc_Option.EVENT_CALL >> 7 & 1);
 			this.checkBox_GPRS.Checked = Pc_Option.EVENT_GPRS;
 			this.checkBox_Photo.Checked = Pc_Option.EVENT_CAMERA;
 			this.checkBox_Buzzer.Checked = Pc_Option.EVENT_ALARM_BP;
-			this.checkBox_Output1.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_OUTPUT & 1));
-			this.checkBox_Output2.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_OUTPUT >> 1 & 1));
-			this.checkBox_Output3.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_OUTPUT >> 2 & 1));
+			this.checkBox_Output1.Checked = Convert.ToBoolean(Pc_Option.EVENT_OUTPUT & 1);
+			this.checkBox_Output2.Checked = Convert.ToBoolean(Pc_Option.EVENT_OUTPUT >> 1 & 1);
+			this.checkBox_Output3.Checked = Convert.ToBoolean(Pc_Option.EVENT_OUTPUT >> 2 & 1);
 		}
 
 		/// <summary>
@@ -194,8 +194,8 @@ namespace QuareRel.Authorize
 			bool flag6 = false;
 			bool flag7 = false;
 			bool flag8 = false;
-			bool pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_SMS & 1));
-			bool rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_SMS & 1));
+			bool pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS & 1);
+			bool rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone1);
 			if (!pc && !rom)
 			{
@@ -205,8 +205,8 @@ namespace QuareRel.Authorize
 			{
 				flag = true;
 			}
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_SMS >> 1 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_SMS >> 1 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 1 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 1 & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone2);
 			if (!pc && !rom)
 			{
@@ -216,8 +216,8 @@ namespace QuareRel.Authorize
 			{
 				flag2 = true;
 			}
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_SMS >> 2 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_SMS >> 2 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 2 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 2 & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone3);
 			if (!pc && !rom)
 			{
@@ -227,8 +227,8 @@ namespace QuareRel.Authorize
 			{
 				flag3 = true;
 			}
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_SMS >> 6 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_SMS >> 6 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 6 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 6 & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone4);
 			if (!pc && !rom)
 			{
@@ -238,8 +238,8 @@ namespace QuareRel.Authorize
 			{
 				flag4 = true;
 			}
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_SMS >> 7 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_SMS >> 7 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 7 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 7 & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone5);
 			if (!pc && !rom)
 			{
@@ -249,20 +249,20 @@ namespace QuareRel.Authorize
 			{
 				flag5 = true;
 			}
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_CALL & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_CALL & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_CALL & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_CALL & 1);
 			this.SetStatus(pc, rom, this.checkBox_CallPhone1);
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_CALL >> 1 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_CALL >> 1 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_CALL >> 1 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_CALL >> 1 & 1);
 			this.SetStatus(pc, rom, this.checkBox_CallPhone2);
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_CALL >> 2 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_CALL >> 2 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_CALL >> 2 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_CALL >> 2 & 1);
 			this.SetStatus(pc, rom, this.checkBox_CallPhone3);
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_CALL >> 6 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_CALL >> 6 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_CALL >> 6 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_CALL >> 6 & 1);
 			this.SetStatus(pc, rom, this.checkBox_CallPhone4);
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_CALL >> 7 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_CALL >> 7 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_CALL >> 7 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_CALL >> 7 & 1);
 			this.SetStatus(pc, rom, this.checkBox_CallPhone5);
 			pc = e.PC_OPTION_EVENT.EVENT_GPRS;
 			rom = e.ROM_OPTION_EVENT.EVENT_GPRS;
@@ -273,14 +273,14 @@ namespace QuareRel.Authorize
 			pc = e.PC_OPTION_EVENT.EVENT_ALARM_BP;
 			rom = e.ROM_OPTION_EVENT.EVENT_ALARM_BP;
 			this.SetStatus(pc, rom, this.checkBox_Buzzer);
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_OUTPUT & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_OUTPUT & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_OUTPUT & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_OUTPUT & 1);
 			this.SetStatus(pc, rom, this.checkBox_Output1);
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_OUTPUT >> 1 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_OUTPUT >> 1 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_OUTPUT >> 1 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_OUTPUT >> 1 & 1);
 			this.SetStatus(pc, rom, this.checkBox_Output2);
-			pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_OUTPUT >> 2 & 1));
-			rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_OUTPUT >> 2 & 1));
+			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_OUTPUT >> 2 & 1);
+			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_OUTPUT >> 2 & 1);
 			this.SetStatus(pc, rom, this.checkBox_Output3);
 			// The header box is shown only when some SMS phone bit is set in either PC or ROM
 			// options. Call, GPRS and output bits do not affect it.
@@ -346,7 +346,7 @@ namespace QuareRel.Authorize
 			list2.Add(this.event_CFG.PC_OPTION_EVENT.EVENT_CALL);
 			// Byte 2 packs GPRS at bit 0, camera at bit 1 and buzzer at bit 2. The EVENT_RES
 			// fields are never encoded.
-			list2.Add(Convert.ToByte((int)(Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_GPRS) + (Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_CAMERA) << 1) + (Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_ALARM_BP) << 2))));
+			list2.Add(Convert.ToByte(Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_GPRS) + (Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_CAMERA) << 1) + (Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_ALARM_BP) << 2)));
 			list2.Add(this.event_CFG.PC_OPTION_EVENT.EVENT_OUTPUT);
 			list.AddRange(System.Text.Encoding.BigEndianUnicode.GetBytes(this.event_CFG.SMS_HEADER));
 			// UTF-16 gives an even byte count, so a short header is padded with zeros to 32 bytes.
@@ -373,7 +373,7 @@ namespace QuareRel.Authorize
 			System.Collections.Generic.List<byte> list2 = new System.Collections.Generic.List<byte>();
 			list2.Add(this.event_CFG.PC_OPTION_EVENT.EVENT_SMS);
 			list2.Add(this.event_CFG.PC_OPTION_EVENT.EVENT_CALL);
-			list2.Add(Convert.ToByte((int)(Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_GPRS) + (Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_CAMERA) << 1) + (Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_ALARM_BP) << 2))));
+			list2.Add(Convert.ToByte(Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_GPRS) + (Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_CAMERA) << 1) + (Convert.ToByte(this.event_CFG.PC_OPTION_EVENT.EVENT_ALARM_BP) << 2)));
 			list2.Add(this.event_CFG.PC_OPTION_EVENT.EVENT_OUTPUT);
 			list.AddRange(System.Text.Encoding.BigEndianUnicode.GetBytes(this.event_CFG.SMS_HEADER));
 			if (list.Count < 31)
@@ -387,7 +387,7 @@ namespace QuareRel.Authorize
 			list2.AddRange(list);
 			list2.Add(this.event_CFG.ROM_OPTION_EVENT.EVENT_SMS);
 			list2.Add(this.event_CFG.ROM_OPTION_EVENT.EVENT_CALL);
-			list2.Add(Convert.ToByte((int)(Convert.ToByte(this.event_CFG.ROM_OPTION_EVENT.EVENT_GPRS) + (Convert.ToByte(this.event_CFG.ROM_OPTION_EVENT.EVENT_CAMERA) << 1) + (Convert.ToByte(this.event_CFG.ROM_OPTION_EVENT.EVENT_ALARM_BP) << 2))));
+			list2.Add(Convert.ToByte(Convert.ToByte(this.event_CFG.ROM_OPTION_EVENT.EVENT_GPRS) + (Convert.ToByte(this.event_CFG.ROM_OPTION_EVENT.EVENT_CAMERA) << 1) + (Convert.ToByte(this.event_CFG.ROM_OPTION_EVENT.EVENT_ALARM_BP) << 2)));
 			list2.Add(this.event_CFG.ROM_OPTION_EVENT.EVENT_OUTPUT);
 			return list2.ToArray();
 		}

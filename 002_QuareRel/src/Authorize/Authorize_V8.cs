@@ -146,8 +146,8 @@ namespace QuareRel.Authorize
 
         public void SetControlData(Authorize_V8.EventPara Pc_Option)
         {
-            this.checkBox_SMSPhone1.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_SMS & 1));
-            this.checkBox_CallPhone1.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_CALL & 1));
+            this.checkBox_SMSPhone1.Checked = Convert.ToBoolean(Pc_Option.EVENT_SMS & 1);
+            this.checkBox_CallPhone1.Checked = Convert.ToBoolean(Pc_Option.EVENT_CALL & 1);
             this.checkBox_SMSPhone2.Checked = Convert.ToBoolean(Pc_Option.EVENT_SMS >> 1 & 1);
             this.checkBox_CallPhone2.Checked = Convert.ToBoolean(Pc_Option.EVENT_CALL >> 1 & 1);
             this.checkBox_SMSPhone3.Checked = Convert.ToBoolean(Pc_Option.EVENT_SMS >> 2 & 1);
@@ -157,7 +157,7 @@ namespace QuareRel.Authorize
             this.checkBox_Photo.Checked = Pc_Option.EVENT_CAMERA;
             this.checkBox_Buzzer.Checked = Pc_Option.EVENT_ALARM_BP;
             this.checkBox_Speaker.Checked = Pc_Option.EVENT_SPEAKER;
-            this.checkBox_Output1.Checked = Convert.ToBoolean((int)(Pc_Option.EVENT_OUTPUT & 1));
+            this.checkBox_Output1.Checked = Convert.ToBoolean(Pc_Option.EVENT_OUTPUT & 1);
             this.checkBox_Output2.Checked = Convert.ToBoolean(Pc_Option.EVENT_OUTPUT >> 1 & 1);
             this.checkBox_Output3.Checked = Convert.ToBoolean(Pc_Option.EVENT_OUTPUT >> 2 & 1);
         }
@@ -198,8 +198,8 @@ namespace QuareRel.Authorize
             bool smsPhone1Used = false;
             bool smsPhone2Used = false;
             bool smsPhone3Used = false;
-            bool pcSms = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_SMS & 1));
-            bool romSms = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_SMS & 1));
+            bool pcSms = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS & 1);
+            bool romSms = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS & 1);
             this.SetStatus(pcSms, romSms, this.checkBox_SMSPhone1);
             if (!pcSms && !romSms)
             {
@@ -209,8 +209,8 @@ namespace QuareRel.Authorize
             {
                 smsPhone1Used = true;
             }
-            pcSms = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_SMS >> 1 & 1));
-            romSms = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_SMS >> 1 & 1));
+            pcSms = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 1 & 1);
+            romSms = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 1 & 1);
             this.SetStatus(pcSms, romSms, this.checkBox_SMSPhone2);
             if (!pcSms && !romSms)
             {
@@ -220,8 +220,8 @@ namespace QuareRel.Authorize
             {
                 smsPhone2Used = true;
             }
-            pcSms = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_SMS >> 2 & 1));
-            romSms = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_SMS >> 2 & 1));
+            pcSms = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 2 & 1);
+            romSms = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 2 & 1);
             this.SetStatus(pcSms, romSms, this.checkBox_SMSPhone3);
             if (!pcSms && !romSms)
             {
@@ -231,8 +231,8 @@ namespace QuareRel.Authorize
             {
                 smsPhone3Used = true;
             }
-            bool pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_CALL & 1));
-            bool rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_CALL & 1));
+            bool pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_CALL & 1);
+            bool rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_CALL & 1);
             this.SetStatus(pc, rom, this.checkBox_CallPhone1);
             pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_CALL >> 1 & 1);
             rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_CALL >> 1 & 1);
@@ -255,8 +255,8 @@ namespace QuareRel.Authorize
             pc = e.PC_OPTION_EVENT.EVENT_IRIDIUM;
             rom = e.ROM_OPTION_EVENT.EVENT_IRIDIUM;
             this.SetStatus(pc, rom, this.checkBox_Iridium);
-            pc = Convert.ToBoolean((int)(e.PC_OPTION_EVENT.EVENT_OUTPUT & 1));
-            rom = Convert.ToBoolean((int)(e.ROM_OPTION_EVENT.EVENT_OUTPUT & 1));
+            pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_OUTPUT & 1);
+            rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_OUTPUT & 1);
             this.SetStatus(pc, rom, this.checkBox_Output1);
             pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_OUTPUT >> 1 & 1);
             rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_OUTPUT >> 1 & 1);

@@ -128,28 +128,28 @@ namespace QuareRel.Authorize
                 // edited text back to it. A box whose Tag is still null was never read and is not
                 // sent. Example: 20 bytes read and "0912345678" typed gives 10 ASCII bytes plus 10
                 // zero bytes.
-                textBox_Phone1.Tag = (int) data.Length;
+                textBox_Phone1.Tag = data.Length;
                 textBox_Phone1.Text = DataProcessing.bytesToStringEndWith0AndSharp(data, 0, data.Length);
             }
             else if (id == EEP2ID.EEP2_SMS_NO2)
             {
-                textBox_Phone2.Tag = (int) data.Length;
+                textBox_Phone2.Tag = data.Length;
                 textBox_Phone2.Text = DataProcessing.bytesToStringEndWith0AndSharp(data, 0, data.Length);
             }
             else if (id == EEP2ID.EEP2_SMS_NO3)
             {
-                textBox_Phone3.Tag = (int) data.Length;
+                textBox_Phone3.Tag = data.Length;
                 textBox_Phone3.Text = DataProcessing.bytesToStringEndWith0AndSharp(data, 0, data.Length);
             }
                 //add 092013
             else if (id == EEP2ID.EEP2_SMS_NO7)
             {
-                textBox_Phone4.Tag = (int) data.Length;
+                textBox_Phone4.Tag = data.Length;
                 textBox_Phone4.Text = DataProcessing.bytesToStringEndWith0AndSharp(data, 0, data.Length);
             }
             else if (id == EEP2ID.EEP2_SMS_NO8)
             {
-                textBox_Phone5.Tag = (int) data.Length;
+                textBox_Phone5.Tag = data.Length;
                 textBox_Phone5.Text = DataProcessing.bytesToStringEndWith0AndSharp(data, 0, data.Length);
             }
             else

@@ -272,7 +272,7 @@ namespace QuareRel.Device
                     lbc.comboBox.Items.Add(WinFormHelp.LongStandbyWorkMode);
                     lbc.comboBox.Items.Add(WinFormHelp.SOSWorkMode);
                     lbc.comboBox.Items.Add(WinFormHelp.NormalWorkMode);
-                    lbc.comboBox.SelectedIndex = (int)data[0];
+                    lbc.comboBox.SelectedIndex = data[0];
                     // The handler is attached after the initial selection, so loading does not
                     // toggle the wake-up group. Index 0 shows that group.
                     lbc.comboBox.SelectedIndexChanged += comboBox_P66WorkMode_SelectedIndexChanged;
@@ -463,7 +463,7 @@ namespace QuareRel.Device
                     lbc.comboBox.Items.Add(WinFormHelp.Disable);
                     lbc.comboBox.Items.Add(WinFormHelp.SIMMode1);
                     lbc.comboBox.Items.Add(WinFormHelp.SIMMode2);
-                    lbc.comboBox.SelectedIndex = (int)data[0];
+                    lbc.comboBox.SelectedIndex = data[0];
                     flowLayoutPanel_GlobalSetting.Controls.Add(lbc);
                     break;
                 case EEP2ID.EEP2_CUSTOM_IBUTTON_SECOND://81A3报警布防秒数
@@ -520,7 +520,7 @@ namespace QuareRel.Device
                     lbc.comboBox.Items.Add(WinFormHelp.LTESearchMode2);
                     lbc.comboBox.Items.Add(WinFormHelp.LTESearchMode3);
                     lbc.comboBox.Items.Add(WinFormHelp.LTESearchMode4);
-                    lbc.comboBox.SelectedIndex = (int)data[0];
+                    lbc.comboBox.SelectedIndex = data[0];
                     flowLayoutPanel_GlobalSetting.Controls.Add(lbc);
                     break;
                 case EEP2ID.EEP2_SMS_TIMEZONE:// 3068
@@ -562,7 +562,7 @@ namespace QuareRel.Device
                     lbc.comboBox.Items.Add(WinFormHelp.Auto);
                     lbc.comboBox.Items.Add(WinFormHelp.ID8405SIMMode1);
                     lbc.comboBox.Items.Add(WinFormHelp.ID8405SIMMode2);
-                    lbc.comboBox.SelectedIndex = (int)data[0];
+                    lbc.comboBox.SelectedIndex = data[0];
                     flowLayoutPanel_GlobalSetting.Controls.Add(lbc);
                     break;
                 case EEP2ID.EEP2_CUSTOM_VENDOR_ID://8404
@@ -597,7 +597,7 @@ namespace QuareRel.Device
                     lbc.comboBox.Items.Add("1900");
                     lbc.comboBox.Items.Add("900/1800");
                     lbc.comboBox.Items.Add("850/1900");
-                    lbc.comboBox.SelectedIndex = (int)data[0];
+                    lbc.comboBox.SelectedIndex = data[0];
                     flowLayoutPanel_GlobalSetting.Controls.Add(lbc);
                     break;
                 case EEP2ID.EEP2_CUSTOM_SET_TOGGLE_MODE:
@@ -614,8 +614,8 @@ namespace QuareRel.Device
                     lbc.comboBox.Items.Add("Buffer");
                     // data[0] is kept in Tag and written back as the first byte, with the
                     // selection as the second.
-                    lbc.comboBox.Tag = (byte)data[0];
-                    lbc.comboBox.SelectedIndex = (int)data[1];
+                    lbc.comboBox.Tag = data[0];
+                    lbc.comboBox.SelectedIndex = data[1];
                     flowLayoutPanel_GlobalSetting.Controls.Add(lbc);
                     break;
                 case EEP2ID.EEP2_SYS_GPS_FIX_MODE://3086
@@ -652,7 +652,7 @@ namespace QuareRel.Device
                     lbc.comboBox.Items.Clear();
                     lbc.comboBox.Items.Add(WinFormHelp.PlugToLock);
                     lbc.comboBox.Items.Add(WinFormHelp.SwipeRFIDToLock);
-                    lbc.comboBox.SelectedIndex = (int)data[0];
+                    lbc.comboBox.SelectedIndex = data[0];
                     flowLayoutPanel_GlobalSetting.Controls.Add(lbc);
                     break;
                 case EEP2ID.EEP2_SYS_SET_MDVR_SPEAK_LEVEL://611B
@@ -666,7 +666,7 @@ namespace QuareRel.Device
                     lb.label.Text = GetLabelText(id);
                     // A Maximum of 100 makes Set pack this back as one byte.
                     lb.numericUpDown.Maximum = 100;
-                    lb.numericUpDown.Value = (int)data[0];
+                    lb.numericUpDown.Value = data[0];
                     flowLayoutPanel_GlobalSetting.Controls.Add(lb);
                     break;
                 case EEP2ID.EEP2_CUSTOM_CHECKSUM://8592
@@ -701,7 +701,7 @@ namespace QuareRel.Device
                     lbc.comboBox.Location = new System.Drawing.Point(163, 4);
                     lbc.comboBox.Items.Add("使用IO判断");
                     lbc.comboBox.Items.Add("使用串口判断");
-                    lbc.comboBox.SelectedIndex = (int)data[0];
+                    lbc.comboBox.SelectedIndex = data[0];
                     flowLayoutPanel_GlobalSetting.Controls.Add(lbc);
                     break;
                 case EEP2ID.EEP2_CUSTOM_CAR_INFO://8596
