@@ -186,68 +186,68 @@ namespace QuareRel.Authorize
 
 		private void SetControlStatus(EventCFG e)
 		{
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
-			bool flag4 = false;
-			bool flag5 = false;
-			bool flag6 = false;
-			bool flag7 = false;
-			bool flag8 = false;
+			bool showSmsHeader1 = false;
+			bool showSmsHeader2 = false;
+			bool showSmsHeader3 = false;
+			bool showSmsHeader4 = false;
+			bool showSmsHeader5 = false;
+			bool showSmsHeader6 = false;
+			bool showSmsHeader7 = false;
+			bool showSmsHeader8 = false;
 			bool pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS & 1);
 			bool rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone1);
 			if (!pc && !rom)
 			{
-				flag = false;
+				showSmsHeader1 = false;
 			}
 			else
 			{
-				flag = true;
+				showSmsHeader1 = true;
 			}
 			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 1 & 1);
 			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 1 & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone2);
 			if (!pc && !rom)
 			{
-				flag2 = false;
+				showSmsHeader2 = false;
 			}
 			else
 			{
-				flag2 = true;
+				showSmsHeader2 = true;
 			}
 			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 2 & 1);
 			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 2 & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone3);
 			if (!pc && !rom)
 			{
-				flag3 = false;
+				showSmsHeader3 = false;
 			}
 			else
 			{
-				flag3 = true;
+				showSmsHeader3 = true;
 			}
 			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 6 & 1);
 			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 6 & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone4);
 			if (!pc && !rom)
 			{
-				flag4 = false;
+				showSmsHeader4 = false;
 			}
 			else
 			{
-				flag4 = true;
+				showSmsHeader4 = true;
 			}
 			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_SMS >> 7 & 1);
 			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_SMS >> 7 & 1);
 			this.SetStatus(pc, rom, this.checkBox_SMSPhone5);
 			if (!pc && !rom)
 			{
-				flag5 = false;
+				showSmsHeader5 = false;
 			}
 			else
 			{
-				flag5 = true;
+				showSmsHeader5 = true;
 			}
 			pc = Convert.ToBoolean(e.PC_OPTION_EVENT.EVENT_CALL & 1);
 			rom = Convert.ToBoolean(e.ROM_OPTION_EVENT.EVENT_CALL & 1);
@@ -284,7 +284,7 @@ namespace QuareRel.Authorize
 			this.SetStatus(pc, rom, this.checkBox_Output3);
 			// The header box is shown only when some SMS phone bit is set in either PC or ROM
 			// options. Call, GPRS and output bits do not affect it.
-			if (flag || flag2 || flag3 || flag4 || flag5 || flag6 || flag7 || flag8)
+			if (showSmsHeader1 || showSmsHeader2 || showSmsHeader3 || showSmsHeader4 || showSmsHeader5 || showSmsHeader6 || showSmsHeader7 || showSmsHeader8)
 			{
 				this.textBox_SMSHeader.Visible = true;
 			}

@@ -174,25 +174,25 @@ namespace QuareRel.Authorize
 
         private void SetControlStatus()
         {
-            bool s1 = false;
-            bool s2 = false;
-            bool s3 = false;
-            // s1 to s3 record whether each SMS phone is offered by either set. They decide whether
+            bool smsPhone1Used = false;
+            bool smsPhone2Used = false;
+            bool smsPhone3Used = false;
+            // smsPhone1Used to smsPhone3Used record whether each SMS phone is offered by either set. They decide whether
             // the alarm header box is shown.
             bool pc = Convert.ToBoolean((Pc_option_event.EVENT_SMS) & 0x1);
             bool rom = Convert.ToBoolean((Rom_option_event.EVENT_SMS) & 0x1);
             SetStatus(pc, rom, checkBox_SMSPhone1);
-            if (!pc && !rom) s1 = false; else s1 = true;
+            if (!pc && !rom) smsPhone1Used = false; else smsPhone1Used = true;
 
             pc = Convert.ToBoolean((Pc_option_event.EVENT_SMS >> 1) & 0x1);
             rom = Convert.ToBoolean((Rom_option_event.EVENT_SMS >> 1) & 0x1);
             SetStatus(pc, rom, checkBox_SMSPhone2);
-            if (!pc && !rom) s2 = false; else s2 = true;
+            if (!pc && !rom) smsPhone2Used = false; else smsPhone2Used = true;
 
             pc = Convert.ToBoolean((Pc_option_event.EVENT_SMS >> 2) & 0x1);
             rom = Convert.ToBoolean((Rom_option_event.EVENT_SMS >> 2) & 0x1);
             SetStatus(pc, rom, checkBox_SMSPhone3);
-            if (!pc && !rom) s3 = false; else s3 = true;
+            if (!pc && !rom) smsPhone3Used = false; else smsPhone3Used = true;
 
             // Call bits only affect visibility. Unlike SMS, they do not count toward showing the
             // header.
@@ -262,7 +262,7 @@ namespace QuareRel.Authorize
             }
             // The header text belongs to SMS, so it is shown only when at least one SMS phone is
             // available.
-            if (s1 || s2 || s3)
+            if (smsPhone1Used || smsPhone2Used || smsPhone3Used)
             {
                 textBox_AlarmHeader.Visible = true;
             }

@@ -293,10 +293,10 @@ namespace QuareRel.Device
                     int j = 0;
                     // 24 slots of 3 BCD bytes, 72 bytes in all. A slot with any 0xFF byte is empty
                     // and shown blank; Set writes 0xFF 0xFF 0xFF for each unchecked slot.
-                    for (int num1 = 0; num1 < 24; num1++)
+                    for (int slot = 0; slot < 24; slot++)
                     {
                         byte[] BCDTime = DataProcessing.subBytes(data, j, 3);
-                        var datetimep = groupBox_WakeUpTime.Controls["dateTimePicker_WakeUpTime" + (num1 + 1)] as DateTimePicker;
+                        var datetimep = groupBox_WakeUpTime.Controls["dateTimePicker_WakeUpTime" + (slot + 1)] as DateTimePicker;
                         if (BCDTime[0] == 0xFF || BCDTime[1] == 0xFF || BCDTime[2] == 0xFF)
                         {
                             datetimep.Checked = false;

@@ -153,15 +153,15 @@ namespace QuareRel.FrequentStayPlace
             for (int i = 0; i < pointCount; i++)
             {
                 //判断是否MAC &SSID 都为0；
-                bool mac = BitConverter.ToUInt16(PointData, i * 70) + BitConverter.ToUInt32(PointData, i * 70 + 2) == 0;
-                String MAC = mac ? "" : BitConverter.ToString(PointData, i * 70, 6).Replace("-", ":");
+                bool isNullMac = BitConverter.ToUInt16(PointData, i * 70) + BitConverter.ToUInt32(PointData, i * 70 + 2) == 0;
+                String MAC = isNullMac ? "" : BitConverter.ToString(PointData, i * 70, 6).Replace("-", ":");
                 // 64 bytes hold at most 32 UTF-16 characters. Trailing NULs are the padding that
                 // Get adds, so they are trimmed off.
                 String SSID = System.Text.Encoding.Unicode.GetString(PointData, i * 70 + 6, 64).TrimEnd('\0');
-                bool name1= SSID.Length == 0;
+                bool isNullSSID= SSID.Length == 0;
                 // This text format ("MAC:xx:..:xx,SSID:name") must match the one built when a
                 // point is added, because Get parses it back with IndexOf and fixed offsets.
-                String point = (mac ? "" : "MAC:" + MAC) + ((!mac && !name1)?",":"")+(SSID.Length == 0 ? "" : "SSID:" + SSID);
+                String point = (isNullMac ? "" : "MAC:" + MAC) + ((!isNullMac && !isNullSSID)?",":"")+(SSID.Length == 0 ? "" : "SSID:" + SSID);
 
                 if (!String.IsNullOrEmpty(point))
                     listBox_GeoFenceWiFi_PointList.Items.Add(point);
@@ -228,15 +228,15 @@ namespace QuareRel.FrequentStayPlace
                 return;
             }
 
-            bool flag1 = result == 0;
-            bool name1 = string.IsNullOrEmpty(ssid);
+            bool isNullMac = result == 0;
+            bool isNullSSID = string.IsNullOrEmpty(ssid);
 
             // A point needs at least a MAC or an SSID. An entry with neither is dropped without a
             // message.
-            if (flag1 && name1)
+            if (isNullMac && isNullSSID)
                 return;
 
-            var point = (flag1 ? "" : "MAC:" + mac) + ((!flag1 && !name1)?",":"") + (name1 ? "" : "SSID:" + ssid);
+            var point = (isNullMac ? "" : "MAC:" + mac) + ((!isNullMac && !isNullSSID)?",":"") + (isNullSSID ? "" : "SSID:" + ssid);
 
             if (listBox_GeoFenceWiFi_PointList.Items.Contains(point))
             {

@@ -350,9 +350,9 @@ namespace QuareRel.GeoFence
                     if (!string.IsNullOrEmpty(gp.Points))
                         gp.Points += ",";
                     gp.Points += dt.Rows[i][5] + "," + dt.Rows[i][6];
-                    var a = dt.Rows[i][7];
+                    var radius = dt.Rows[i][7];
                     // A value in the radius column turns the row into a circle of three values.
-                    if (a.ToString() != "")
+                    if (radius.ToString() != "")
                         gp.Points += "," + dt.Rows[i][7];
                     // The fence is applied only on its last row, either at the end of the table or
                     // when the next row starts a new fence, so that every point has been appended

@@ -63,10 +63,10 @@ namespace QuareRel.CustControl.Tracking
                     this.comboBox_HTTPAuthentication_ClientKeyCertificate.SelectedIndex = this.comboBox_HTTPAuthentication_ClientKeyCertificate.FindStringExact(Encoding.ASCII.GetString(data, 66, 32).Trim('\0'));
 
                     // Panel visibility is set once here, after all values are in place.
-                    int temp = Convert.ToInt32(this.comboBox_HTTPAuthentication_AuthenticationMode.SelectedValue);
-                    this.panel_HTTPAuthentication_CAServerCertificate.Visible = temp == 1 || temp == 2;
-                    this.panel_HTTPAuthentication_ClientCertificate.Visible = temp == 3 || temp == 2;
-                    this.panel_HTTPAuthentication_ClientKeyCertificate.Visible = temp == 3 || temp == 2;
+                    int authenticationMode = Convert.ToInt32(this.comboBox_HTTPAuthentication_AuthenticationMode.SelectedValue);
+                    this.panel_HTTPAuthentication_CAServerCertificate.Visible = authenticationMode == 1 || authenticationMode == 2;
+                    this.panel_HTTPAuthentication_ClientCertificate.Visible = authenticationMode == 3 || authenticationMode == 2;
+                    this.panel_HTTPAuthentication_ClientKeyCertificate.Visible = authenticationMode == 3 || authenticationMode == 2;
                     Loading = false;
                     break;
             }
@@ -141,10 +141,10 @@ namespace QuareRel.CustControl.Tracking
         {
             if (!Loading)
             {
-                int temp = Convert.ToInt32(this.comboBox_HTTPAuthentication_AuthenticationMode.SelectedValue);
-                this.panel_HTTPAuthentication_CAServerCertificate.Visible = temp == 1 || temp == 2;
-                this.panel_HTTPAuthentication_ClientCertificate.Visible = temp == 3 || temp == 2;
-                this.panel_HTTPAuthentication_ClientKeyCertificate.Visible = temp == 3 || temp == 2;
+                int authenticationMode = Convert.ToInt32(this.comboBox_HTTPAuthentication_AuthenticationMode.SelectedValue);
+                this.panel_HTTPAuthentication_CAServerCertificate.Visible = authenticationMode == 1 || authenticationMode == 2;
+                this.panel_HTTPAuthentication_ClientCertificate.Visible = authenticationMode == 3 || authenticationMode == 2;
+                this.panel_HTTPAuthentication_ClientKeyCertificate.Visible = authenticationMode == 3 || authenticationMode == 2;
             }
             
         }
