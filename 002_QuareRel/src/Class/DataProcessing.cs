@@ -217,8 +217,7 @@ namespace QuareRel.Class
         {
             // Valid only for 0..99: 45 gives 0x45. From 100 up, the high nibble overflows and the
             // cast truncates it.
-            byte returnData = (byte)((((value / 10) << 4) | value % 10));
-            return returnData;
+            return (byte)((((value / 10) << 4) | value % 10));
         }
         #endregion
 
@@ -284,8 +283,7 @@ namespace QuareRel.Class
             // present.
             int index = DataProcessing.getBufferLastIndex(textbytes, textbytes.Length);
 
-            string text = System.Text.Encoding.ASCII.GetString(textbytes, 0, index);
-            return text;
+            return System.Text.Encoding.ASCII.GetString(textbytes, 0, index);
         }
 
         /// <summary>
@@ -310,8 +308,7 @@ namespace QuareRel.Class
             }
 
             // The cut is made per UTF-16BE character, at the first U+0000 or '#'.
-            string text = System.Text.Encoding.BigEndianUnicode.GetString(textbytes, 0, index);
-            return text;
+            return System.Text.Encoding.BigEndianUnicode.GetString(textbytes, 0, index);
         }
 
         /// <summary>

@@ -107,8 +107,7 @@ namespace Galvovo.WebServer
                     }
                 }
             }
-            string resultString = Encoding.Default.GetString(bytes);
-            return resultString;            
+            return Encoding.Default.GetString(bytes);            
         }
 		/// <summary>
 		/// Get times of chr displayed in string
