@@ -87,19 +87,19 @@ namespace Galvovo.WebServer
                     if (strs[i].Length < 2)
                         return "";
                     string oriString = (strs[i]).Substring(0, 2);
-                    byte yyy;
+                    byte decodedByte;
                     try
                     {
-                        yyy = Convert.ToByte(oriString, 16);
+                        decodedByte = Convert.ToByte(oriString, 16);
                     }
                     catch (Exception)
                     {
                         return "";
                     }
-                    bytes[m] = yyy;
+                    bytes[m] = decodedByte;
                     m++;
-                    string zzz = (strs[i]).Substring(2, strs[i].Length - 2);
-                    byte[] bs = Encoding.Default.GetBytes(zzz);
+                    string restText = (strs[i]).Substring(2, strs[i].Length - 2);
+                    byte[] bs = Encoding.Default.GetBytes(restText);
                     for (int j = 0; j < bs.Length; j++)
                     {
                         bytes[m] = bs[j];
@@ -484,19 +484,19 @@ namespace Galvovo.WebServer
 		protected void GetRequestInfoForPostMethod(string strHead)
 		{
 			strHead = strHead.TrimStart(new char[]{});
-			int p = strHead.IndexOf(" ");
-			if ( p != -1)
+			int methodEnd = strHead.IndexOf(" ");
+			if ( methodEnd != -1)
 			{
-				m_ClsRequestInfo.Method = strHead.Substring(0,p) ;
+				m_ClsRequestInfo.Method = strHead.Substring(0,methodEnd) ;
 				if ( m_ClsRequestInfo.Method == "POST" )
 				{
-					int temp = strHead.IndexOf(" ",p+1);
-					if ( temp != -1 )
+					int uriEnd = strHead.IndexOf(" ",methodEnd+1);
+					if ( uriEnd != -1 )
 					{
-						string tt = strHead.Substring(p+1,temp - p -1);
-						m_ClsRequestInfo.RequestUri = tt;
-						int temp1 = strHead.IndexOf("\r\n",temp+1);
-						m_ClsRequestInfo.ProtocolVersion = strHead.Substring(temp+1,temp1-temp-1);
+						string uri = strHead.Substring(methodEnd+1,uriEnd - methodEnd -1);
+						m_ClsRequestInfo.RequestUri = uri;
+						int lineEnd = strHead.IndexOf("\r\n",uriEnd+1);
+						m_ClsRequestInfo.ProtocolVersion = strHead.Substring(uriEnd+1,lineEnd-uriEnd-1);
 						GetHttpHeads(strHead);
 					}
 				}
@@ -509,21 +509,21 @@ namespace Galvovo.WebServer
 		protected void GetRequestInfoForGetMethod(string strHead)
 		{
 			strHead = strHead.TrimStart(new char[]{});
-			int p = strHead.IndexOf(" ");
-			if ( p != -1)
+			int methodEnd = strHead.IndexOf(" ");
+			if ( methodEnd != -1)
 			{
-				m_ClsRequestInfo.Method = strHead.Substring(0,p) ;
+				m_ClsRequestInfo.Method = strHead.Substring(0,methodEnd) ;
 				if ( m_ClsRequestInfo.Method == "GET" )
 				{
-					int temp = strHead.IndexOf(" ",p+1);
-					if ( temp != -1 )
+					int uriEnd = strHead.IndexOf(" ",methodEnd+1);
+					if ( uriEnd != -1 )
 					{
-						string tt = strHead.Substring(p+1,temp - p -1);
-						int tp = tt.IndexOf("?");
-						if ( tp != -1 )
+						string uri = strHead.Substring(methodEnd+1,uriEnd - methodEnd -1);
+						int queryStart = uri.IndexOf("?");
+						if ( queryStart != -1 )
 						{
-							m_ClsRequestInfo.RequestUri = tt.Substring(0,tp);							//get requesturi
-							string paraString = tt.Substring(tp+1,tt.Length - tp-1);
+							m_ClsRequestInfo.RequestUri = uri.Substring(0,queryStart);							//get requesturi
+							string paraString = uri.Substring(queryStart+1,uri.Length - queryStart-1);
 							string[] strName,strParamValue;
 							GetParamFromClient(paraString,out strName,out strParamValue);			//get requestinfo.strname and strparamvalue
 							m_ClsRequestInfo.ParamsName = strName;
@@ -531,10 +531,10 @@ namespace Galvovo.WebServer
 						}
 						else
 						{
-							m_ClsRequestInfo.RequestUri = tt;
+							m_ClsRequestInfo.RequestUri = uri;
 						}
-						int temp1 = strHead.IndexOf("\r\n",temp+1);
-						m_ClsRequestInfo.ProtocolVersion = strHead.Substring(temp+1,temp1-temp-1);
+						int lineEnd = strHead.IndexOf("\r\n",uriEnd+1);
+						m_ClsRequestInfo.ProtocolVersion = strHead.Substring(uriEnd+1,lineEnd-uriEnd-1);
 						GetHttpHeads(strHead);
 					}
 				}
