@@ -142,7 +142,7 @@ namespace QuareRel.Device
             this.comboBox_SystemTimeSynchronization_Mode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_SystemTimeSynchronization_Mode.FormattingEnabled = true;
             this.comboBox_SystemTimeSynchronization_Mode.Name = "comboBox_SystemTimeSynchronization_Mode";
-            this.comboBox_SystemTimeSynchronization_Mode.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboBox_SystemTimeSynchronization_Mode.SelectedIndexChanged += new System.EventHandler(this.comboBox_SystemTimeSynchronization_Mode_SelectedIndexChanged);
             // 
             // SystemTimeSyn_V1
             // 

@@ -168,7 +168,7 @@ namespace QuareRel.Device
         /// This uses the same enabling rule as SetID. It is skipped while Loading, because
         /// rebinding the list fires this event.
         /// </summary>
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_SystemTimeSynchronization_Mode_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!Loading)
             {

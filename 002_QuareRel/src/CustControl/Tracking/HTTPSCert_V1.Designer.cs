@@ -137,7 +137,7 @@ namespace QuareRel.CustControl.Tracking
             this.comboBox_HTTPAuthentication_AuthenticationMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_HTTPAuthentication_AuthenticationMode.FormattingEnabled = true;
             this.comboBox_HTTPAuthentication_AuthenticationMode.Name = "comboBox_HTTPAuthentication_AuthenticationMode";
-            this.comboBox_HTTPAuthentication_AuthenticationMode.SelectedValueChanged += new System.EventHandler(this.comboBox1_SelectedValueChanged);
+            this.comboBox_HTTPAuthentication_AuthenticationMode.SelectedValueChanged += new System.EventHandler(this.comboBox_HTTPAuthentication_AuthenticationMode_SelectedValueChanged);
             // 
             // HTTPSCert_V1
             // 

@@ -137,7 +137,7 @@ namespace QuareRel.CustControl.Tracking
         /// Mode 1 shows only the CA panel, mode 2 shows all three, mode 3 shows client and key, and
         /// mode 0 shows none.
         /// </summary>
-        private void comboBox1_SelectedValueChanged(object sender, EventArgs e)
+        private void comboBox_HTTPAuthentication_AuthenticationMode_SelectedValueChanged(object sender, EventArgs e)
         {
             if (!Loading)
             {
