@@ -109,9 +109,9 @@ namespace QuareRel.Authorize
             // The first 108 bytes are the fixed structure. Everything after them is linkage
             // entries.
             byte[] eventCFG = DataProcessing.subBytes(data, 0, 108);
-            object oo = DataProcessing.ByteToStruct(eventCFG, typeof(EventCFG_MDVR));
-            if (oo == null) { reading = false; return; }
-            event_CFG = (EventCFG_MDVR)oo;
+            object parsed = DataProcessing.ByteToStruct(eventCFG, typeof(EventCFG_MDVR));
+            if (parsed == null) { reading = false; return; }
+            event_CFG = (EventCFG_MDVR)parsed;
 
             Pc_option_event = SetEventCFG(event_CFG.PC_OPTION_EVENT);
             Rom_option_event = SetEventCFG(event_CFG.ROM_OPTION_EVENT);

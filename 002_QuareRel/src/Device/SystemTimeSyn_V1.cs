@@ -145,16 +145,16 @@ namespace QuareRel.Device
             IDData.Add(Convert.ToByte(comboBox_SystemTimeSynchronization_Mode.SelectedValue));
             // The ushort casts fit because the designer caps the timeout and both ports at 65535.
             IDData.AddRange(BitConverter.GetBytes((ushort)numericUpDown_SystemTimeSynchronization_NTPSynchronizationTimeout.Value));
-            List<byte> temp1 = Encoding.ASCII.GetBytes(textBox_SystemTimeSynchronization_NTPServer1.Text).ToList();
+            List<byte> ntpServer1Bytes = Encoding.ASCII.GetBytes(textBox_SystemTimeSynchronization_NTPServer1.Text).ToList();
             // Pad to 32 bytes so that port 1 lands at offset 36, as SetID expects.
-            while (temp1.Count < 32)
-                temp1.Add(0x00);
-            IDData.AddRange(temp1.ToArray());
+            while (ntpServer1Bytes.Count < 32)
+                ntpServer1Bytes.Add(0x00);
+            IDData.AddRange(ntpServer1Bytes.ToArray());
             IDData.AddRange(BitConverter.GetBytes((ushort)numericUpDown_SystemTimeSynchronization_NTPPort1.Value));
-            List<byte> temp2 = Encoding.ASCII.GetBytes(textBox_SystemTimeSynchronization_NTPServer2.Text).ToList();
-            while (temp2.Count < 32)
-                temp2.Add(0x00);
-            IDData.AddRange(temp2.ToArray());
+            List<byte> ntpServer2Bytes = Encoding.ASCII.GetBytes(textBox_SystemTimeSynchronization_NTPServer2.Text).ToList();
+            while (ntpServer2Bytes.Count < 32)
+                ntpServer2Bytes.Add(0x00);
+            IDData.AddRange(ntpServer2Bytes.ToArray());
             IDData.AddRange(BitConverter.GetBytes((ushort)numericUpDown_SystemTimeSynchronization_NTPPort2.Value));
             IDList.Add(EEP2ID.EEP2_SYN_TIME_CFG, IDData.ToArray());
             Set_Event(this, e);

@@ -314,27 +314,27 @@ namespace QuareRel.GeoFence
                     tag = dt.Rows[i][0];
                     if (tag.ToString() != "")
                     {
-                        int na = Convert.ToInt32(tag);
-                        int pn = (na - 1) / 8;
+                        int fenceNo = Convert.ToInt32(tag);
+                        int pageIndex = (fenceNo - 1) / 8;
                         // Numbers beyond the pages created from the device header end the import.
                         // Rows after that point are ignored as well.
-                        if ((pn + 1) > tabControl_Geofence_V2.TabPages.Count)
+                        if ((pageIndex + 1) > tabControl_Geofence_V2.TabPages.Count)
                         {
                             break;
                         }
 
-                        g2 = tabControl_Geofence_V2.TabPages[pn].Controls["flowLayoutPanel_GeoFence" + (pn + 1)].Controls["Geofence_V2_" + na] as Geofence_V2;
+                        g2 = tabControl_Geofence_V2.TabPages[pageIndex].Controls["flowLayoutPanel_GeoFence" + (pageIndex + 1)].Controls["Geofence_V2_" + fenceNo] as Geofence_V2;
                         if (g2 == null)
                         {
                             // The fence may not have been read from the device yet, so it is
                             // created here with the same name, Tag and ID rules that the read path
                             // uses.
-                            FlowLayoutPanel flowLayoutPanel1 = tabControl_Geofence_V2.TabPages[pn].Controls["flowLayoutPanel_GeoFence" + (pn + 1)] as FlowLayoutPanel;
+                            FlowLayoutPanel flowLayoutPanel1 = tabControl_Geofence_V2.TabPages[pageIndex].Controls["flowLayoutPanel_GeoFence" + (pageIndex + 1)] as FlowLayoutPanel;
                             g2 = new Geofence_V2();
-                            g2.Name += "_" + na;
-                            g2.Tag = (EEP2ID)(na + 12671);
-                            g2.id = na + 12671;
-                            g2.SetText(na.ToString());
+                            g2.Name += "_" + fenceNo;
+                            g2.Tag = (EEP2ID)(fenceNo + 12671);
+                            g2.id = fenceNo + 12671;
+                            g2.SetText(fenceNo.ToString());
                             if (g2.cmbShape.SelectedIndex == -1)
                             {
                                 g2.btnDel.Enabled = false;
@@ -370,21 +370,21 @@ namespace QuareRel.GeoFence
                     {
                         // Layout 2 numbers fences from 0, so 1 is added to match this panel's
                         // 1-based numbering.
-                        int na = Convert.ToInt32(tag)+1;
-                        int pn = (na - 1) / 8;
-                        if ((pn + 1) > tabControl_Geofence_V2.TabPages.Count)
+                        int fenceNo = Convert.ToInt32(tag)+1;
+                        int pageIndex = (fenceNo - 1) / 8;
+                        if ((pageIndex + 1) > tabControl_Geofence_V2.TabPages.Count)
                         {
                             break;
                         }
-                        g2 = tabControl_Geofence_V2.TabPages[pn].Controls["flowLayoutPanel_GeoFence" + (pn + 1)].Controls["Geofence_V2_" + na] as Geofence_V2;
+                        g2 = tabControl_Geofence_V2.TabPages[pageIndex].Controls["flowLayoutPanel_GeoFence" + (pageIndex + 1)].Controls["Geofence_V2_" + fenceNo] as Geofence_V2;
                         if (g2 == null)
                         {
-                            FlowLayoutPanel flowLayoutPanel1 = tabControl_Geofence_V2.TabPages[pn].Controls["flowLayoutPanel_GeoFence" + (pn + 1)] as FlowLayoutPanel;
+                            FlowLayoutPanel flowLayoutPanel1 = tabControl_Geofence_V2.TabPages[pageIndex].Controls["flowLayoutPanel_GeoFence" + (pageIndex + 1)] as FlowLayoutPanel;
                             g2 = new Geofence_V2();
-                            g2.Name += "_" + na;
-                            g2.Tag = (EEP2ID)(na + 12671);
-                            g2.id = na + 12671;
-                            g2.SetText(na.ToString());
+                            g2.Name += "_" + fenceNo;
+                            g2.Tag = (EEP2ID)(fenceNo + 12671);
+                            g2.id = fenceNo + 12671;
+                            g2.SetText(fenceNo.ToString());
                             if (g2.cmbShape.SelectedIndex == -1)
                             {
                                 g2.btnDel.Enabled = false;

@@ -162,15 +162,15 @@ namespace QuareRel.CustControl.Tracking
             mlist.Add(Convert.ToByte(this.comboBox_HTTPAuthentication_AuthenticationMode.SelectedValue));
             // Names are written even when their panel is hidden. Shorter names are zero-padded to
             // 32 bytes, matching the offsets read in SetID.
-            List<byte> mlist2 = Encoding.ASCII.GetBytes(this.comboBox_HTTPAuthentication_CAServerCertificate.Text).ToList();
-            while (mlist2.Count < 32) mlist2.Add(0);
-            mlist.AddRange(mlist2.ToArray());
-            mlist2 = Encoding.ASCII.GetBytes(this.comboBox_HTTPAuthentication_ClientCertificate.Text).ToList();
-            while (mlist2.Count < 32) mlist2.Add(0);
-            mlist.AddRange(mlist2.ToArray());
-            mlist2= Encoding.ASCII.GetBytes(this.comboBox_HTTPAuthentication_ClientKeyCertificate.Text).ToList();
-            while (mlist2.Count < 32) mlist2.Add(0);
-            mlist.AddRange(mlist2.ToArray());
+            List<byte> nameBytes = Encoding.ASCII.GetBytes(this.comboBox_HTTPAuthentication_CAServerCertificate.Text).ToList();
+            while (nameBytes.Count < 32) nameBytes.Add(0);
+            mlist.AddRange(nameBytes.ToArray());
+            nameBytes = Encoding.ASCII.GetBytes(this.comboBox_HTTPAuthentication_ClientCertificate.Text).ToList();
+            while (nameBytes.Count < 32) nameBytes.Add(0);
+            mlist.AddRange(nameBytes.ToArray());
+            nameBytes= Encoding.ASCII.GetBytes(this.comboBox_HTTPAuthentication_ClientKeyCertificate.Text).ToList();
+            while (nameBytes.Count < 32) nameBytes.Add(0);
+            mlist.AddRange(nameBytes.ToArray());
             this.IDList.Add(EEP2ID.EEP2_CUSTOM_HTTP_CERT_SET, mlist.ToArray());
             Set_Event.Invoke(this,e);
         }
