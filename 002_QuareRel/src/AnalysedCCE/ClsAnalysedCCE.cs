@@ -372,9 +372,9 @@ namespace AnalysedCCE
                     CCEData.HexValue = BitConverter.ToString(packagedata, Offset, 2).Replace("-", "");
 
                     // Both readings are little-endian. value is used for unsigned fields and
-                    // value1 for signed ones, for example FF FF gives 65535 or -1.
+                    // signedValue for signed ones, for example FF FF gives 65535 or -1.
                     ushort value = BitConverter.ToUInt16(packagedata, Offset);
-                    Int16 value1 = BitConverter.ToInt16(packagedata, Offset);
+                    Int16 signedValue = BitConverter.ToInt16(packagedata, Offset);
 
                     if (isExtCCE == false)
                     {
@@ -396,7 +396,7 @@ namespace AnalysedCCE
                         else if (dataid == 0x0B)//外部温度
                         {
                             // Signed, so a raw FF FF shows as -1 rather than 65535.
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0x16)//接近报错
@@ -427,10 +427,10 @@ namespace AnalysedCCE
                         else if (dataid == 0x29)//接近报错
                         {
                             ushort usvalue = BitConverter.ToUInt16(packagedata, Offset);
-                            float value3 = Convert.ToSingle(usvalue) / 100f;
+                            float hundredths = Convert.ToSingle(usvalue) / 100f;
                             // Hundredths shown with two decimals and a percent sign, for example
                             // 1234 gives "12.34%".
-                            dic_appmsg.Add(dataid, value3.ToString("#0.00") + "%");
+                            dic_appmsg.Add(dataid, hundredths.ToString("#0.00") + "%");
                         }
 
                         else if (dataid == 0x35)//接近报错
@@ -470,22 +470,22 @@ namespace AnalysedCCE
 
                         else if (dataid == 0x9C) //驾驶员离开驾驶位置报警参数 
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0x9F)//与后车距离累计阈值参数 
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0xAC) // CAN总线数据接收参数 
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0xB1) // CAN总线数据发送0 
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0xBA) //上传传感器报警时间参数  
@@ -518,7 +518,7 @@ namespace AnalysedCCE
                         }
                         else if (dataid == 0xC5) //摄像头强制休眠电量阈值  
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
                         else if (dataid == 0xC8) //开机电量阈值  
                         {
@@ -641,18 +641,18 @@ namespace AnalysedCCE
                     // The signed and unsigned readings share the same 4 little-endian bytes. Which
                     // one is shown depends on the ID.
                     uint value = BitConverter.ToUInt32(packagedata, Offset);
-                    int value1 = BitConverter.ToInt32(packagedata, Offset);	    //signed long
+                    int signedValue = BitConverter.ToInt32(packagedata, Offset);	    //signed long
                     if (isExtCCE == false)
                     {
                         if (dataid == 0x02)//经度经度
                         {
                             // Signed micro-degrees, for example 113123456 gives "113.123456". A
                             // negative raw value gives a negative coordinate.
-                            dic_appmsg.Add(dataid, (value1 / 1000000.0).ToString("#0.000000"));
+                            dic_appmsg.Add(dataid, (signedValue / 1000000.0).ToString("#0.000000"));
                         }
                         else if (dataid == 0x03)//纬度纬度
                         {
-                            dic_appmsg.Add(dataid, (value1 / 1000000.0).ToString("#0.000000"));
+                            dic_appmsg.Add(dataid, (signedValue / 1000000.0).ToString("#0.000000"));
                         }
                         else if (dataid == 0x04)//GPS时间
                         {
@@ -664,11 +664,11 @@ namespace AnalysedCCE
                         }
                         else if (dataid == 0x0C)//MCC
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
                         else if (dataid == 0x0D)//MCC
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
                         else if (dataid == 0x1C)//信息体
                         {
@@ -727,7 +727,7 @@ namespace AnalysedCCE
 
                         else if (dataid == 0xA4)//车道保持速度阈值
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0xA5)//防碰撞速度阈值
@@ -737,7 +737,7 @@ namespace AnalysedCCE
 
                         else if (dataid == 0xA7)//车道保持速度阈值
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else
@@ -866,8 +866,8 @@ namespace AnalysedCCE
                         {
                             // Skips the first value byte and reads a signed 16-bit number in
                             // hundredths, for example -250 gives "-2.5".
-                            float value3 = Convert.ToSingle(BitConverter.ToInt16(DataProcessing.subBytes(packagedata, Offset + 1, 2), 0)) / 100f;
-                            dic_appmsg.Add(dataid, value3.ToString());
+                            float hundredths = Convert.ToSingle(BitConverter.ToInt16(DataProcessing.subBytes(packagedata, Offset + 1, 2), 0)) / 100f;
+                            dic_appmsg.Add(dataid, hundredths.ToString());
                         }
                         #endregion
                         #region 0x32-0x39属性
@@ -2044,7 +2044,7 @@ namespace AnalysedCCE
                     CCEData.HexValue = BitConverter.ToString(packagedata, Offset1, 2).Replace("-", "");
 
                     ushort value = BitConverter.ToUInt16(packagedata, Offset1);
-                    Int16 value1 = BitConverter.ToInt16(packagedata, Offset1);
+                    Int16 signedValue = BitConverter.ToInt16(packagedata, Offset1);
 
                     if (isExtCCE == false)
                     {
@@ -2064,7 +2064,7 @@ namespace AnalysedCCE
 
                         else if (dataid == 0x0B)//外部温度
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0x16)//接近报错
@@ -2095,8 +2095,8 @@ namespace AnalysedCCE
                         else if (dataid == 0x29)//接近报错
                         {
                             ushort usvalue = BitConverter.ToUInt16(packagedata, Offset1);
-                            float value3 = Convert.ToSingle(usvalue) / 100f;
-                            dic_appmsg.Add(dataid, value3.ToString("#0.00") + "%");
+                            float hundredths = Convert.ToSingle(usvalue) / 100f;
+                            dic_appmsg.Add(dataid, hundredths.ToString("#0.00") + "%");
                         }
 
                         else if (dataid == 0x35)//接近报错
@@ -2134,22 +2134,22 @@ namespace AnalysedCCE
 
                         else if (dataid == 0x9C) //驾驶员离开驾驶位置报警参数 
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0x9F)//与后车距离累计阈值参数 
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0xAC) // CAN总线数据接收参数 
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0xB1) // CAN总线数据发送0 
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0xBA) //上传传感器报警时间参数  
@@ -2182,7 +2182,7 @@ namespace AnalysedCCE
                         }
                         else if (dataid == 0xC5) //摄像头强制休眠电量阈值  
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
                         else if (dataid == 0xC8) //开机电量阈值  
                         {
@@ -2295,16 +2295,16 @@ namespace AnalysedCCE
                     CCEData.HexValue = BitConverter.ToString(packagedata, Offset1, 4).Replace("-", "");
 
                     uint value = BitConverter.ToUInt32(packagedata, Offset1);
-                    int value1 = BitConverter.ToInt32(packagedata, Offset1);	    //signed long
+                    int signedValue = BitConverter.ToInt32(packagedata, Offset1);	    //signed long
                     if (isExtCCE == false)
                     {
                         if (dataid == 0x02)//经度经度
                         {
-                            dic_appmsg.Add(dataid, (value1 / 1000000.0).ToString("#0.000000"));
+                            dic_appmsg.Add(dataid, (signedValue / 1000000.0).ToString("#0.000000"));
                         }
                         else if (dataid == 0x03)//纬度纬度
                         {
-                            dic_appmsg.Add(dataid, (value1 / 1000000.0).ToString("#0.000000"));
+                            dic_appmsg.Add(dataid, (signedValue / 1000000.0).ToString("#0.000000"));
                         }
                         else if (dataid == 0x04)//GPS时间
                         {
@@ -2314,11 +2314,11 @@ namespace AnalysedCCE
                         }
                         else if (dataid == 0x0C)//MCC
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
                         else if (dataid == 0x0D)//MCC
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
                         else if (dataid == 0x1C)//信息体
                         {
@@ -2370,7 +2370,7 @@ namespace AnalysedCCE
 
                         else if (dataid == 0xA4)//车道保持速度阈值
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else if (dataid == 0xA5)//防碰撞速度阈值
@@ -2380,7 +2380,7 @@ namespace AnalysedCCE
 
                         else if (dataid == 0xA7)//车道保持速度阈值
                         {
-                            dic_appmsg.Add(dataid, value1.ToString());
+                            dic_appmsg.Add(dataid, signedValue.ToString());
                         }
 
                         else
@@ -2490,8 +2490,8 @@ namespace AnalysedCCE
                         #region 0x2A-0x31属性
                         else if (dataid >= 0x2A && dataid <= 0x31)
                         {
-                            float value3 = Convert.ToSingle(BitConverter.ToInt16(DataProcessing.subBytes(packagedata, Offset1 + 1, 2), 0)) / 100f;
-                            dic_appmsg.Add(dataid, value3.ToString());
+                            float hundredths = Convert.ToSingle(BitConverter.ToInt16(DataProcessing.subBytes(packagedata, Offset1 + 1, 2), 0)) / 100f;
+                            dic_appmsg.Add(dataid, hundredths.ToString());
                         }
                         #endregion
                         #region 0x32-0x39属性
