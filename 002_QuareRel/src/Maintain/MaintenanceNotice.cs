@@ -364,8 +364,8 @@ namespace QuareRel.Maintain
             // date. 32766 keeps every day count within the Int16 range that Convert.ToInt16
             // accepts below.
             DateTime minDate = new DateTime(1990, 1, 1);
-            int d = (dateTimePicker_MaintenanceDate8.Value - minDate).Days;
-            if (d > 32766)
+            int days = (dateTimePicker_MaintenanceDate8.Value - minDate).Days;
+            if (days > 32766)
             {
                 MessageBox.Show(MessageHelp.InvildDateValue, MessageHelp.Tips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
