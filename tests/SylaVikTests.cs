@@ -322,6 +322,39 @@ namespace SuiteTests
             SylaVikWindow.Ui(() => { network.Hide(); return 0; });
         }
 
+        /// <summary>
+        /// More circles than one frame holds all reach the device: a frame carries whole entries only.
+        /// </summary>
+        [Fact]
+        public void GeofenceUploadSendsEveryCircleOfAFullFrame()
+        {
+            var panel = SylaVikWindow.Ui(() => new QuareRel.GeoFence.CustomizedGeofence_V1());
+            for (ushort i = 1; i <= 120; i++)
+                panel.GeofenceAttributes.Add(new QuareRel.GeoFence.CustomizedGeofence_V1.GeofenceAttribute { GeofenceNO = i, GType = ClsMapCefSharp.GeofenceType.Circular, PointNum = 1 });
+            panel.GeofenceOperation += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), w.Form,
+                typeof(FrmMain).GetMethod("GeofenceOperation", BindingFlags.Instance | BindingFlags.NonPublic));
+            SylaVikWindow.Call(panel, "button_GeofenceUpload_Click", null, EventArgs.Empty);
+            SylaVikWindow.WaitFor(() => System.Text.RegularExpressions.Regex.Matches(w.Device.Output, @"geofence \d+: 12 bytes of points").Count == 120, 60);
+        }
+
+        /// <summary>
+        /// The history page's average speed is the page's own: page 2 of three records, two to a
+        /// page, holds the 60 km/h one alone.
+        /// </summary>
+        [Fact]
+        public void GpsLogPageShowsItsOwnAverageSpeed()
+        {
+            Action<string, int> page = (name, value) => typeof(FrmMain).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, value);
+            typeof(FrmMain).GetField("linfolist", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(w.Form,
+                new[] { 10.0, 20.0, 60.0 }.Select(s => new DataStructure.ClsLocationInfo { GpsInfo = { Speed = s } }).ToList());
+            page("PageSize", 2);
+            page("TotalSize", 3);
+            page("CurrentPageIndex", 2);
+            SylaVikWindow.Call(w.Form, "LoadGPSLogPageData");
+            page("CurrentPageIndex", 1);
+            Assert.Equal("60.0", SylaVikWindow.Ui(() => w.Control<TextBox>("txtAverageSpeed").Text));
+        }
+
         [Fact]
         public void LostLinkIsFoundAgain()
         {
@@ -329,6 +362,11 @@ namespace SuiteTests
             SylaVikWindow.SetProgram("isFirstTime", true);
             w.Device.Dispose();
             SylaVikWindow.WaitFor(() => !SylaVikWindow.Field<bool>(w.Form, "Connected"));
+            // A write while the link is lost is refused and leaves Sync, Init and Load to the user.
+            Control mqtt = w.Mqtt();
+            SylaVikWindow.Ui(() => w.Form.BeginInvoke(new Action(() => mqtt.GetType().GetMethod("button_Set_Click").Invoke(mqtt, new object[] { null, EventArgs.Empty }))));
+            Assert.Equal("Disconnect", SylaVikWindow.CloseMessageBox("Warning"));
+            Assert.True(SylaVikWindow.Ui(() => w.Control<Button>("button_Sync").Enabled));
             w.Device = new DeviceStandIn(SylaVikWindow.Table, SylaVikWindow.Link);
             SylaVikWindow.WaitFor(() => w.Status() == "Get Settings OK", 60);
             Assert.Contains("<- 0x95 GetParam 02a10001", w.Device.Output);

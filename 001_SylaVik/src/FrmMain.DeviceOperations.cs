@@ -246,10 +246,10 @@ namespace SylaVik
                                     {
                                         if (lstbytes.Count > 0)
                                         {
-                                            // Closing the frame early writes a point count of 1
-                                            // and a length of 12 for the geofence being cut off.
-                                            lstbytes.InsertRange(index + 3, BitConverter.GetBytes((ushort)1));
-                                            lstbytes.InsertRange(index + 5, BitConverter.GetBytes((ushort)(12)));
+                                            // Closing the frame early drops the number of the
+                                            // geofence being cut off; the new frame carries it
+                                            // with its circle.
+                                            lstbytes.RemoveRange(index + 1, 2);
                                             SendList.Add(lstbytes.ToArray());
                                             lstbytes.Clear();
                                             count = 0;

@@ -350,9 +350,9 @@ namespace SylaVik
                 }
                 catch (Exception ex)
                 {
-                    // A failure to open the database is only written to debug output. The combos
-                    // stay unfilled and g_DataBase may remain unset.
-                    System.Diagnostics.Debug.WriteLine(ex.Message);
+                    // A failure to open the database is shown. The combos stay unfilled and
+                    // g_DataBase may remain unset.
+                    MessageBox.Show(ex.Message, WinFormResource.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 #endregion
             }
@@ -574,8 +574,8 @@ namespace SylaVik
 
         /// <summary>
         /// Shows one page of linfolist. CurrentPageIndex is 1-based, so page 1 covers items
-        /// 0..PageSize-1. The max-speed and max-altitude rows come only from the current page. The
-        /// totals (count, odometers, time, average) cover the whole list.
+        /// 0..PageSize-1. The max-speed and max-altitude rows and the average come only from the
+        /// current page. The totals (count, odometers, time) cover the whole list.
         /// </summary>
         private void LoadGPSLogPageData()
         {
@@ -639,9 +639,8 @@ namespace SylaVik
                 // Newest GPSTime minus oldest, as a TimeSpan string. Like the distance, it depends
                 // on the list being newest-first.
                 txtTotalTime.Text = (linfolist[0].GpsInfo.GPSTime - linfolist[linfolist.Count - 1].GpsInfo.GPSTime).ToString();
-                // Divides the page's speed sum by the full list count. The two only agree when
-                // everything fits on one page.
-                txtAverageSpeed.Text = (averagespeedcell / linfolist.Count).ToString("0.0");
+                // The page's speed sum over the page's record count, like the maximums.
+                txtAverageSpeed.Text = (averagespeedcell / (Math.Min(end, linfolist.Count) - start)).ToString("0.0");
             }
             else
                 MessageBox.Show(MessageHelp.NoData, WinFormResource.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -168,15 +168,15 @@ namespace SylaVik
 
         private async void button_Set_Click(object sender, EventArgs e)
         {
-            button_Sync.Enabled = false;
-            button_Init.Enabled = false;
-            button_Load.Enabled = false;
-            bool success = true;
             if (!Program.WithoutDevice && !Connected)
             {
                 MessageBox.Show(MessageHelp.Disconnect, MessageHelp.Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            button_Sync.Enabled = false;
+            button_Init.Enabled = false;
+            button_Load.Enabled = false;
+            bool success = true;
 
             Dictionary<EEP2ID, byte[]> idList = (sender as IUserControlMM).IDList;
             List<ClsEEP2ID> eepList = new List<ClsEEP2ID>();
@@ -227,15 +227,15 @@ namespace SylaVik
 
         private async void Set_List(object sender, EventArgs e)
         {
-            button_Sync.Enabled = false;
-            button_Init.Enabled = false;
-            button_Load.Enabled = false;
-            bool success = true;
             if (!Program.WithoutDevice && !Connected)
             {
                 MessageBox.Show(MessageHelp.Disconnect, MessageHelp.Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            button_Sync.Enabled = false;
+            button_Init.Enabled = false;
+            button_Load.Enabled = false;
+            bool success = true;
 
             List<byte> pack = new List<byte>();
             List<byte[]> packs = new List<byte[]>();
