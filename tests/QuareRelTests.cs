@@ -111,6 +111,45 @@ namespace SuiteTests
             }
         }
 
+        /// <summary>
+        /// The map's web server gives a text file's length in bytes, so a page with non-ASCII
+        /// text arrives whole.
+        /// </summary>
+        [Fact]
+        public void WebServerGivesTheByteLengthOfATextPage()
+        {
+            string folder = Path.Combine(Application.StartupPath, "html");
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "length.htm");
+            File.WriteAllText(file, "Zürich, 北京");
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            using (var client = new System.Net.Sockets.TcpClient())
+            {
+                client.Connect(System.Net.IPAddress.Loopback, ((System.Net.IPEndPoint)listener.LocalEndpoint).Port);
+                var server = new Galvovo.WebServer.ClsClient(listener.AcceptSocket());
+                new System.Threading.Thread(server.ReceiveData) { IsBackground = true }.Start();
+                var stream = client.GetStream();
+                byte[] request = System.Text.Encoding.ASCII.GetBytes("GET /length.htm HTTP/1.1\r\n\r\n");
+                stream.Write(request, 0, request.Length);
+                stream.ReadTimeout = 5000;
+                var reply = new System.Collections.Generic.List<byte>();
+                var buffer = new byte[1024];
+                do
+                {
+                    int n = stream.Read(buffer, 0, buffer.Length);
+                    Assert.True(n > 0, "closed");
+                    reply.AddRange(buffer.Take(n));
+                }
+                while (!System.Text.Encoding.UTF8.GetString(reply.ToArray()).EndsWith("北京"));
+                string text = System.Text.Encoding.UTF8.GetString(reply.ToArray());
+                int head = text.IndexOf("\r\n\r\n") + 4;
+                Assert.Contains("Content-Length: " + (reply.Count - System.Text.Encoding.UTF8.GetByteCount(text.Substring(0, head))), text);
+            }
+            listener.Stop();
+            File.Delete(file);
+        }
+
         [Fact]
         public void WiFiGeofenceListsTheAccessPointsStrongestFirst()
         {

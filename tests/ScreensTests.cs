@@ -112,6 +112,8 @@ namespace SuiteTests
             new object[] { typeof(WorkMode_V1), EEP2ID.EEP2_SYS_INTELLIGENT_MODE_TIME_TRACK, new byte[] { 0x01, 0x70, 0x11, 0x01, 0x00 } },
             new object[] { typeof(GroupIO_V2), EEP2ID.EEP2_SYS_IO_CONFIG_AND_NAME, InputWithNoTriggerMode() },
             new object[] { typeof(GroupCamera_V1), EEP2ID.EEP2_MDVR_PARA_CAMERA_CFG_CH1, CameraValue() },
+            // One channel at 90 degrees, an angle its option mask (0 degrees only) leaves out of the list.
+            new object[] { typeof(GroupVideoRotation_V1), EEP2ID.EEP2_CUSTOM_CAMERA_ROTATE_SET, new byte[] { 0x01, 0x00, 0x00, 0x01, 0x5A, 0x00 } },
         };
 
         /// <summary>
@@ -198,6 +200,66 @@ namespace SuiteTests
                 p.SetID(EEP2ID.EEP2_SYS_ADAS_DMS_SYS_CONFIG, new byte[] { 0x01, 0x03, 0x00, 0x00 }, DeviceType.T1);
                 Assert.Equal(1, ((System.Windows.Forms.NumericUpDown)typeof(ADASDMSAlarmSound_V1).GetField("numericUpDown_ADASDMSConfiguration_SystemAlertVolume",
                     BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p)).Value);
+            }
+        }
+
+        /// <summary>
+        /// Fatigue driving with the distraction flags set and the volume and phone sensitivity
+        /// unset (0xFFFF) loads, and Set sends those two at their boxes' limits.
+        /// </summary>
+        [Fact]
+        public void FatigueDrivingLoadsUnsetValuesAtTheirLimits()
+        {
+            using (var p = new FatigueDrivingFunction_V2())
+            {
+                Dictionary<EEP2ID, byte[]> sent = null;
+                p.Set_Event += (s, e) => sent = p.IDList;
+                var data = new List<byte> { 0x01, 0x03 };
+                for (int i = 0; i < 3; i++)
+                    data.AddRange(BitConverter.GetBytes(0x121u));
+                data.AddRange(new byte[] { 0x02, 0x00, 0xFF, 0xFF, 0xFF, 0xFF });
+                p.SetID(EEP2ID.EEP2_SYS_A89_SETTING, data.ToArray(), DeviceType.T1);
+                p.button_Set_Click(null, EventArgs.Empty);
+                Assert.Equal(new byte[] { 0x02, 0x00, 0x02, 0x00, 0x1E, 0x00 }, sent[EEP2ID.EEP2_SYS_A89_SETTING].Skip(14).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// Each LoRaWAN key row follows its own bit of the attribute byte: 0x05 shows the device
+        /// EUI and the AppKey and hides the application EUI.
+        /// </summary>
+        [Fact]
+        public void LoraWANShowsEachKeyByItsOwnBit()
+        {
+            using (var p = new LoraWANEUI_V1())
+            {
+                var data = new byte[34];
+                data[0] = 0x01;
+                data[1] = 0x05;
+                p.SetID(EEP2ID.EEP2_SYS_DEV_EUI, data, DeviceType.T1);
+                Func<string, bool> shown = name => ((System.Windows.Forms.Control)typeof(LoraWANEUI_V1)
+                    .GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p)).Visible;
+                Assert.Equal(new[] { true, false, true }, new[] { "maskedTextBox_DeviceEUI", "maskedTextBox_ApplicationEUI", "maskedTextBox_AppKey" }.Select(shown).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// A latitude box holding text that is no number (left as typed by the Leave handler) is
+        /// written as 0, and the record is still built.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(QuareRel.FrequentStayPlace.SystemRecommendationFSP_V1), 5)]
+        [InlineData(typeof(GeoFence_WiFi_V2), 5)]
+        [InlineData(typeof(GeoFence_Round), 4)]
+        public void CoordinateThatIsNoNumberIsWrittenAsZero(Type page, int latitudeOffset)
+        {
+            using (var p = (System.Windows.Forms.UserControl)Activator.CreateInstance(page))
+            {
+                Func<string, object> field = name => page.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p);
+                ((System.Windows.Forms.TextBox)field("textBox_Latitude")).Text = "1.2.3";
+                ((System.Windows.Forms.TextBox)field("textBox_Longitude")).Text = "2";
+                ((System.Windows.Forms.NumericUpDown)field("numericUpDown_Radius")).Value = 500;
+                Assert.Equal(0, BitConverter.ToInt32((byte[])page.GetMethod("Get").Invoke(p, null), latitudeOffset));
             }
         }
 

@@ -135,8 +135,10 @@ namespace QuareRel.FrequentStayPlace {
             // The count is cast to a byte, so more than 255 list entries would wrap around.
             data.Add((Byte)listBox_GeoFenceWiFi_PointList.Items.Count);//此Byte处为点位个数
             if (numericUpDown_Radius.Value > 0) {
-                double Latitude = double.Parse(textBox_Latitude.Text);
-                double Longitude = double.Parse(textBox_Longitude.Text);
+                double Latitude;
+                double Longitude;
+                double.TryParse(textBox_Latitude.Text, out Latitude);
+                double.TryParse(textBox_Longitude.Text, out Longitude);
                 // Rounds half away from zero to six decimals before scaling to an integer. For
                 // example, 31.2345675 becomes 31234568, and -31.2345675 becomes -31234568.
                 Int32 data_latitude = (Int32)((Latitude > 0 ? Latitude + 0.0000005 : Latitude - 0.0000005) * 1000000);

@@ -24,8 +24,10 @@ namespace QuareRel.GeoFence
         /// </summary>
         public byte[] Get()
         {
-            double lon = double.Parse(textBox_Longitude.Text);
-            double lat = double.Parse(textBox_Latitude.Text);
+            double lon;
+            double lat;
+            double.TryParse(textBox_Longitude.Text, out lon);
+            double.TryParse(textBox_Latitude.Text, out lat);
             // Adding half a unit away from zero before the truncating cast rounds half away from
             // zero: -25.3456789 becomes -25345679.4 and truncates to -25345679.
             int lonCoord = (int)(((lon > 0) ? lon + 0.0000005 : lon - 0.0000005) * 1000000);

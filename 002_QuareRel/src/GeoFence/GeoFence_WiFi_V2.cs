@@ -244,8 +244,10 @@ namespace QuareRel.GeoFence
             //GPS 纬度、经度、半径
             if (numericUpDown_Radius.Value > 0)
             {
-                double latitude = double.Parse(textBox_Latitude.Text);
-                double longitude = double.Parse(textBox_Longitude.Text);
+                double latitude;
+                double longitude;
+                double.TryParse(textBox_Latitude.Text, out latitude);
+                double.TryParse(textBox_Longitude.Text, out longitude);
                 // Rounds half away from zero before truncating to micro-degrees, e.g. 22.5432199
                 // -> 22.5432204 -> 22543220, and -22.5432199 -> -22543220.
                 int Lat = (int)((latitude>0? (latitude + 0.0000005) : (latitude - 0.0000005)) * 1000000);

@@ -44,11 +44,11 @@ namespace QuareRel.Network
             label_DeviceEUI.Visible = b;
             maskedTextBox_DeviceEUI.Visible = b;
 
-            b = (attribute & 0x01) == 0x01;
+            b = (attribute & 0x02) == 0x02;
             label_ApplicationEUI.Visible = b;
             maskedTextBox_ApplicationEUI.Visible = b;
 
-            b = (attribute & 0x01) == 0x01;
+            b = (attribute & 0x04) == 0x04;
             label_AppKey.Visible = b;
             maskedTextBox_AppKey.Visible = b;
         }

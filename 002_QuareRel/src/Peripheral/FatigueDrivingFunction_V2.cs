@@ -118,15 +118,15 @@ namespace QuareRel.Peripheral
                         checkBox_Calling.Checked = Convert.ToBoolean((D1_8value >> 4) & 0x01);
 
                         // 255 is shown as the fourth entry, and the Set click writes it back as
-                        // 0xFF. Any other value must be 0-2, or setting SelectedIndex throws.
+                        // 0xFF. Any other value above 2 (0xFFFF when unset) is shown as 2.
                         if (D14value == 255) {
                             comboBox_AlarmVolumeLevel.SelectedIndex = 3;
                         }
                         else
-                            comboBox_AlarmVolumeLevel.SelectedIndex = D14value;
+                            comboBox_AlarmVolumeLevel.SelectedIndex = Math.Min(D14value, 2);
 
-                        // The control range is 3-30, and a value outside it throws on assignment.
-                        if (support_array[8]) numericUpDown_SetSensitivity_Telephone.Value =D51value;
+                        // The control range is 3-30, and a value outside it is shown at its limit.
+                        if (support_array[8]) numericUpDown_SetSensitivity_Telephone.Value = Math.Min(numericUpDown_SetSensitivity_Telephone.Maximum, Math.Max(numericUpDown_SetSensitivity_Telephone.Minimum, D51value));
                         if (!SystemSetting.sys_HideTips) toolTip_FatigueDriving.SetToolTip(groupBox_FatigueDrivingFunctionSetting, TipResource.FagitueDriverFuntionSetting);
                     }
                     else {

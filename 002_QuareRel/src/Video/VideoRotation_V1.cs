@@ -14,6 +14,9 @@ namespace QuareRel.Video
         public byte ChannelNum;
 
         public byte Option;
+
+        // The angle as read, written back while the list has none selected.
+        private ushort angle;
         private ComboBox comboBox_VideoRotationMode;
 
         private readonly IContainer components = null;
@@ -40,8 +43,9 @@ namespace QuareRel.Video
             comboBox_VideoRotationMode.SelectedIndex = data[1];
             Option = data[2];
             ComboxAddItems();
-            var angle = System.BitConverter.ToUInt16(data, 3);
-            // An angle not offered by Option gives FindString -1, which leaves nothing selected.
+            angle = System.BitConverter.ToUInt16(data, 3);
+            // An angle not offered by Option gives FindString -1, which leaves nothing selected,
+            // and Get then writes back the angle as read.
             comboBox_VideoRotation_RotationAngle.SelectedIndex =
                 comboBox_VideoRotation_RotationAngle.FindString(angle.ToString());
         }
@@ -64,8 +68,8 @@ namespace QuareRel.Video
         }
 
         /// <summary>
-        /// Produces the same 5-byte layout Set reads. An angle must be selected, because
-        /// SelectedItem is parsed as a ushort.
+        /// Produces the same 5-byte layout Set reads. With no angle selected, the one Set read goes
+        /// back.
         /// </summary>
         public byte[] Get()
         {
@@ -73,8 +77,8 @@ namespace QuareRel.Video
             list.Add(ChannelNum);
             list.Add((byte) comboBox_VideoRotationMode.SelectedIndex);
             list.Add(Option);
-            list.AddRange(System.BitConverter.GetBytes(ushort.Parse(comboBox_VideoRotation_RotationAngle.SelectedItem
-                .ToString())));
+            list.AddRange(System.BitConverter.GetBytes(comboBox_VideoRotation_RotationAngle.SelectedItem == null ? angle
+                : ushort.Parse(comboBox_VideoRotation_RotationAngle.SelectedItem.ToString())));
             return list.ToArray();
         }
 

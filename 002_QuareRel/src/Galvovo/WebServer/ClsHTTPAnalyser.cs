@@ -184,7 +184,7 @@ namespace Galvovo.WebServer
 		{
 			try
 			{
-				string root = Path.GetFullPath(folder).TrimEnd('\\') + "\\";
+				string root = Path.GetFullPath(folder).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
 				string full = Path.GetFullPath(path);
 				return full.StartsWith(root, StringComparison.OrdinalIgnoreCase);
 			}
@@ -314,7 +314,8 @@ namespace Galvovo.WebServer
 				{
 					FileContent = sr.ReadToEnd();
 				}
-				FileSize = FileContent.Length;
+				// The byte count SendData(string) sends, not the character count.
+				FileSize = Encoding.Default.GetByteCount(FileContent);
 				FileTime = fi.LastWriteTime.ToString("ddd, yyyy-MM-dd HH:mm:ss");
 			}
 			catch
