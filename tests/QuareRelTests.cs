@@ -121,7 +121,8 @@ namespace SuiteTests
             string folder = Path.Combine(Application.StartupPath, "html");
             Directory.CreateDirectory(folder);
             string file = Path.Combine(folder, "length.htm");
-            File.WriteAllText(file, "Zürich, 北京");
+            string page = "Zürich, 北京";
+            File.WriteAllText(file, page);
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             listener.Start();
             using (var client = new System.Net.Sockets.TcpClient())
@@ -141,10 +142,8 @@ namespace SuiteTests
                     Assert.True(n > 0, "closed");
                     reply.AddRange(buffer.Take(n));
                 }
-                while (!System.Text.Encoding.UTF8.GetString(reply.ToArray()).EndsWith("北京"));
-                string text = System.Text.Encoding.UTF8.GetString(reply.ToArray());
-                int head = text.IndexOf("\r\n\r\n") + 4;
-                Assert.Contains("Content-Length: " + (reply.Count - System.Text.Encoding.UTF8.GetByteCount(text.Substring(0, head))), text);
+                while (!System.Text.Encoding.UTF8.GetString(reply.ToArray()).EndsWith(page));
+                Assert.Contains("Content-Length: " + System.Text.Encoding.UTF8.GetByteCount(page) + "\r\n", System.Text.Encoding.UTF8.GetString(reply.ToArray()));
             }
             listener.Stop();
             File.Delete(file);
